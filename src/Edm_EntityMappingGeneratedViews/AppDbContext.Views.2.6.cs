@@ -1,0 +1,345 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Data.Entity;
+    using System.Data.Entity.Infrastructure;
+    using System.Data.Entity.Infrastructure.MappingViews;
+    
+    internal sealed partial class ViewsForBaseEntitySets45b63eefc516cf06e3e6e3e25a3bca0dd9c0061528639c46958f83cdb2038033 : DbMappingViewCache
+    {
+        /// <summary>
+        /// Builds the query view that materializes MachineOrders entities from the
+        /// CodeFirstDatabase.MachineOrders store table. The constructor argument list must match
+        /// the entity type's scalar properties in order and count, so a property added to or
+        /// removed from MachineOrders makes this view stale. Every RELATIONSHIP clause attaches one
+        /// navigation reference, built from a foreign key column, to each constructed entity.
+        /// </summary>
+        private static DbMappingView GetView329()
+        {
+            // The inner SELECT projects each table column under an alias of the form
+            // EntityType_Property, and the outer constructor reads those aliases back. Renaming a
+            // column or alias on one side alone breaks the query at load time. The _from0 column
+            // is always True because the entity set is drawn from only this one table. It takes no
+            // part in the constructor, and it stays in the projection only to keep the same shape
+            // the mapping produces. A row whose foreign key column is null still yields a
+            // reference built from a null key, so a null column does not drop the order from the
+            // result.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing MachineOrders
+        [WELNORIA.DAL.DataProviders.MachineOrders](T1.MachineOrders_Id, T1.MachineOrders_DateOfDelivery, T1.MachineOrders_Discount, T1.MachineOrders_NetValue, T1.MachineOrders_VatValue, T1.MachineOrders_GrossValue, T1.MachineOrders_CompletedOrderDate, T1.MachineOrders_WarehouseOrderId, T1.MachineOrders_OfferRefNumber, T1.MachineOrders_PaymentTime, T1.MachineOrders_Email, T1.MachineOrders_Phone, T1.MachineOrders_Position, T1.MachineOrders_Comments, T1.MachineOrders_DeliveryAdress, T1.MachineOrders_PrintComments, T1.MachineOrders_PrintAcceptation, T1.MachineOrders_IsAccepted, T1.MachineOrders_Principal, T1.MachineOrders_Date) WITH 
+        RELATIONSHIP(CREATEREF(AppDbContext.VatRates, ROW(T1.[MachineOrders__vatRate.MachineOrders__vatRate_Target.Id]),[WELNORIA.DAL.DataProviders.VatRate]),[WELNORIA.DAL.DataProviders.MachineOrders__vatRate],MachineOrders__vatRate_Source,MachineOrders__vatRate_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.WarehouseOrderAcceptances, ROW(T1.[MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Target.Id]),[WELNORIA.DAL.DataProviders.WarehouseOrderAcceptance]),[WELNORIA.DAL.DataProviders.MachineOrders_AcceptanceF],MachineOrders_AcceptanceF_Source,MachineOrders_AcceptanceF_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Employees, ROW(T1.[MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Target.Id]),[WELNORIA.DAL.DataProviders.Employee]),[WELNORIA.DAL.DataProviders.MachineOrders_AcceptanceFEmployee],MachineOrders_AcceptanceFEmployee_Source,MachineOrders_AcceptanceFEmployee_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.WarehouseOrderAcceptances, ROW(T1.[MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Target.Id]),[WELNORIA.DAL.DataProviders.WarehouseOrderAcceptance]),[WELNORIA.DAL.DataProviders.MachineOrders_AcceptanceT],MachineOrders_AcceptanceT_Source,MachineOrders_AcceptanceT_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Employees, ROW(T1.[MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Target.Id]),[WELNORIA.DAL.DataProviders.Employee]),[WELNORIA.DAL.DataProviders.MachineOrders_AcceptanceTEmployee],MachineOrders_AcceptanceTEmployee_Source,MachineOrders_AcceptanceTEmployee_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.CompanyInfoes, ROW(T1.[MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Target.Id]),[WELNORIA.DAL.DataProviders.CompanyInfo]),[WELNORIA.DAL.DataProviders.MachineOrders_CompanyInfo],MachineOrders_CompanyInfo_Source,MachineOrders_CompanyInfo_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Currencies, ROW(T1.[MachineOrders_Currency.MachineOrders_Currency_Target.Id]),[WELNORIA.DAL.DataProviders.Currency]),[WELNORIA.DAL.DataProviders.MachineOrders_Currency],MachineOrders_Currency_Source,MachineOrders_Currency_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Employees, ROW(T1.[MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Target.Id]),[WELNORIA.DAL.DataProviders.Employee]),[WELNORIA.DAL.DataProviders.MachineOrders_IssuingEmployee],MachineOrders_IssuingEmployee_Source,MachineOrders_IssuingEmployee_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Machines, ROW(T1.[MachineOrders_Machine.MachineOrders_Machine_Target.Id]),[WELNORIA.DAL.DataProviders.Machine]),[WELNORIA.DAL.DataProviders.MachineOrders_Machine],MachineOrders_Machine_Source,MachineOrders_Machine_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.MachinesGroups, ROW(T1.[MachineOrders_MachineGroup.MachineOrders_MachineGroup_Target.Id]),[WELNORIA.DAL.DataProviders.MachinesGroup]),[WELNORIA.DAL.DataProviders.MachineOrders_MachineGroup],MachineOrders_MachineGroup_Source,MachineOrders_MachineGroup_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Contractors, ROW(T1.[MachineOrders_Mandatory.MachineOrders_Mandatory_Target.Id]),[WELNORIA.DAL.DataProviders.Contractor]),[WELNORIA.DAL.DataProviders.MachineOrders_Mandatory],MachineOrders_Mandatory_Source,MachineOrders_Mandatory_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.PaymentTypes, ROW(T1.[MachineOrders_PaymentType.MachineOrders_PaymentType_Target.Id]),[WELNORIA.DAL.DataProviders.PaymentType]),[WELNORIA.DAL.DataProviders.MachineOrders_PaymentType],MachineOrders_PaymentType_Source,MachineOrders_PaymentType_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Employees, ROW(T1.[MachineOrders_RealisationEmployee.MachineOrders_RealisationEmployee_Target.Id]),[WELNORIA.DAL.DataProviders.Employee]),[WELNORIA.DAL.DataProviders.MachineOrders_RealisationEmployee],MachineOrders_RealisationEmployee_Source,MachineOrders_RealisationEmployee_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.WarehouseOrderRealizations, ROW(T1.[MachineOrders_Realization.MachineOrders_Realization_Target.Id]),[WELNORIA.DAL.DataProviders.WarehouseOrderRealization]),[WELNORIA.DAL.DataProviders.MachineOrders_Realization],MachineOrders_Realization_Source,MachineOrders_Realization_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.WarehouseOrderStatus, ROW(T1.[MachineOrders_Status.MachineOrders_Status_Target.Id]),[WELNORIA.DAL.DataProviders.WarehouseOrderStatus]),[WELNORIA.DAL.DataProviders.MachineOrders_Status],MachineOrders_Status_Source,MachineOrders_Status_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.WarehouseTypeOfOrders, ROW(T1.[MachineOrders_TypeOfOrder.MachineOrders_TypeOfOrder_Target.Id]),[WELNORIA.DAL.DataProviders.WarehouseTypeOfOrder]),[WELNORIA.DAL.DataProviders.MachineOrders_TypeOfOrder],MachineOrders_TypeOfOrder_Source,MachineOrders_TypeOfOrder_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.WarehouseCompletedTypes, ROW(T1.[MachineOrders_WarehouseCompletedType.MachineOrders_WarehouseCompletedType_Target.Id]),[WELNORIA.DAL.DataProviders.WarehouseCompletedType]),[WELNORIA.DAL.DataProviders.MachineOrders_WarehouseCompletedType],MachineOrders_WarehouseCompletedType_Source,MachineOrders_WarehouseCompletedType_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.WarehouseDeliveryCostTypes, ROW(T1.[MachineOrders_WarehouseDeliveryCostType.MachineOrders_WarehouseDeliveryCostType_Target.Id]),[WELNORIA.DAL.DataProviders.WarehouseDeliveryCostType]),[WELNORIA.DAL.DataProviders.MachineOrders_WarehouseDeliveryCostType],MachineOrders_WarehouseDeliveryCostType_Source,MachineOrders_WarehouseDeliveryCostType_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.WarehouseDeliveryTypes, ROW(T1.[MachineOrders_WarehouseDeliveryType.MachineOrders_WarehouseDeliveryType_Target.Id]),[WELNORIA.DAL.DataProviders.WarehouseDeliveryType]),[WELNORIA.DAL.DataProviders.MachineOrders_WarehouseDeliveryType],MachineOrders_WarehouseDeliveryType_Source,MachineOrders_WarehouseDeliveryType_Target) 
+    FROM (
+        SELECT 
+            T.Id AS MachineOrders_Id, 
+            T.DateOfDelivery AS MachineOrders_DateOfDelivery, 
+            T.Discount AS MachineOrders_Discount, 
+            T.NetValue AS MachineOrders_NetValue, 
+            T.VatValue AS MachineOrders_VatValue, 
+            T.GrossValue AS MachineOrders_GrossValue, 
+            T.CompletedOrderDate AS MachineOrders_CompletedOrderDate, 
+            T.WarehouseOrderId AS MachineOrders_WarehouseOrderId, 
+            T.OfferRefNumber AS MachineOrders_OfferRefNumber, 
+            T.PaymentTime AS MachineOrders_PaymentTime, 
+            T.Email AS MachineOrders_Email, 
+            T.Phone AS MachineOrders_Phone, 
+            T.Position AS MachineOrders_Position, 
+            T.Comments AS MachineOrders_Comments, 
+            T.DeliveryAdress AS MachineOrders_DeliveryAdress, 
+            T.PrintComments AS MachineOrders_PrintComments, 
+            T.PrintAcceptation AS MachineOrders_PrintAcceptation, 
+            T.IsAccepted AS MachineOrders_IsAccepted, 
+            T.Principal AS MachineOrders_Principal, 
+            T.Date AS MachineOrders_Date, 
+            True AS _from0, 
+            T._vatRate_Id AS [MachineOrders__vatRate.MachineOrders__vatRate_Target.Id], 
+            T.AcceptanceF_Id AS [MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Target.Id], 
+            T.AcceptanceFEmployee_Id AS [MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Target.Id], 
+            T.AcceptanceT_Id AS [MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Target.Id], 
+            T.AcceptanceTEmployee_Id AS [MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Target.Id], 
+            T.CompanyInfo_Id AS [MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Target.Id], 
+            T.Currency_Id AS [MachineOrders_Currency.MachineOrders_Currency_Target.Id], 
+            T.IssuingEmployee_Id AS [MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Target.Id], 
+            T.Machine_Id AS [MachineOrders_Machine.MachineOrders_Machine_Target.Id], 
+            T.MachineGroup_Id AS [MachineOrders_MachineGroup.MachineOrders_MachineGroup_Target.Id], 
+            T.Mandatory_Id AS [MachineOrders_Mandatory.MachineOrders_Mandatory_Target.Id], 
+            T.PaymentType_Id AS [MachineOrders_PaymentType.MachineOrders_PaymentType_Target.Id], 
+            T.RealisationEmployee_Id AS [MachineOrders_RealisationEmployee.MachineOrders_RealisationEmployee_Target.Id], 
+            T.Realization_Id AS [MachineOrders_Realization.MachineOrders_Realization_Target.Id], 
+            T.Status_Id AS [MachineOrders_Status.MachineOrders_Status_Target.Id], 
+            T.TypeOfOrder_Id AS [MachineOrders_TypeOfOrder.MachineOrders_TypeOfOrder_Target.Id], 
+            T.WarehouseCompletedType_Id AS [MachineOrders_WarehouseCompletedType.MachineOrders_WarehouseCompletedType_Target.Id], 
+            T.WarehouseDeliveryCostType_Id AS [MachineOrders_WarehouseDeliveryCostType.MachineOrders_WarehouseDeliveryCostType_Target.Id], 
+            T.WarehouseDeliveryType_Id AS [MachineOrders_WarehouseDeliveryType.MachineOrders_WarehouseDeliveryType_Target.Id]
+        FROM CodeFirstDatabase.MachineOrders AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Builds the view for the MachineOrders__vatRate association between MachineOrders and
+        /// VatRates. It is nested three levels deep: the innermost level reads the raw key pair,
+        /// the middle level turns the target key into a VatRate reference, and the outer level
+        /// turns the source key into a MachineOrders reference. The constructor then pairs the two
+        /// references into one association row.
+        /// </summary>
+        private static DbMappingView GetView330()
+        {
+            // Orders whose _vatRate_Id is null are filtered out, so an order without a VAT rate
+            // has no association row at all rather than a row pointing at nothing. The result
+            // holds exactly one row for each order with a non-null _vatRate_Id. For example, three
+            // orders of which one has no VAT rate give two association rows.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing MachineOrders__vatRate
+        [WELNORIA.DAL.DataProviders.MachineOrders__vatRate](T3.[MachineOrders__vatRate.MachineOrders__vatRate_Source], T3.[MachineOrders__vatRate.MachineOrders__vatRate_Target])
+    FROM (
+        SELECT -- Constructing MachineOrders__vatRate_Source
+            CreateRef(AppDbContext.MachineOrders, row(T2.[MachineOrders__vatRate.MachineOrders__vatRate_Source.Id]), [WELNORIA.DAL.DataProviders.MachineOrders]) AS [MachineOrders__vatRate.MachineOrders__vatRate_Source], 
+            T2.[MachineOrders__vatRate.MachineOrders__vatRate_Target]
+        FROM (
+            SELECT -- Constructing MachineOrders__vatRate_Target
+                T1.[MachineOrders__vatRate.MachineOrders__vatRate_Source.Id], 
+                CreateRef(AppDbContext.VatRates, row(T1.[MachineOrders__vatRate.MachineOrders__vatRate_Target.Id]), [WELNORIA.DAL.DataProviders.VatRate]) AS [MachineOrders__vatRate.MachineOrders__vatRate_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [MachineOrders__vatRate.MachineOrders__vatRate_Source.Id], 
+                    T._vatRate_Id AS [MachineOrders__vatRate.MachineOrders__vatRate_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.MachineOrders AS T
+                WHERE T._vatRate_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// Builds the view for the MachineOrders_AcceptanceF association, which links an order to a
+        /// WarehouseOrderAcceptances row through the AcceptanceF_Id column.
+        /// </summary>
+        private static DbMappingView GetView331()
+        {
+            // The IS NOT NULL filter on AcceptanceF_Id decides which orders take part in the
+            // association. Dropping it would yield association ends built from null keys. The
+            // target reference has to point at AppDbContext.WarehouseOrderAcceptances, the same
+            // set named in the matching RELATIONSHIP clause of the MachineOrders view.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing MachineOrders_AcceptanceF
+        [WELNORIA.DAL.DataProviders.MachineOrders_AcceptanceF](T3.[MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Source], T3.[MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Target])
+    FROM (
+        SELECT -- Constructing MachineOrders_AcceptanceF_Source
+            CreateRef(AppDbContext.MachineOrders, row(T2.[MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Source.Id]), [WELNORIA.DAL.DataProviders.MachineOrders]) AS [MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Source], 
+            T2.[MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Target]
+        FROM (
+            SELECT -- Constructing MachineOrders_AcceptanceF_Target
+                T1.[MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Source.Id], 
+                CreateRef(AppDbContext.WarehouseOrderAcceptances, row(T1.[MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Target.Id]), [WELNORIA.DAL.DataProviders.WarehouseOrderAcceptance]) AS [MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Source.Id], 
+                    T.AcceptanceF_Id AS [MachineOrders_AcceptanceF.MachineOrders_AcceptanceF_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.MachineOrders AS T
+                WHERE T.AcceptanceF_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// Builds the view for the MachineOrders_AcceptanceFEmployee association, which links an
+        /// order to an Employees row through AcceptanceFEmployee_Id. It is kept separate from the
+        /// AcceptanceF association even though both concern the same acceptance, because each
+        /// foreign key column maps to its own association.
+        /// </summary>
+        private static DbMappingView GetView332()
+        {
+            // Only orders with a non-null AcceptanceFEmployee_Id produce a row here. Each order
+            // gives at most one row, because the source is the order's own primary key.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing MachineOrders_AcceptanceFEmployee
+        [WELNORIA.DAL.DataProviders.MachineOrders_AcceptanceFEmployee](T3.[MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Source], T3.[MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Target])
+    FROM (
+        SELECT -- Constructing MachineOrders_AcceptanceFEmployee_Source
+            CreateRef(AppDbContext.MachineOrders, row(T2.[MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Source.Id]), [WELNORIA.DAL.DataProviders.MachineOrders]) AS [MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Source], 
+            T2.[MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Target]
+        FROM (
+            SELECT -- Constructing MachineOrders_AcceptanceFEmployee_Target
+                T1.[MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Source.Id], 
+                CreateRef(AppDbContext.Employees, row(T1.[MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Target.Id]), [WELNORIA.DAL.DataProviders.Employee]) AS [MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Source.Id], 
+                    T.AcceptanceFEmployee_Id AS [MachineOrders_AcceptanceFEmployee.MachineOrders_AcceptanceFEmployee_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.MachineOrders AS T
+                WHERE T.AcceptanceFEmployee_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// Builds the view for the MachineOrders_AcceptanceT association. It uses the same
+        /// WarehouseOrderAcceptances target set as AcceptanceF but reads the AcceptanceT_Id column,
+        /// so one order can refer to two different acceptance rows at the same time.
+        /// </summary>
+        private static DbMappingView GetView333()
+        {
+            // Rows are filtered on AcceptanceT_Id, not AcceptanceF_Id. Copying the neighbouring
+            // view without changing the column would silently merge the two acceptance links.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing MachineOrders_AcceptanceT
+        [WELNORIA.DAL.DataProviders.MachineOrders_AcceptanceT](T3.[MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Source], T3.[MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Target])
+    FROM (
+        SELECT -- Constructing MachineOrders_AcceptanceT_Source
+            CreateRef(AppDbContext.MachineOrders, row(T2.[MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Source.Id]), [WELNORIA.DAL.DataProviders.MachineOrders]) AS [MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Source], 
+            T2.[MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Target]
+        FROM (
+            SELECT -- Constructing MachineOrders_AcceptanceT_Target
+                T1.[MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Source.Id], 
+                CreateRef(AppDbContext.WarehouseOrderAcceptances, row(T1.[MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Target.Id]), [WELNORIA.DAL.DataProviders.WarehouseOrderAcceptance]) AS [MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Source.Id], 
+                    T.AcceptanceT_Id AS [MachineOrders_AcceptanceT.MachineOrders_AcceptanceT_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.MachineOrders AS T
+                WHERE T.AcceptanceT_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// Builds the view for the MachineOrders_AcceptanceTEmployee association from the
+        /// AcceptanceTEmployee_Id column to Employees.
+        /// </summary>
+        private static DbMappingView GetView334()
+        {
+            // As with the other optional links, a null AcceptanceTEmployee_Id means the order does
+            // not appear in this association.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing MachineOrders_AcceptanceTEmployee
+        [WELNORIA.DAL.DataProviders.MachineOrders_AcceptanceTEmployee](T3.[MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Source], T3.[MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Target])
+    FROM (
+        SELECT -- Constructing MachineOrders_AcceptanceTEmployee_Source
+            CreateRef(AppDbContext.MachineOrders, row(T2.[MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Source.Id]), [WELNORIA.DAL.DataProviders.MachineOrders]) AS [MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Source], 
+            T2.[MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Target]
+        FROM (
+            SELECT -- Constructing MachineOrders_AcceptanceTEmployee_Target
+                T1.[MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Source.Id], 
+                CreateRef(AppDbContext.Employees, row(T1.[MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Target.Id]), [WELNORIA.DAL.DataProviders.Employee]) AS [MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Source.Id], 
+                    T.AcceptanceTEmployee_Id AS [MachineOrders_AcceptanceTEmployee.MachineOrders_AcceptanceTEmployee_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.MachineOrders AS T
+                WHERE T.AcceptanceTEmployee_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// Builds the view for the MachineOrders_CompanyInfo association from CompanyInfo_Id to the
+        /// CompanyInfoes set. The set name is spelled CompanyInfoes here and in the MachineOrders
+        /// view, and both spellings must agree with the context's entity set name.
+        /// </summary>
+        private static DbMappingView GetView335()
+        {
+            // Only orders with a non-null CompanyInfo_Id are included.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing MachineOrders_CompanyInfo
+        [WELNORIA.DAL.DataProviders.MachineOrders_CompanyInfo](T3.[MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Source], T3.[MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Target])
+    FROM (
+        SELECT -- Constructing MachineOrders_CompanyInfo_Source
+            CreateRef(AppDbContext.MachineOrders, row(T2.[MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Source.Id]), [WELNORIA.DAL.DataProviders.MachineOrders]) AS [MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Source], 
+            T2.[MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Target]
+        FROM (
+            SELECT -- Constructing MachineOrders_CompanyInfo_Target
+                T1.[MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Source.Id], 
+                CreateRef(AppDbContext.CompanyInfoes, row(T1.[MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Target.Id]), [WELNORIA.DAL.DataProviders.CompanyInfo]) AS [MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Source.Id], 
+                    T.CompanyInfo_Id AS [MachineOrders_CompanyInfo.MachineOrders_CompanyInfo_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.MachineOrders AS T
+                WHERE T.CompanyInfo_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// Builds the view for the MachineOrders_Currency association from Currency_Id to the
+        /// Currencies set.
+        /// </summary>
+        private static DbMappingView GetView336()
+        {
+            // An order with a null Currency_Id has no currency association row, although the
+            // MachineOrders view still constructs it with its monetary values.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing MachineOrders_Currency
+        [WELNORIA.DAL.DataProviders.MachineOrders_Currency](T3.[MachineOrders_Currency.MachineOrders_Currency_Source], T3.[MachineOrders_Currency.MachineOrders_Currency_Target])
+    FROM (
+        SELECT -- Constructing MachineOrders_Currency_Source
+            CreateRef(AppDbContext.MachineOrders, row(T2.[MachineOrders_Currency.MachineOrders_Currency_Source.Id]), [WELNORIA.DAL.DataProviders.MachineOrders]) AS [MachineOrders_Currency.MachineOrders_Currency_Source], 
+            T2.[MachineOrders_Currency.MachineOrders_Currency_Target]
+        FROM (
+            SELECT -- Constructing MachineOrders_Currency_Target
+                T1.[MachineOrders_Currency.MachineOrders_Currency_Source.Id], 
+                CreateRef(AppDbContext.Currencies, row(T1.[MachineOrders_Currency.MachineOrders_Currency_Target.Id]), [WELNORIA.DAL.DataProviders.Currency]) AS [MachineOrders_Currency.MachineOrders_Currency_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [MachineOrders_Currency.MachineOrders_Currency_Source.Id], 
+                    T.Currency_Id AS [MachineOrders_Currency.MachineOrders_Currency_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.MachineOrders AS T
+                WHERE T.Currency_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// Builds the view for the MachineOrders_IssuingEmployee association from
+        /// IssuingEmployee_Id to Employees. Employees is the target of several associations on
+        /// MachineOrders, and each association is told apart only by its own foreign key column.
+        /// </summary>
+        private static DbMappingView GetView337()
+        {
+            // Only orders with a non-null IssuingEmployee_Id are included, so there is one row for
+            // each order that has an issuing employee.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing MachineOrders_IssuingEmployee
+        [WELNORIA.DAL.DataProviders.MachineOrders_IssuingEmployee](T3.[MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Source], T3.[MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Target])
+    FROM (
+        SELECT -- Constructing MachineOrders_IssuingEmployee_Source
+            CreateRef(AppDbContext.MachineOrders, row(T2.[MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Source.Id]), [WELNORIA.DAL.DataProviders.MachineOrders]) AS [MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Source], 
+            T2.[MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Target]
+        FROM (
+            SELECT -- Constructing MachineOrders_IssuingEmployee_Target
+                T1.[MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Source.Id], 
+                CreateRef(AppDbContext.Employees, row(T1.[MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Target.Id]), [WELNORIA.DAL.DataProviders.Employee]) AS [MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Source.Id], 
+                    T.IssuingEmployee_Id AS [MachineOrders_IssuingEmployee.MachineOrders_IssuingEmployee_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.MachineOrders AS T
+                WHERE T.IssuingEmployee_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+    }
+}

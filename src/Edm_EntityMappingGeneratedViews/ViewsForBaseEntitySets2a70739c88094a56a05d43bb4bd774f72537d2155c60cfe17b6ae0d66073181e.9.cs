@@ -1,0 +1,468 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System;
+    using System.CodeDom.Compiler;
+    
+    internal sealed partial class ViewsForBaseEntitySets2a70739c88094a56a05d43bb4bd774f72537d2155c60cfe17b6ae0d66073181e : System.Data.Entity.Infrastructure.MappingViews.DbMappingViewCache
+    {
+        /// <summary>
+        /// This is the update view for the WarehousePartMachine join table, where each pair in the
+        /// WarehousePart_Machines association becomes one row. Store constructor arguments are
+        /// positional, so WarehousePart_Id must stay first and Machine_Id second to match the
+        /// table's columns.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView100()
+        {
+            // Each call builds a new DbMappingView from this Entity SQL text, and nothing here
+            // keeps it. When entities or mappings change, the whole set of views has to be
+            // regenerated together so that every string still fits the model.
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing WarehousePartMachine
+        [CodeFirstDatabaseSchema.WarehousePartMachine](T1.[WarehousePartMachine.WarehousePart_Id], T1.[WarehousePartMachine.Machine_Id])
+    FROM (
+        SELECT 
+            Key(T.WarehousePart_Machines_Source).Id AS [WarehousePartMachine.WarehousePart_Id], 
+            Key(T.WarehousePart_Machines_Target).Id AS [WarehousePartMachine.Machine_Id], 
+            True AS _from0
+        FROM AppDbContext.WarehousePart_Machines AS T
+    ) AS T1");
+        }
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView101()
+        {
+            // The join table names its columns PartId and WarehouseId, so the aliases follow those
+            // names and not the WithdrawedInWarehouses navigation name. The _from0 column is never
+            // passed to the outer constructor.
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing WarehousePartWarehouse
+        [CodeFirstDatabaseSchema.WarehousePartWarehouse](T1.WarehousePartWarehouse_PartId, T1.WarehousePartWarehouse_WarehouseId)
+    FROM (
+        SELECT 
+            Key(T.WarehousePart_WithdrawedInWarehouses_Source).Id AS WarehousePartWarehouse_PartId, 
+            Key(T.WarehousePart_WithdrawedInWarehouses_Target).Id AS WarehousePartWarehouse_WarehouseId, 
+            True AS _from0
+        FROM AppDbContext.WarehousePart_WithdrawedInWarehouses AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// CrashReport has two separate many-to-many links to WarehousePart, each with its own join
+        /// table: PartsReplaced here and RecommendedParts in the next view. Pointing one view at
+        /// the other association would mix replaced parts with recommended ones.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView102()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing CrashReportWarehousePart
+        [CodeFirstDatabaseSchema.CrashReportWarehousePart](T1.CrashReportWarehousePart_CrashReportId, T1.CrashReportWarehousePart_WarehousePartId)
+    FROM (
+        SELECT 
+            Key(T.CrashReport_PartsReplaced_Source).Id AS CrashReportWarehousePart_CrashReportId, 
+            Key(T.CrashReport_PartsReplaced_Target).Id AS CrashReportWarehousePart_WarehousePartId, 
+            True AS _from0
+        FROM AppDbContext.CrashReport_PartsReplaced AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The store type carries a trailing 1 only to keep it apart from CrashReportWarehousePart.
+        /// Its rows come from RecommendedParts, not PartsReplaced.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView103()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing CrashReportWarehousePart1
+        [CodeFirstDatabaseSchema.CrashReportWarehousePart1](T1.CrashReportWarehousePart1_CrashReportId, T1.CrashReportWarehousePart1_WarehousePartId)
+    FROM (
+        SELECT 
+            Key(T.CrashReport_RecommendedParts_Source).Id AS CrashReportWarehousePart1_CrashReportId, 
+            Key(T.CrashReport_RecommendedParts_Target).Id AS CrashReportWarehousePart1_WarehousePartId, 
+            True AS _from0
+        FROM AppDbContext.CrashReport_RecommendedParts AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// This is the query view for the Actions set, read straight from the Action table. Both
+        /// links are attached by key only, and a null ActionType_Id or Machine_Id gives a
+        /// relationship with no target.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView104()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing Actions
+        [WELNORIA.DAL.DataProviders.Action](T1.Action_Id, T1.Action_Periodic, T1.Action_Frequency, T1.Action_ReminderFrom, T1.Action_ReminderTo, T1.Action_ToDo, T1.Action_AutoGen, T1.Action_Description) WITH 
+        RELATIONSHIP(CREATEREF(AppDbContext.ActionTypes, ROW(T1.[Action_ActionType.Action_ActionType_Target.Id]),[WELNORIA.DAL.DataProviders.ActionType]),[WELNORIA.DAL.DataProviders.Action_ActionType],Action_ActionType_Source,Action_ActionType_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Machines, ROW(T1.[Action_Machine.Action_Machine_Target.Id]),[WELNORIA.DAL.DataProviders.Machine]),[WELNORIA.DAL.DataProviders.Action_Machine],Action_Machine_Source,Action_Machine_Target) 
+    FROM (
+        SELECT 
+            T.Id AS Action_Id, 
+            T.Periodic AS Action_Periodic, 
+            T.Frequency AS Action_Frequency, 
+            T.ReminderFrom AS Action_ReminderFrom, 
+            T.ReminderTo AS Action_ReminderTo, 
+            T.ToDo AS Action_ToDo, 
+            T.AutoGen AS Action_AutoGen, 
+            T.Description AS Action_Description, 
+            True AS _from0, 
+            T.ActionType_Id AS [Action_ActionType.Action_ActionType_Target.Id], 
+            T.Machine_Id AS [Action_Machine.Action_Machine_Target.Id]
+        FROM CodeFirstDatabase.Action AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The key is read from the Action row itself. The WHERE drops rows whose ActionType_Id is
+        /// null, so an action without a type produces no relationship entry rather than one
+        /// pointing at a missing key.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView105()
+        {
+            // Each nested SELECT does one step. The innermost filters and renames the columns, the
+            // middle turns the target Id into a reference, and the outer does the same for the
+            // source. The outer constructor then takes both references in Source, Target order.
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing Action_ActionType
+        [WELNORIA.DAL.DataProviders.Action_ActionType](T3.[Action_ActionType.Action_ActionType_Source], T3.[Action_ActionType.Action_ActionType_Target])
+    FROM (
+        SELECT -- Constructing Action_ActionType_Source
+            CreateRef(AppDbContext.Actions, row(T2.[Action_ActionType.Action_ActionType_Source.Id]), [WELNORIA.DAL.DataProviders.Action]) AS [Action_ActionType.Action_ActionType_Source], 
+            T2.[Action_ActionType.Action_ActionType_Target]
+        FROM (
+            SELECT -- Constructing Action_ActionType_Target
+                T1.[Action_ActionType.Action_ActionType_Source.Id], 
+                CreateRef(AppDbContext.ActionTypes, row(T1.[Action_ActionType.Action_ActionType_Target.Id]), [WELNORIA.DAL.DataProviders.ActionType]) AS [Action_ActionType.Action_ActionType_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [Action_ActionType.Action_ActionType_Source.Id], 
+                    T.ActionType_Id AS [Action_ActionType.Action_ActionType_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.Action AS T
+                WHERE T.ActionType_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// This works like Action_ActionType but for Machine_Id. An action with no machine has no
+        /// Action_Machine entry.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView106()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing Action_Machine
+        [WELNORIA.DAL.DataProviders.Action_Machine](T3.[Action_Machine.Action_Machine_Source], T3.[Action_Machine.Action_Machine_Target])
+    FROM (
+        SELECT -- Constructing Action_Machine_Source
+            CreateRef(AppDbContext.Actions, row(T2.[Action_Machine.Action_Machine_Source.Id]), [WELNORIA.DAL.DataProviders.Action]) AS [Action_Machine.Action_Machine_Source], 
+            T2.[Action_Machine.Action_Machine_Target]
+        FROM (
+            SELECT -- Constructing Action_Machine_Target
+                T1.[Action_Machine.Action_Machine_Source.Id], 
+                CreateRef(AppDbContext.Machines, row(T1.[Action_Machine.Action_Machine_Target.Id]), [WELNORIA.DAL.DataProviders.Machine]) AS [Action_Machine.Action_Machine_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [Action_Machine.Action_Machine_Source.Id], 
+                    T.Machine_Id AS [Action_Machine.Action_Machine_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.Action AS T
+                WHERE T.Machine_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// ActionType holds no foreign keys, so its query view has no RELATIONSHIP clauses and maps
+        /// the three columns one to one.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView107()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing ActionTypes
+        [WELNORIA.DAL.DataProviders.ActionType](T1.ActionType_Id, T1.ActionType_Name, T1.ActionType_Description)
+    FROM (
+        SELECT 
+            T.Id AS ActionType_Id, 
+            T.Name AS ActionType_Name, 
+            T.Description AS ActionType_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.ActionType AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// In the group, sort, task and type associations the machine is the Target end. That is
+        /// why those RELATIONSHIP clauses list Target before Source, while Image and Manufacturer,
+        /// where the machine is the Source, list Source first. Keep each pair in its association's
+        /// orientation.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView108()
+        {
+            // Entity constructor arguments are positional, in the declared property order of
+            // Machine: 34 scalar values from Id to ConsentDate. Adding or reordering a property
+            // without regenerating this text shifts every later value into the wrong property.
+            // Priority is read from a plain column and cast to the MachinePriority enum here.
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing Machines
+        [WELNORIA.DAL.DataProviders.Machine](T1.Machine_Id, T1.Machine_Code, T1.Machine_Name, T1.Machine_FirstUndefiniedField, T1.Machine_SecondUndefiniedField, T1.Machine_Barcode, T1.Machine_PricePerDay, T1.Machine_InventoryNumber, T1.Machine_SerialNumber, T1.Machine_ProductionYear, T1.Machine_LastMeasurement, T1.Machine_ProtocolNumber, T1.Machine_ReceivingPerson, T1.Machine_Feature1, T1.Machine_Feature2, T1.Machine_Feature3, T1.Machine_Feature4, T1.Machine_Feature5, T1.Machine_Feature6, T1.Machine_Feature7, T1.Machine_Feature8, T1.Machine_Feature9, T1.Machine_Feature10, T1.Machine_CompabilityDeclaration, T1.Machine_RegistrationDeclaration, T1.Machine_ConsentToUse, T1.Machine_ManHoursCount, T1.Machine_DateOfLastMeasure, T1.Machine_Description, T1.Machine_Priority, T1.Machine_DateOfWithdrawal, T1.Machine_DateOfPurchase, T1.Machine_DateOfReception, T1.Machine_ConsentDate) WITH 
+        RELATIONSHIP(CREATEREF(AppDbContext.Files, ROW(T1.[Machine_Image.Machine_Image_Target.Id]),[WELNORIA.DAL.DataProviders.File]),[WELNORIA.DAL.DataProviders.Machine_Image],Machine_Image_Source,Machine_Image_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.MachinesGroups, ROW(T1.[MachinesGroup_Machines.MachinesGroup_Machines_Source.Id]),[WELNORIA.DAL.DataProviders.MachinesGroup]),[WELNORIA.DAL.DataProviders.MachinesGroup_Machines],MachinesGroup_Machines_Target,MachinesGroup_Machines_Source) 
+        RELATIONSHIP(CREATEREF(AppDbContext.MachinesSorts, ROW(T1.[MachineSort_Machines.MachineSort_Machines_Source.Id]),[WELNORIA.DAL.DataProviders.MachineSort]),[WELNORIA.DAL.DataProviders.MachineSort_Machines],MachineSort_Machines_Target,MachineSort_Machines_Source) 
+        RELATIONSHIP(CREATEREF(AppDbContext.MachinesTasks, ROW(T1.[MachineTask_Machines.MachineTask_Machines_Source.Id]),[WELNORIA.DAL.DataProviders.MachineTask]),[WELNORIA.DAL.DataProviders.MachineTask_Machines],MachineTask_Machines_Target,MachineTask_Machines_Source) 
+        RELATIONSHIP(CREATEREF(AppDbContext.MachinesTypes, ROW(T1.[MachinesType_Machines.MachinesType_Machines_Source.Id]),[WELNORIA.DAL.DataProviders.MachinesType]),[WELNORIA.DAL.DataProviders.MachinesType_Machines],MachinesType_Machines_Target,MachinesType_Machines_Source) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Contractors, ROW(T1.[Machine_Manufacturer.Machine_Manufacturer_Target.Id]),[WELNORIA.DAL.DataProviders.Contractor]),[WELNORIA.DAL.DataProviders.Machine_Manufacturer],Machine_Manufacturer_Source,Machine_Manufacturer_Target) 
+    FROM (
+        SELECT 
+            T.Id AS Machine_Id, 
+            T.Code AS Machine_Code, 
+            T.Name AS Machine_Name, 
+            T.FirstUndefiniedField AS Machine_FirstUndefiniedField, 
+            T.SecondUndefiniedField AS Machine_SecondUndefiniedField, 
+            T.Barcode AS Machine_Barcode, 
+            T.PricePerDay AS Machine_PricePerDay, 
+            T.InventoryNumber AS Machine_InventoryNumber, 
+            T.SerialNumber AS Machine_SerialNumber, 
+            T.ProductionYear AS Machine_ProductionYear, 
+            T.LastMeasurement AS Machine_LastMeasurement, 
+            T.ProtocolNumber AS Machine_ProtocolNumber, 
+            T.ReceivingPerson AS Machine_ReceivingPerson, 
+            T.Feature1 AS Machine_Feature1, 
+            T.Feature2 AS Machine_Feature2, 
+            T.Feature3 AS Machine_Feature3, 
+            T.Feature4 AS Machine_Feature4, 
+            T.Feature5 AS Machine_Feature5, 
+            T.Feature6 AS Machine_Feature6, 
+            T.Feature7 AS Machine_Feature7, 
+            T.Feature8 AS Machine_Feature8, 
+            T.Feature9 AS Machine_Feature9, 
+            T.Feature10 AS Machine_Feature10, 
+            T.CompabilityDeclaration AS Machine_CompabilityDeclaration, 
+            T.RegistrationDeclaration AS Machine_RegistrationDeclaration, 
+            T.ConsentToUse AS Machine_ConsentToUse, 
+            T.ManHoursCount AS Machine_ManHoursCount, 
+            T.DateOfLastMeasure AS Machine_DateOfLastMeasure, 
+            T.Description AS Machine_Description, 
+            CAST(T.Priority AS [WELNORIA.DAL.DataProviders.MachinePriority]) AS Machine_Priority, 
+            T.DateOfWithdrawal AS Machine_DateOfWithdrawal, 
+            T.DateOfPurchase AS Machine_DateOfPurchase, 
+            T.DateOfReception AS Machine_DateOfReception, 
+            T.ConsentDate AS Machine_ConsentDate, 
+            True AS _from0, 
+            T.Image_Id AS [Machine_Image.Machine_Image_Target.Id], 
+            T.MachineGroup_Id AS [MachinesGroup_Machines.MachinesGroup_Machines_Source.Id], 
+            T.MachineSort_Id AS [MachineSort_Machines.MachineSort_Machines_Source.Id], 
+            T.MachineTask_Id AS [MachineTask_Machines.MachineTask_Machines_Source.Id], 
+            T.MachineType_Id AS [MachinesType_Machines.MachinesType_Machines_Source.Id], 
+            T.Manufacturer_Id AS [Machine_Manufacturer.Machine_Manufacturer_Target.Id]
+        FROM CodeFirstDatabase.Machine AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Here the machine is the Source and File the Target. A machine with a null Image_Id
+        /// produces no Machine_Image row.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView109()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing Machine_Image
+        [WELNORIA.DAL.DataProviders.Machine_Image](T3.[Machine_Image.Machine_Image_Source], T3.[Machine_Image.Machine_Image_Target])
+    FROM (
+        SELECT -- Constructing Machine_Image_Source
+            CreateRef(AppDbContext.Machines, row(T2.[Machine_Image.Machine_Image_Source.Id]), [WELNORIA.DAL.DataProviders.Machine]) AS [Machine_Image.Machine_Image_Source], 
+            T2.[Machine_Image.Machine_Image_Target]
+        FROM (
+            SELECT -- Constructing Machine_Image_Target
+                T1.[Machine_Image.Machine_Image_Source.Id], 
+                CreateRef(AppDbContext.Files, row(T1.[Machine_Image.Machine_Image_Target.Id]), [WELNORIA.DAL.DataProviders.File]) AS [Machine_Image.Machine_Image_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [Machine_Image.Machine_Image_Source.Id], 
+                    T.Image_Id AS [Machine_Image.Machine_Image_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.Machine AS T
+                WHERE T.Image_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// The key lives on the Machine row, yet the group is the Source end and the machine's own
+        /// Id is the Target. Swapping the two Ids would reverse the association, so each machine
+        /// would be read as pointing at a group with its own key.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView110()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing MachinesGroup_Machines
+        [WELNORIA.DAL.DataProviders.MachinesGroup_Machines](T3.[MachinesGroup_Machines.MachinesGroup_Machines_Source], T3.[MachinesGroup_Machines.MachinesGroup_Machines_Target])
+    FROM (
+        SELECT -- Constructing MachinesGroup_Machines_Source
+            CreateRef(AppDbContext.MachinesGroups, row(T2.[MachinesGroup_Machines.MachinesGroup_Machines_Source.Id]), [WELNORIA.DAL.DataProviders.MachinesGroup]) AS [MachinesGroup_Machines.MachinesGroup_Machines_Source], 
+            T2.[MachinesGroup_Machines.MachinesGroup_Machines_Target]
+        FROM (
+            SELECT -- Constructing MachinesGroup_Machines_Target
+                T1.[MachinesGroup_Machines.MachinesGroup_Machines_Source.Id], 
+                CreateRef(AppDbContext.Machines, row(T1.[MachinesGroup_Machines.MachinesGroup_Machines_Target.Id]), [WELNORIA.DAL.DataProviders.Machine]) AS [MachinesGroup_Machines.MachinesGroup_Machines_Target]
+            FROM (
+                SELECT 
+                    T.MachineGroup_Id AS [MachinesGroup_Machines.MachinesGroup_Machines_Source.Id], 
+                    T.Id AS [MachinesGroup_Machines.MachinesGroup_Machines_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.Machine AS T
+                WHERE T.MachineGroup_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// This is the same pattern as the group association. MachineSort_Id is the Source, the
+        /// machine Id is the Target, and machines without a sort are skipped. The entity set is
+        /// MachinesSorts while the type is MachineSort.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView111()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing MachineSort_Machines
+        [WELNORIA.DAL.DataProviders.MachineSort_Machines](T3.[MachineSort_Machines.MachineSort_Machines_Source], T3.[MachineSort_Machines.MachineSort_Machines_Target])
+    FROM (
+        SELECT -- Constructing MachineSort_Machines_Source
+            CreateRef(AppDbContext.MachinesSorts, row(T2.[MachineSort_Machines.MachineSort_Machines_Source.Id]), [WELNORIA.DAL.DataProviders.MachineSort]) AS [MachineSort_Machines.MachineSort_Machines_Source], 
+            T2.[MachineSort_Machines.MachineSort_Machines_Target]
+        FROM (
+            SELECT -- Constructing MachineSort_Machines_Target
+                T1.[MachineSort_Machines.MachineSort_Machines_Source.Id], 
+                CreateRef(AppDbContext.Machines, row(T1.[MachineSort_Machines.MachineSort_Machines_Target.Id]), [WELNORIA.DAL.DataProviders.Machine]) AS [MachineSort_Machines.MachineSort_Machines_Target]
+            FROM (
+                SELECT 
+                    T.MachineSort_Id AS [MachineSort_Machines.MachineSort_Machines_Source.Id], 
+                    T.Id AS [MachineSort_Machines.MachineSort_Machines_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.Machine AS T
+                WHERE T.MachineSort_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// This is the same pattern for tasks. The set is MachinesTasks, the type MachineTask, and
+        /// a null MachineTask_Id yields no row.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView112()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing MachineTask_Machines
+        [WELNORIA.DAL.DataProviders.MachineTask_Machines](T3.[MachineTask_Machines.MachineTask_Machines_Source], T3.[MachineTask_Machines.MachineTask_Machines_Target])
+    FROM (
+        SELECT -- Constructing MachineTask_Machines_Source
+            CreateRef(AppDbContext.MachinesTasks, row(T2.[MachineTask_Machines.MachineTask_Machines_Source.Id]), [WELNORIA.DAL.DataProviders.MachineTask]) AS [MachineTask_Machines.MachineTask_Machines_Source], 
+            T2.[MachineTask_Machines.MachineTask_Machines_Target]
+        FROM (
+            SELECT -- Constructing MachineTask_Machines_Target
+                T1.[MachineTask_Machines.MachineTask_Machines_Source.Id], 
+                CreateRef(AppDbContext.Machines, row(T1.[MachineTask_Machines.MachineTask_Machines_Target.Id]), [WELNORIA.DAL.DataProviders.Machine]) AS [MachineTask_Machines.MachineTask_Machines_Target]
+            FROM (
+                SELECT 
+                    T.MachineTask_Id AS [MachineTask_Machines.MachineTask_Machines_Source.Id], 
+                    T.Id AS [MachineTask_Machines.MachineTask_Machines_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.Machine AS T
+                WHERE T.MachineTask_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// This is the same pattern for types. MachineType_Id feeds the MachinesType end, and
+        /// machines without a type are skipped.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView113()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing MachinesType_Machines
+        [WELNORIA.DAL.DataProviders.MachinesType_Machines](T3.[MachinesType_Machines.MachinesType_Machines_Source], T3.[MachinesType_Machines.MachinesType_Machines_Target])
+    FROM (
+        SELECT -- Constructing MachinesType_Machines_Source
+            CreateRef(AppDbContext.MachinesTypes, row(T2.[MachinesType_Machines.MachinesType_Machines_Source.Id]), [WELNORIA.DAL.DataProviders.MachinesType]) AS [MachinesType_Machines.MachinesType_Machines_Source], 
+            T2.[MachinesType_Machines.MachinesType_Machines_Target]
+        FROM (
+            SELECT -- Constructing MachinesType_Machines_Target
+                T1.[MachinesType_Machines.MachinesType_Machines_Source.Id], 
+                CreateRef(AppDbContext.Machines, row(T1.[MachinesType_Machines.MachinesType_Machines_Target.Id]), [WELNORIA.DAL.DataProviders.Machine]) AS [MachinesType_Machines.MachinesType_Machines_Target]
+            FROM (
+                SELECT 
+                    T.MachineType_Id AS [MachinesType_Machines.MachinesType_Machines_Source.Id], 
+                    T.Id AS [MachinesType_Machines.MachinesType_Machines_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.Machine AS T
+                WHERE T.MachineType_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// The manufacturer reference targets the Contractors set. This view applies no filter on
+        /// Contractor.Producer, so any contractor row can be linked as a machine's manufacturer.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView114()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing Machine_Manufacturer
+        [WELNORIA.DAL.DataProviders.Machine_Manufacturer](T3.[Machine_Manufacturer.Machine_Manufacturer_Source], T3.[Machine_Manufacturer.Machine_Manufacturer_Target])
+    FROM (
+        SELECT -- Constructing Machine_Manufacturer_Source
+            CreateRef(AppDbContext.Machines, row(T2.[Machine_Manufacturer.Machine_Manufacturer_Source.Id]), [WELNORIA.DAL.DataProviders.Machine]) AS [Machine_Manufacturer.Machine_Manufacturer_Source], 
+            T2.[Machine_Manufacturer.Machine_Manufacturer_Target]
+        FROM (
+            SELECT -- Constructing Machine_Manufacturer_Target
+                T1.[Machine_Manufacturer.Machine_Manufacturer_Source.Id], 
+                CreateRef(AppDbContext.Contractors, row(T1.[Machine_Manufacturer.Machine_Manufacturer_Target.Id]), [WELNORIA.DAL.DataProviders.Contractor]) AS [Machine_Manufacturer.Machine_Manufacturer_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [Machine_Manufacturer.Machine_Manufacturer_Source.Id], 
+                    T.Manufacturer_Id AS [Machine_Manufacturer.Machine_Manufacturer_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.Machine AS T
+                WHERE T.Manufacturer_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        /// <summary>
+        /// In this query view the contractor is the Source of Contractor_PaymentType and
+        /// PaymentType_Id supplies the Target key.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView115()
+        {
+            // This view also has positional arguments: 23 scalar values, Id through Description,
+            // in Contractor's property order. PaymentType is attached through RELATIONSHIP rather
+            // than passed as an argument.
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing Contractors
+        [WELNORIA.DAL.DataProviders.Contractor](T1.Contractor_Id, T1.Contractor_Code, T1.Contractor_Name, T1.Contractor_Producer, T1.Contractor_Technician, T1.Contractor_Seller, T1.Contractor_Inspector, T1.Contractor_Distributor, T1.Contractor_Insurer, T1.Contractor_LeasingCompany, T1.Contractor_ClientNumber, T1.Contractor_PaymentDate, T1.Contractor_Address, T1.Contractor_Phone, T1.Contractor_Fax, T1.Contractor_Email, T1.Contractor_ContactPerson, T1.Contractor_Nip, T1.Contractor_Regon, T1.Contractor_Krs, T1.Contractor_DistrictCourt, T1.Contractor_ShareCapital, T1.Contractor_Description) WITH 
+        RELATIONSHIP(CREATEREF(AppDbContext.PaymentTypes, ROW(T1.[Contractor_PaymentType.Contractor_PaymentType_Target.Id]),[WELNORIA.DAL.DataProviders.PaymentType]),[WELNORIA.DAL.DataProviders.Contractor_PaymentType],Contractor_PaymentType_Source,Contractor_PaymentType_Target) 
+    FROM (
+        SELECT 
+            T.Id AS Contractor_Id, 
+            T.Code AS Contractor_Code, 
+            T.Name AS Contractor_Name, 
+            T.Producer AS Contractor_Producer, 
+            T.Technician AS Contractor_Technician, 
+            T.Seller AS Contractor_Seller, 
+            T.Inspector AS Contractor_Inspector, 
+            T.Distributor AS Contractor_Distributor, 
+            T.Insurer AS Contractor_Insurer, 
+            T.LeasingCompany AS Contractor_LeasingCompany, 
+            T.ClientNumber AS Contractor_ClientNumber, 
+            T.PaymentDate AS Contractor_PaymentDate, 
+            T.Address AS Contractor_Address, 
+            T.Phone AS Contractor_Phone, 
+            T.Fax AS Contractor_Fax, 
+            T.Email AS Contractor_Email, 
+            T.ContactPerson AS Contractor_ContactPerson, 
+            T.Nip AS Contractor_Nip, 
+            T.Regon AS Contractor_Regon, 
+            T.Krs AS Contractor_Krs, 
+            T.DistrictCourt AS Contractor_DistrictCourt, 
+            T.ShareCapital AS Contractor_ShareCapital, 
+            T.Description AS Contractor_Description, 
+            True AS _from0, 
+            T.PaymentType_Id AS [Contractor_PaymentType.Contractor_PaymentType_Target.Id]
+        FROM CodeFirstDatabase.Contractor AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,456 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    internal sealed partial class ViewsForBaseEntitySets52727be517f6781116e33dac73615c0f99779150d378b2dfcdadc71877d3c784 : System.Data.Entity.Infrastructure.MappingViews.DbMappingViewCache
+    {
+        /// <summary>
+        /// Builds the WarehouseDocumentIn store row from the model's entity set and its four
+        /// association sets. The arguments to the constructor must stay in the exact order of the
+        /// store type's columns, because the row is built by position and not by name.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView40()
+        {
+            // The INNER JOIN to WarehouseDocumentIn_Warehouse means a document with no warehouse
+            // association produces no row here at all. The contractor, type and receiving employee
+            // joins are LEFT OUTER, so their foreign keys come out null when the link is missing.
+            // Changing a left join to an inner join would drop those documents instead.
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing WarehouseDocumentIn
+        [CodeFirstDatabaseSchema.WarehouseDocumentIn](T7.WarehouseDocumentIn_Id, T7.WarehouseDocumentIn_Date, T7.WarehouseDocumentIn_NumberOfSourceDocument, T7.WarehouseDocumentIn_Comments, T7.WarehouseDocumentIn_Number, T7.WarehouseDocumentIn_NumberString, T7.WarehouseDocumentIn_NetValue, T7.WarehouseDocumentIn_VatValue, T7.WarehouseDocumentIn_GrossValue, T7.[WarehouseDocumentIn.Contractor_Id], T7.[WarehouseDocumentIn.ReceivingEmployee_Id], T7.[WarehouseDocumentIn.Warehouse_Id], T7.[WarehouseDocumentIn.WarehouseTypeOfInDoc_Id])
+    FROM (
+        SELECT T3.WarehouseDocumentIn_Id, T3.WarehouseDocumentIn_Date, T3.WarehouseDocumentIn_NumberOfSourceDocument, T3.WarehouseDocumentIn_Comments, T3.WarehouseDocumentIn_Number, T3.WarehouseDocumentIn_NumberString, T3.WarehouseDocumentIn_NetValue, T3.WarehouseDocumentIn_VatValue, T3.WarehouseDocumentIn_GrossValue, T4.[WarehouseDocumentIn.Contractor_Id], T6.[WarehouseDocumentIn.ReceivingEmployee_Id], T3.[WarehouseDocumentIn.Warehouse_Id], T5.[WarehouseDocumentIn.WarehouseTypeOfInDoc_Id], T3._from0, (T4._from1 AND T4._from1 IS NOT NULL) AS _from1, (T6._from2 AND T6._from2 IS NOT NULL) AS _from2, T3._from3, (T5._from4 AND T5._from4 IS NOT NULL) AS _from4
+        FROM  (
+            SELECT T1.WarehouseDocumentIn_Id, T1.WarehouseDocumentIn_Date, T1.WarehouseDocumentIn_NumberOfSourceDocument, T1.WarehouseDocumentIn_Comments, T1.WarehouseDocumentIn_Number, T1.WarehouseDocumentIn_NumberString, T1.WarehouseDocumentIn_NetValue, T1.WarehouseDocumentIn_VatValue, T1.WarehouseDocumentIn_GrossValue, T2.[WarehouseDocumentIn.Warehouse_Id], T1._from0, T2._from3
+            FROM  (
+                SELECT 
+                    T.Id AS WarehouseDocumentIn_Id, 
+                    T.Date AS WarehouseDocumentIn_Date, 
+                    T.NumberOfSourceDocument AS WarehouseDocumentIn_NumberOfSourceDocument, 
+                    T.Comments AS WarehouseDocumentIn_Comments, 
+                    T.Number AS WarehouseDocumentIn_Number, 
+                    T.NumberString AS WarehouseDocumentIn_NumberString, 
+                    T.NetValue AS WarehouseDocumentIn_NetValue, 
+                    T.VatValue AS WarehouseDocumentIn_VatValue, 
+                    T.GrossValue AS WarehouseDocumentIn_GrossValue, 
+                    True AS _from0
+                FROM AppDbContext.WarehouseDocumentsIn AS T) AS T1
+                INNER JOIN (
+                SELECT 
+                    Key(T.WarehouseDocumentIn_Warehouse_Source).Id AS WarehouseDocumentIn_Id, 
+                    Key(T.WarehouseDocumentIn_Warehouse_Target).Id AS [WarehouseDocumentIn.Warehouse_Id], 
+                    True AS _from3
+                FROM AppDbContext.WarehouseDocumentIn_Warehouse AS T) AS T2
+                ON T1.WarehouseDocumentIn_Id = T2.WarehouseDocumentIn_Id) AS T3
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentIn_Contractor_Source).Id AS WarehouseDocumentIn_Id, 
+                Key(T.WarehouseDocumentIn_Contractor_Target).Id AS [WarehouseDocumentIn.Contractor_Id], 
+                True AS _from1
+            FROM AppDbContext.WarehouseDocumentIn_Contractor AS T) AS T4
+            ON T3.WarehouseDocumentIn_Id = T4.WarehouseDocumentIn_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentIn_WarehouseTypeOfInDoc_Source).Id AS WarehouseDocumentIn_Id, 
+                Key(T.WarehouseDocumentIn_WarehouseTypeOfInDoc_Target).Id AS [WarehouseDocumentIn.WarehouseTypeOfInDoc_Id], 
+                True AS _from4
+            FROM AppDbContext.WarehouseDocumentIn_WarehouseTypeOfInDoc AS T) AS T5
+            ON T3.WarehouseDocumentIn_Id = T5.WarehouseDocumentIn_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentIn_ReceivingEmployee_Source).Id AS WarehouseDocumentIn_Id, 
+                Key(T.WarehouseDocumentIn_ReceivingEmployee_Target).Id AS [WarehouseDocumentIn.ReceivingEmployee_Id], 
+                True AS _from2
+            FROM AppDbContext.WarehouseDocumentIn_ReceivingEmployee AS T) AS T6
+            ON T3.WarehouseDocumentIn_Id = T6.WarehouseDocumentIn_Id
+    ) AS T7");
+        }
+        /// <summary>
+        /// Builds the WarehouseTypeOfInDoc store row straight from its entity set, with no
+        /// associations. The _from0 column is a constant true, and the outer select does not pass
+        /// it on to the row.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView41()
+        {
+            // The property names, set names and CodeFirstDatabaseSchema type names in these Entity
+            // SQL strings have to match the current model. Renaming an entity, property or
+            // association therefore means generating these views again, rather than editing one
+            // string by hand.
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing WarehouseTypeOfInDoc
+        [CodeFirstDatabaseSchema.WarehouseTypeOfInDoc](T1.WarehouseTypeOfInDoc_Id, T1.WarehouseTypeOfInDoc_Name, T1.WarehouseTypeOfInDoc_Description)
+    FROM (
+        SELECT 
+            T.Id AS WarehouseTypeOfInDoc_Id, 
+            T.Name AS WarehouseTypeOfInDoc_Name, 
+            T.Description AS WarehouseTypeOfInDoc_Description, 
+            True AS _from0
+        FROM AppDbContext.WarehouseTypeOfInDocs AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Builds the VatRate store row one to one from the VatRates set. It takes only the Id,
+        /// Name and Description columns.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView42()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing VatRate
+        [CodeFirstDatabaseSchema.VatRate](T1.VatRate_Id, T1.VatRate_Name, T1.VatRate_Description)
+    FROM (
+        SELECT 
+            T.Id AS VatRate_Id, 
+            T.Name AS VatRate_Name, 
+            T.Description AS VatRate_Description, 
+            True AS _from0
+        FROM AppDbContext.VatRates AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Builds the WarehouseTypeOfOutDoc store row straight from its entity set, with no
+        /// associations.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView43()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing WarehouseTypeOfOutDoc
+        [CodeFirstDatabaseSchema.WarehouseTypeOfOutDoc](T1.WarehouseTypeOfOutDoc_Id, T1.WarehouseTypeOfOutDoc_Name, T1.WarehouseTypeOfOutDoc_Description)
+    FROM (
+        SELECT 
+            T.Id AS WarehouseTypeOfOutDoc_Id, 
+            T.Name AS WarehouseTypeOfOutDoc_Name, 
+            T.Description AS WarehouseTypeOfOutDoc_Description, 
+            True AS _from0
+        FROM AppDbContext.WarehouseTypeOfOutDocs AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Builds the Review store row from the model's Reviews set and fourteen single-valued
+        /// association sets, one for each foreign key column.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView44()
+        {
+            // Every association in this view is a LEFT OUTER JOIN, so a review with none of its
+            // fourteen links set still yields one row, with all fourteen foreign keys null. Each
+            // (Tn._fromK AND Tn._fromK IS NOT NULL) turns the null flag from an unmatched join
+            // into false, so it is never left unknown. The join aliases do not follow the column
+            // order; for example, T14 supplies Claimant_Id as the second key and T3 supplies
+            // TypeOfWarranty_Id as the last. Any change to the joins has to keep each alias tied
+            // to the right column.
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing Review
+        [CodeFirstDatabaseSchema.Review](T15.Review_Id, T15.Review_IsAllowedToUseMachine, T15.Review_CousesOfRepairDesc, T15.Review_RequiredRepairs, T15.Review_Number, T15.Review_PlannedDateOfReview, T15.Review_UndefinedField1, T15.Review_MeterReadingRangeFrom, T15.Review_MeterReadingRangeTo, T15.Review_LastChanges, T15.Review_DateOfDone, T15.Review_DateOfConfirmation, T15.Review_TypeOfRepairDesc, T15.Review_DaysOfDown, T15.Review_HoursOfDown, T15.Review_MinutesOfDown, T15.Review_DaysOfActivity, T15.Review_HoursOfActivity, T15.Review_MinutesOfActivity, T15.Review_Counter, T15.Review_DamageDesc, T15.Review_Recommendations, T15.Review_EmployeesOfContractor, T15.Review_AdditionalCostOfWork, T15.Review_InvoiceNumber, T15.Review_ExchangeRate, T15.Review_ValueOfExternInvoice, T15.Review_CostOfMediaNet, T15.Review_ValExtInvForeignCur, T15.Review_IsPriority, T15.Review_CostOfParts, T15.Review_OverallCost, T15.Review_DateOfMachineStop, T15.[Review.ApproverOfWork_Id], T15.[Review.Claimant_Id], T15.[Review.Contractor_Id], T15.[Review.CrashReport_Id], T15.[Review.Currency_Id], T15.[Review.Location_Id], T15.[Review.Machine_Id], T15.[Review.Maintenance_Id], T15.[Review.ReceiverOfWork_Id], T15.[Review.SortOfReview_Id], T15.[Review.SourceAction_Id], T15.[Review.TypeOfReview_Id], T15.[Review.TypeOfWarranty_Id])
+    FROM (
+        SELECT T1.Review_Id, T1.Review_IsAllowedToUseMachine, T1.Review_CousesOfRepairDesc, T1.Review_RequiredRepairs, T1.Review_Number, T1.Review_PlannedDateOfReview, T1.Review_UndefinedField1, T1.Review_MeterReadingRangeFrom, T1.Review_MeterReadingRangeTo, T1.Review_LastChanges, T1.Review_DateOfDone, T1.Review_DateOfConfirmation, T1.Review_TypeOfRepairDesc, T1.Review_DaysOfDown, T1.Review_HoursOfDown, T1.Review_MinutesOfDown, T1.Review_DaysOfActivity, T1.Review_HoursOfActivity, T1.Review_MinutesOfActivity, T1.Review_Counter, T1.Review_DamageDesc, T1.Review_Recommendations, T1.Review_EmployeesOfContractor, T1.Review_AdditionalCostOfWork, T1.Review_InvoiceNumber, T1.Review_ExchangeRate, T1.Review_ValueOfExternInvoice, T1.Review_CostOfMediaNet, T1.Review_ValExtInvForeignCur, T1.Review_IsPriority, T1.Review_CostOfParts, T1.Review_OverallCost, T1.Review_DateOfMachineStop, T2.[Review.ApproverOfWork_Id], T14.[Review.Claimant_Id], T4.[Review.Contractor_Id], T5.[Review.CrashReport_Id], T6.[Review.Currency_Id], T7.[Review.Location_Id], T8.[Review.Machine_Id], T9.[Review.Maintenance_Id], T10.[Review.ReceiverOfWork_Id], T11.[Review.SortOfReview_Id], T12.[Review.SourceAction_Id], T13.[Review.TypeOfReview_Id], T3.[Review.TypeOfWarranty_Id], T1._from0, (T2._from1 AND T2._from1 IS NOT NULL) AS _from1, (T14._from2 AND T14._from2 IS NOT NULL) AS _from2, (T4._from3 AND T4._from3 IS NOT NULL) AS _from3, (T5._from4 AND T5._from4 IS NOT NULL) AS _from4, (T6._from5 AND T6._from5 IS NOT NULL) AS _from5, (T7._from6 AND T7._from6 IS NOT NULL) AS _from6, (T8._from7 AND T8._from7 IS NOT NULL) AS _from7, (T9._from8 AND T9._from8 IS NOT NULL) AS _from8, (T10._from9 AND T10._from9 IS NOT NULL) AS _from9, (T11._from10 AND T11._from10 IS NOT NULL) AS _from10, (T12._from11 AND T12._from11 IS NOT NULL) AS _from11, (T13._from12 AND T13._from12 IS NOT NULL) AS _from12, (T3._from13 AND T3._from13 IS NOT NULL) AS _from13
+        FROM  (
+            SELECT 
+                T.Id AS Review_Id, 
+                T.IsAllowedToUseMachine AS Review_IsAllowedToUseMachine, 
+                T.CousesOfRepairDesc AS Review_CousesOfRepairDesc, 
+                T.RequiredRepairs AS Review_RequiredRepairs, 
+                T.Number AS Review_Number, 
+                T.PlannedDateOfReview AS Review_PlannedDateOfReview, 
+                T.UndefinedField1 AS Review_UndefinedField1, 
+                T.MeterReadingRangeFrom AS Review_MeterReadingRangeFrom, 
+                T.MeterReadingRangeTo AS Review_MeterReadingRangeTo, 
+                T.LastChanges AS Review_LastChanges, 
+                T.DateOfDone AS Review_DateOfDone, 
+                T.DateOfConfirmation AS Review_DateOfConfirmation, 
+                T.TypeOfRepairDesc AS Review_TypeOfRepairDesc, 
+                T.DaysOfDown AS Review_DaysOfDown, 
+                T.HoursOfDown AS Review_HoursOfDown, 
+                T.MinutesOfDown AS Review_MinutesOfDown, 
+                T.DaysOfActivity AS Review_DaysOfActivity, 
+                T.HoursOfActivity AS Review_HoursOfActivity, 
+                T.MinutesOfActivity AS Review_MinutesOfActivity, 
+                T.Counter AS Review_Counter, 
+                T.DamageDesc AS Review_DamageDesc, 
+                T.Recommendations AS Review_Recommendations, 
+                T.EmployeesOfContractor AS Review_EmployeesOfContractor, 
+                T.AdditionalCostOfWork AS Review_AdditionalCostOfWork, 
+                T.InvoiceNumber AS Review_InvoiceNumber, 
+                T.ExchangeRate AS Review_ExchangeRate, 
+                T.ValueOfExternInvoice AS Review_ValueOfExternInvoice, 
+                T.CostOfMediaNet AS Review_CostOfMediaNet, 
+                T.ValExtInvForeignCur AS Review_ValExtInvForeignCur, 
+                T.IsPriority AS Review_IsPriority, 
+                T.CostOfParts AS Review_CostOfParts, 
+                T.OverallCost AS Review_OverallCost, 
+                T.DateOfMachineStop AS Review_DateOfMachineStop, 
+                True AS _from0
+            FROM AppDbContext.Reviews AS T) AS T1
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_ApproverOfWork_Source).Id AS Review_Id, 
+                Key(T.Review_ApproverOfWork_Target).Id AS [Review.ApproverOfWork_Id], 
+                True AS _from1
+            FROM AppDbContext.Review_ApproverOfWork AS T) AS T2
+            ON T1.Review_Id = T2.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_TypeOfWarranty_Source).Id AS Review_Id, 
+                Key(T.Review_TypeOfWarranty_Target).Id AS [Review.TypeOfWarranty_Id], 
+                True AS _from13
+            FROM AppDbContext.Review_TypeOfWarranty AS T) AS T3
+            ON T1.Review_Id = T3.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_Contractor_Source).Id AS Review_Id, 
+                Key(T.Review_Contractor_Target).Id AS [Review.Contractor_Id], 
+                True AS _from3
+            FROM AppDbContext.Review_Contractor AS T) AS T4
+            ON T1.Review_Id = T4.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_CrashReport_Source).Id AS Review_Id, 
+                Key(T.Review_CrashReport_Target).Id AS [Review.CrashReport_Id], 
+                True AS _from4
+            FROM AppDbContext.Review_CrashReport AS T) AS T5
+            ON T1.Review_Id = T5.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_Currency_Source).Id AS Review_Id, 
+                Key(T.Review_Currency_Target).Id AS [Review.Currency_Id], 
+                True AS _from5
+            FROM AppDbContext.Review_Currency AS T) AS T6
+            ON T1.Review_Id = T6.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_Location_Source).Id AS Review_Id, 
+                Key(T.Review_Location_Target).Id AS [Review.Location_Id], 
+                True AS _from6
+            FROM AppDbContext.Review_Location AS T) AS T7
+            ON T1.Review_Id = T7.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_Machine_Source).Id AS Review_Id, 
+                Key(T.Review_Machine_Target).Id AS [Review.Machine_Id], 
+                True AS _from7
+            FROM AppDbContext.Review_Machine AS T) AS T8
+            ON T1.Review_Id = T8.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_Maintenance_Source).Id AS Review_Id, 
+                Key(T.Review_Maintenance_Target).Id AS [Review.Maintenance_Id], 
+                True AS _from8
+            FROM AppDbContext.Review_Maintenance AS T) AS T9
+            ON T1.Review_Id = T9.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_ReceiverOfWork_Source).Id AS Review_Id, 
+                Key(T.Review_ReceiverOfWork_Target).Id AS [Review.ReceiverOfWork_Id], 
+                True AS _from9
+            FROM AppDbContext.Review_ReceiverOfWork AS T) AS T10
+            ON T1.Review_Id = T10.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_SortOfReview_Source).Id AS Review_Id, 
+                Key(T.Review_SortOfReview_Target).Id AS [Review.SortOfReview_Id], 
+                True AS _from10
+            FROM AppDbContext.Review_SortOfReview AS T) AS T11
+            ON T1.Review_Id = T11.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_SourceAction_Source).Id AS Review_Id, 
+                Key(T.Review_SourceAction_Target).Id AS [Review.SourceAction_Id], 
+                True AS _from11
+            FROM AppDbContext.Review_SourceAction AS T) AS T12
+            ON T1.Review_Id = T12.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_TypeOfReview_Source).Id AS Review_Id, 
+                Key(T.Review_TypeOfReview_Target).Id AS [Review.TypeOfReview_Id], 
+                True AS _from12
+            FROM AppDbContext.Review_TypeOfReview AS T) AS T13
+            ON T1.Review_Id = T13.Review_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.Review_Claimant_Source).Id AS Review_Id, 
+                Key(T.Review_Claimant_Target).Id AS [Review.Claimant_Id], 
+                True AS _from2
+            FROM AppDbContext.Review_Claimant AS T) AS T14
+            ON T1.Review_Id = T14.Review_Id
+    ) AS T15");
+        }
+        /// <summary>
+        /// Builds the Maintenance store row from the set named Maintenences. The Entity SQL has to
+        /// use that set name exactly as the model declares it.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView45()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing Maintenance
+        [CodeFirstDatabaseSchema.Maintenance](T1.Maintenance_Id, T1.Maintenance_Title)
+    FROM (
+        SELECT 
+            T.Id AS Maintenance_Id, 
+            T.Title AS Maintenance_Title, 
+            True AS _from0
+        FROM AppDbContext.Maintenences AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Builds the MaintenanceQuestion store row, taking Maintenance_Id from the
+        /// MaintenanceQuestion_Maintenance association rather than from a scalar property.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView46()
+        {
+            // A question with no Maintenance link still yields a row, with a null Maintenance_Id
+            // and _from1 set to false.
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing MaintenanceQuestion
+        [CodeFirstDatabaseSchema.MaintenanceQuestion](T3.MaintenanceQuestion_Id, T3.MaintenanceQuestion_posNum, T3.MaintenanceQuestion_QuestionContent, T3.MaintenanceQuestion_Description, T3.[MaintenanceQuestion.Maintenance_Id])
+    FROM (
+        SELECT T1.MaintenanceQuestion_Id, T1.MaintenanceQuestion_posNum, T1.MaintenanceQuestion_QuestionContent, T1.MaintenanceQuestion_Description, T2.[MaintenanceQuestion.Maintenance_Id], T1._from0, (T2._from1 AND T2._from1 IS NOT NULL) AS _from1
+        FROM  (
+            SELECT 
+                T.Id AS MaintenanceQuestion_Id, 
+                T.posNum AS MaintenanceQuestion_posNum, 
+                T.QuestionContent AS MaintenanceQuestion_QuestionContent, 
+                T.Description AS MaintenanceQuestion_Description, 
+                True AS _from0
+            FROM AppDbContext.MaintenanceQuestions AS T) AS T1
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.MaintenanceQuestion_Maintenance_Source).Id AS MaintenanceQuestion_Id, 
+                Key(T.MaintenanceQuestion_Maintenance_Target).Id AS [MaintenanceQuestion.Maintenance_Id], 
+                True AS _from1
+            FROM AppDbContext.MaintenanceQuestion_Maintenance AS T) AS T2
+            ON T1.MaintenanceQuestion_Id = T2.MaintenanceQuestion_Id
+    ) AS T3");
+        }
+        /// <summary>
+        /// Builds the ReservedParts store row from its entity set and six association sets. All six
+        /// foreign keys are optional here, so a part with no links still yields a row with every
+        /// key null.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView47()
+        {
+            // The CrashReport_ReservedParts set names the crash report as Source and the reserved
+            // part as Target, the reverse of the other five joins. That is why Target supplies
+            // ReservedParts_Id and Source supplies CrashReport_Id here. Swapping them to match the
+            // rest would join crash report ids against reserved part ids.
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing ReservedParts
+        [CodeFirstDatabaseSchema.ReservedParts](T8.ReservedParts_Id, T8.ReservedParts_Amount, T8.ReservedParts_UnitPrice, T8.ReservedParts_Price, T8.[ReservedParts.Employee_Id], T8.[ReservedParts.Part_Id], T8.[ReservedParts.Repair_Id], T8.[ReservedParts.Review_Id], T8.[ReservedParts.Warehouse_Id], T8.[ReservedParts.CrashReport_Id])
+    FROM (
+        SELECT T1.ReservedParts_Id, T1.ReservedParts_Amount, T1.ReservedParts_UnitPrice, T1.ReservedParts_Price, T2.[ReservedParts.Employee_Id], T7.[ReservedParts.Part_Id], T4.[ReservedParts.Repair_Id], T5.[ReservedParts.Review_Id], T6.[ReservedParts.Warehouse_Id], T3.[ReservedParts.CrashReport_Id], T1._from0, (T2._from1 AND T2._from1 IS NOT NULL) AS _from1, (T7._from2 AND T7._from2 IS NOT NULL) AS _from2, (T4._from3 AND T4._from3 IS NOT NULL) AS _from3, (T5._from4 AND T5._from4 IS NOT NULL) AS _from4, (T6._from5 AND T6._from5 IS NOT NULL) AS _from5, (T3._from6 AND T3._from6 IS NOT NULL) AS _from6
+        FROM  (
+            SELECT 
+                T.Id AS ReservedParts_Id, 
+                T.Amount AS ReservedParts_Amount, 
+                T.UnitPrice AS ReservedParts_UnitPrice, 
+                T.Price AS ReservedParts_Price, 
+                True AS _from0
+            FROM AppDbContext.ReservedParts AS T) AS T1
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.ReservedParts_Employee_Source).Id AS ReservedParts_Id, 
+                Key(T.ReservedParts_Employee_Target).Id AS [ReservedParts.Employee_Id], 
+                True AS _from1
+            FROM AppDbContext.ReservedParts_Employee AS T) AS T2
+            ON T1.ReservedParts_Id = T2.ReservedParts_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.CrashReport_ReservedParts_Target).Id AS ReservedParts_Id, 
+                Key(T.CrashReport_ReservedParts_Source).Id AS [ReservedParts.CrashReport_Id], 
+                True AS _from6
+            FROM AppDbContext.CrashReport_ReservedParts AS T) AS T3
+            ON T1.ReservedParts_Id = T3.ReservedParts_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.ReservedParts_Repair_Source).Id AS ReservedParts_Id, 
+                Key(T.ReservedParts_Repair_Target).Id AS [ReservedParts.Repair_Id], 
+                True AS _from3
+            FROM AppDbContext.ReservedParts_Repair AS T) AS T4
+            ON T1.ReservedParts_Id = T4.ReservedParts_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.ReservedParts_Review_Source).Id AS ReservedParts_Id, 
+                Key(T.ReservedParts_Review_Target).Id AS [ReservedParts.Review_Id], 
+                True AS _from4
+            FROM AppDbContext.ReservedParts_Review AS T) AS T5
+            ON T1.ReservedParts_Id = T5.ReservedParts_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.ReservedParts_Warehouse_Source).Id AS ReservedParts_Id, 
+                Key(T.ReservedParts_Warehouse_Target).Id AS [ReservedParts.Warehouse_Id], 
+                True AS _from5
+            FROM AppDbContext.ReservedParts_Warehouse AS T) AS T6
+            ON T1.ReservedParts_Id = T6.ReservedParts_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.ReservedParts_Part_Source).Id AS ReservedParts_Id, 
+                Key(T.ReservedParts_Part_Target).Id AS [ReservedParts.Part_Id], 
+                True AS _from2
+            FROM AppDbContext.ReservedParts_Part AS T) AS T7
+            ON T1.ReservedParts_Id = T7.ReservedParts_Id
+    ) AS T8");
+        }
+        /// <summary>
+        /// Builds the ReviewSortOfReview store row one to one from its entity set.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView48()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing ReviewSortOfReview
+        [CodeFirstDatabaseSchema.ReviewSortOfReview](T1.ReviewSortOfReview_Id, T1.ReviewSortOfReview_Name, T1.ReviewSortOfReview_Description)
+    FROM (
+        SELECT 
+            T.Id AS ReviewSortOfReview_Id, 
+            T.Name AS ReviewSortOfReview_Name, 
+            T.Description AS ReviewSortOfReview_Description, 
+            True AS _from0
+        FROM AppDbContext.ReviewSortOfReviews AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Builds the ReviewTypeOfReview store row, taking its TimeUnit_Id from the association
+        /// set.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView49()
+        {
+            // The TimeUnit link is an optional left join, so a review type without a time unit
+            // keeps its row with a null TimeUnit_Id.
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing ReviewTypeOfReview
+        [CodeFirstDatabaseSchema.ReviewTypeOfReview](T3.ReviewTypeOfReview_Id, T3.ReviewTypeOfReview_DefaultSpan, T3.ReviewTypeOfReview_DefaultRepeatsAmount, T3.ReviewTypeOfReview_Colour, T3.ReviewTypeOfReview_Name, T3.ReviewTypeOfReview_Description, T3.[ReviewTypeOfReview.TimeUnit_Id])
+    FROM (
+        SELECT T1.ReviewTypeOfReview_Id, T1.ReviewTypeOfReview_DefaultSpan, T1.ReviewTypeOfReview_DefaultRepeatsAmount, T1.ReviewTypeOfReview_Colour, T1.ReviewTypeOfReview_Name, T1.ReviewTypeOfReview_Description, T2.[ReviewTypeOfReview.TimeUnit_Id], T1._from0, (T2._from1 AND T2._from1 IS NOT NULL) AS _from1
+        FROM  (
+            SELECT 
+                T.Id AS ReviewTypeOfReview_Id, 
+                T.DefaultSpan AS ReviewTypeOfReview_DefaultSpan, 
+                T.DefaultRepeatsAmount AS ReviewTypeOfReview_DefaultRepeatsAmount, 
+                T.Colour AS ReviewTypeOfReview_Colour, 
+                T.Name AS ReviewTypeOfReview_Name, 
+                T.Description AS ReviewTypeOfReview_Description, 
+                True AS _from0
+            FROM AppDbContext.ReviewTypeOfReviews AS T) AS T1
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.ReviewTypeOfReview_TimeUnit_Source).Id AS ReviewTypeOfReview_Id, 
+                Key(T.ReviewTypeOfReview_TimeUnit_Target).Id AS [ReviewTypeOfReview.TimeUnit_Id], 
+                True AS _from1
+            FROM AppDbContext.ReviewTypeOfReview_TimeUnit AS T) AS T2
+            ON T1.ReviewTypeOfReview_Id = T2.ReviewTypeOfReview_Id
+    ) AS T3");
+        }
+        /// <summary>
+        /// Builds the TimeUnit store row one to one from the TimeUnits set. Review types point to
+        /// it through ReviewTypeOfReview_TimeUnit.
+        /// </summary>
+        private static System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView50()
+        {
+            return new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(@"
+    SELECT VALUE -- Constructing TimeUnit
+        [CodeFirstDatabaseSchema.TimeUnit](T1.TimeUnit_Id, T1.TimeUnit_Name, T1.TimeUnit_Description)
+    FROM (
+        SELECT 
+            T.Id AS TimeUnit_Id, 
+            T.Name AS TimeUnit_Name, 
+            T.Description AS TimeUnit_Description, 
+            True AS _from0
+        FROM AppDbContext.TimeUnits AS T
+    ) AS T1");
+        }
+    }
+}

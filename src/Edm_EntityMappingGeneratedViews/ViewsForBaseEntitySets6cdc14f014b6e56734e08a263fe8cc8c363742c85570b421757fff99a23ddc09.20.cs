@@ -1,0 +1,549 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Data.Entity;
+    using System.Data.Entity.Core.Mapping;
+    using System.Data.Entity.Infrastructure.MappingViews;
+    
+    internal sealed partial class ViewsForBaseEntitySets6cdc14f014b6e56734e08a263fe8cc8c363742c85570b421757fff99a23ddc09 : DbMappingViewCache
+    {
+        /// <summary>
+        /// Exposes the ReservedParts to Repair link as its own association set. Each ReservedParts
+        /// row with a Repair_Id becomes one link, so a reserved part maps to at most one repair.
+        /// </summary>
+        private static DbMappingView GetView285()
+        {
+            // The IS NOT NULL filter matters because CreateRef on a null key would yield a
+            // dangling reference. Rows with no repair are left out of the set.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing ReservedParts_Repair
+        [WELNORIA.DAL.DataProviders.ReservedParts_Repair](T3.[ReservedParts_Repair.ReservedParts_Repair_Source], T3.[ReservedParts_Repair.ReservedParts_Repair_Target])
+    FROM (
+        SELECT -- Constructing ReservedParts_Repair_Source
+            CreateRef(AppDbContext.ReservedParts, row(T2.[ReservedParts_Repair.ReservedParts_Repair_Source.Id]), [WELNORIA.DAL.DataProviders.ReservedParts]) AS [ReservedParts_Repair.ReservedParts_Repair_Source], 
+            T2.[ReservedParts_Repair.ReservedParts_Repair_Target]
+        FROM (
+            SELECT -- Constructing ReservedParts_Repair_Target
+                T1.[ReservedParts_Repair.ReservedParts_Repair_Source.Id], 
+                CreateRef(AppDbContext.Rapairs, row(T1.[ReservedParts_Repair.ReservedParts_Repair_Target.Id]), [WELNORIA.DAL.DataProviders.Repair]) AS [ReservedParts_Repair.ReservedParts_Repair_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [ReservedParts_Repair.ReservedParts_Repair_Source.Id], 
+                    T.Repair_Id AS [ReservedParts_Repair.ReservedParts_Repair_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ReservedParts AS T
+                WHERE T.Repair_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        
+        /// <summary>
+        /// Same shape as the repair link, but over Review_Id. A reserved part can carry a repair, a
+        /// review and a warehouse link at the same time, because each is filtered on its own
+        /// column.
+        /// </summary>
+        private static DbMappingView GetView286()
+        {
+            // The target set is AppDbContext.Reviews and the entity type is Review. Both must stay
+            // in step with the names the context exposes, or the view fails to resolve.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing ReservedParts_Review
+        [WELNORIA.DAL.DataProviders.ReservedParts_Review](T3.[ReservedParts_Review.ReservedParts_Review_Source], T3.[ReservedParts_Review.ReservedParts_Review_Target])
+    FROM (
+        SELECT -- Constructing ReservedParts_Review_Source
+            CreateRef(AppDbContext.ReservedParts, row(T2.[ReservedParts_Review.ReservedParts_Review_Source.Id]), [WELNORIA.DAL.DataProviders.ReservedParts]) AS [ReservedParts_Review.ReservedParts_Review_Source], 
+            T2.[ReservedParts_Review.ReservedParts_Review_Target]
+        FROM (
+            SELECT -- Constructing ReservedParts_Review_Target
+                T1.[ReservedParts_Review.ReservedParts_Review_Source.Id], 
+                CreateRef(AppDbContext.Reviews, row(T1.[ReservedParts_Review.ReservedParts_Review_Target.Id]), [WELNORIA.DAL.DataProviders.Review]) AS [ReservedParts_Review.ReservedParts_Review_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [ReservedParts_Review.ReservedParts_Review_Source.Id], 
+                    T.Review_Id AS [ReservedParts_Review.ReservedParts_Review_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ReservedParts AS T
+                WHERE T.Review_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        
+        /// <summary>
+        /// Links a reserved part to the warehouse entry it is taken from. Only rows with a
+        /// Warehouse_Id take part.
+        /// </summary>
+        private static DbMappingView GetView287()
+        {
+            // The entity set name is AppDbContext.Warehouse, which is singular, unlike the other
+            // sets. It must match the context property exactly.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing ReservedParts_Warehouse
+        [WELNORIA.DAL.DataProviders.ReservedParts_Warehouse](T3.[ReservedParts_Warehouse.ReservedParts_Warehouse_Source], T3.[ReservedParts_Warehouse.ReservedParts_Warehouse_Target])
+    FROM (
+        SELECT -- Constructing ReservedParts_Warehouse_Source
+            CreateRef(AppDbContext.ReservedParts, row(T2.[ReservedParts_Warehouse.ReservedParts_Warehouse_Source.Id]), [WELNORIA.DAL.DataProviders.ReservedParts]) AS [ReservedParts_Warehouse.ReservedParts_Warehouse_Source], 
+            T2.[ReservedParts_Warehouse.ReservedParts_Warehouse_Target]
+        FROM (
+            SELECT -- Constructing ReservedParts_Warehouse_Target
+                T1.[ReservedParts_Warehouse.ReservedParts_Warehouse_Source.Id], 
+                CreateRef(AppDbContext.Warehouse, row(T1.[ReservedParts_Warehouse.ReservedParts_Warehouse_Target.Id]), [WELNORIA.DAL.DataProviders.Warehouse]) AS [ReservedParts_Warehouse.ReservedParts_Warehouse_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [ReservedParts_Warehouse.ReservedParts_Warehouse_Source.Id], 
+                    T.Warehouse_Id AS [ReservedParts_Warehouse.ReservedParts_Warehouse_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ReservedParts AS T
+                WHERE T.Warehouse_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        
+        /// <summary>
+        /// The direction is the reverse of the three views above. The crash report is the Source
+        /// and the reserved part is the Target, yet the rows still come from ReservedParts, where
+        /// the foreign key column lives.
+        /// </summary>
+        private static DbMappingView GetView288()
+        {
+            // Swapping CrashReport_Id and Id in the inner SELECT would silently build references
+            // to the wrong entity sets. The Source reference must point into CrashReports and the
+            // Target reference into ReservedParts.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing CrashReport_ReservedParts
+        [WELNORIA.DAL.DataProviders.CrashReport_ReservedParts](T3.[CrashReport_ReservedParts.CrashReport_ReservedParts_Source], T3.[CrashReport_ReservedParts.CrashReport_ReservedParts_Target])
+    FROM (
+        SELECT -- Constructing CrashReport_ReservedParts_Source
+            CreateRef(AppDbContext.CrashReports, row(T2.[CrashReport_ReservedParts.CrashReport_ReservedParts_Source.Id]), [WELNORIA.DAL.DataProviders.CrashReport]) AS [CrashReport_ReservedParts.CrashReport_ReservedParts_Source], 
+            T2.[CrashReport_ReservedParts.CrashReport_ReservedParts_Target]
+        FROM (
+            SELECT -- Constructing CrashReport_ReservedParts_Target
+                T1.[CrashReport_ReservedParts.CrashReport_ReservedParts_Source.Id], 
+                CreateRef(AppDbContext.ReservedParts, row(T1.[CrashReport_ReservedParts.CrashReport_ReservedParts_Target.Id]), [WELNORIA.DAL.DataProviders.ReservedParts]) AS [CrashReport_ReservedParts.CrashReport_ReservedParts_Target]
+            FROM (
+                SELECT 
+                    T.CrashReport_Id AS [CrashReport_ReservedParts.CrashReport_ReservedParts_Source.Id], 
+                    T.Id AS [CrashReport_ReservedParts.CrashReport_ReservedParts_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ReservedParts AS T
+                WHERE T.CrashReport_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        
+        /// <summary>
+        /// Plain lookup entity with no relationships, read field for field from its own table.
+        /// </summary>
+        private static DbMappingView GetView289()
+        {
+            // The constructor order Id, Name, Description must match the entity's property order.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing ReviewSortOfReviews
+        [WELNORIA.DAL.DataProviders.ReviewSortOfReview](T1.ReviewSortOfReview_Id, T1.ReviewSortOfReview_Name, T1.ReviewSortOfReview_Description)
+    FROM (
+        SELECT 
+            T.Id AS ReviewSortOfReview_Id, 
+            T.Name AS ReviewSortOfReview_Name, 
+            T.Description AS ReviewSortOfReview_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.ReviewSortOfReview AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// A ReviewTypeOfReview carries a default span and a repeat count, plus a TimeUnit
+        /// reference that gives the span its unit.
+        /// </summary>
+        private static DbMappingView GetView290()
+        {
+            // The TimeUnit relationship is attached even when TimeUnit_Id is null. The association
+            // set in GetView291 holds only the non-null links, so the two views must agree on
+            // which column holds the key.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing ReviewTypeOfReviews
+        [WELNORIA.DAL.DataProviders.ReviewTypeOfReview](T1.ReviewTypeOfReview_Id, T1.ReviewTypeOfReview_DefaultSpan, T1.ReviewTypeOfReview_DefaultRepeatsAmount, T1.ReviewTypeOfReview_Colour, T1.ReviewTypeOfReview_Name, T1.ReviewTypeOfReview_Description) WITH 
+        RELATIONSHIP(CREATEREF(AppDbContext.TimeUnits, ROW(T1.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target.Id]),[WELNORIA.DAL.DataProviders.TimeUnit]),[WELNORIA.DAL.DataProviders.ReviewTypeOfReview_TimeUnit],ReviewTypeOfReview_TimeUnit_Source,ReviewTypeOfReview_TimeUnit_Target) 
+    FROM (
+        SELECT 
+            T.Id AS ReviewTypeOfReview_Id, 
+            T.DefaultSpan AS ReviewTypeOfReview_DefaultSpan, 
+            T.DefaultRepeatsAmount AS ReviewTypeOfReview_DefaultRepeatsAmount, 
+            T.Colour AS ReviewTypeOfReview_Colour, 
+            T.Name AS ReviewTypeOfReview_Name, 
+            T.Description AS ReviewTypeOfReview_Description, 
+            True AS _from0, 
+            T.TimeUnit_Id AS [ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target.Id]
+        FROM CodeFirstDatabase.ReviewTypeOfReview AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This association set reads from the ReviewTypeOfReview table, not from TimeUnit, because
+        /// the foreign key sits on the review type row.
+        /// </summary>
+        private static DbMappingView GetView291()
+        {
+            // Types without a time unit are filtered out, so this set can be smaller than the
+            // ReviewTypeOfReviews set.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing ReviewTypeOfReview_TimeUnit
+        [WELNORIA.DAL.DataProviders.ReviewTypeOfReview_TimeUnit](T3.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Source], T3.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target])
+    FROM (
+        SELECT -- Constructing ReviewTypeOfReview_TimeUnit_Source
+            CreateRef(AppDbContext.ReviewTypeOfReviews, row(T2.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Source.Id]), [WELNORIA.DAL.DataProviders.ReviewTypeOfReview]) AS [ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Source], 
+            T2.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target]
+        FROM (
+            SELECT -- Constructing ReviewTypeOfReview_TimeUnit_Target
+                T1.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Source.Id], 
+                CreateRef(AppDbContext.TimeUnits, row(T1.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target.Id]), [WELNORIA.DAL.DataProviders.TimeUnit]) AS [ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Source.Id], 
+                    T.TimeUnit_Id AS [ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ReviewTypeOfReview AS T
+                WHERE T.TimeUnit_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        
+        /// <summary>
+        /// TimeUnits is the target of the review type link, so its key type must match TimeUnit_Id.
+        /// </summary>
+        private static DbMappingView GetView292()
+        {
+            // Plain lookup with Id, Name and Description in that order.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing TimeUnits
+        [WELNORIA.DAL.DataProviders.TimeUnit](T1.TimeUnit_Id, T1.TimeUnit_Name, T1.TimeUnit_Description)
+    FROM (
+        SELECT 
+            T.Id AS TimeUnit_Id, 
+            T.Name AS TimeUnit_Name, 
+            T.Description AS TimeUnit_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.TimeUnit AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Plain lookup entity with no relationships.
+        /// </summary>
+        private static DbMappingView GetView293()
+        {
+            // The argument order must match the ReviewWarranty property order.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing ReviewWarranties
+        [WELNORIA.DAL.DataProviders.ReviewWarranty](T1.ReviewWarranty_Id, T1.ReviewWarranty_Name, T1.ReviewWarranty_Description)
+    FROM (
+        SELECT 
+            T.Id AS ReviewWarranty_Id, 
+            T.Name AS ReviewWarranty_Name, 
+            T.Description AS ReviewWarranty_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.ReviewWarranty AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Reads each ActivityWorker row once and attaches four references from the same row:
+        /// Employee_Id, Review_Id, Repair_Id and CrashReport_Id. A worker row can therefore point
+        /// at a review, a repair and a crash report together; this view does not require exactly
+        /// one of them to be set.
+        /// </summary>
+        private static DbMappingView GetView294()
+        {
+            // The eight constructor arguments are positional and must follow the property order of
+            // the ActivityWorker entity type. Adding, removing or reordering a property means this
+            // list, the inner SELECT and the entity type must all change together. The three
+            // WorkersDb relationships name the worker as the Target end, because here the worker
+            // side is the many side of the link.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing ActivityWorkers
+        [WELNORIA.DAL.DataProviders.ActivityWorker](T1.ActivityWorker_Id, T1.ActivityWorker_HoursOfWork, T1.ActivityWorker_DaysOfWork, T1.ActivityWorker_MinutesOfWork, T1.ActivityWorker_AdditionalMoney, T1.ActivityWorker_IsAddedToCosts, T1.ActivityWorker_HourlyEncrypted, T1.ActivityWorker_Cost) WITH 
+        RELATIONSHIP(CREATEREF(AppDbContext.Employees, ROW(T1.[ActivityWorker_Employee.ActivityWorker_Employee_Target.Id]),[WELNORIA.DAL.DataProviders.Employee]),[WELNORIA.DAL.DataProviders.ActivityWorker_Employee],ActivityWorker_Employee_Source,ActivityWorker_Employee_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Reviews, ROW(T1.[Review_WorkersDb.Review_WorkersDb_Source.Id]),[WELNORIA.DAL.DataProviders.Review]),[WELNORIA.DAL.DataProviders.Review_WorkersDb],Review_WorkersDb_Target,Review_WorkersDb_Source) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Rapairs, ROW(T1.[Repair_WorkersDb.Repair_WorkersDb_Source.Id]),[WELNORIA.DAL.DataProviders.Repair]),[WELNORIA.DAL.DataProviders.Repair_WorkersDb],Repair_WorkersDb_Target,Repair_WorkersDb_Source) 
+        RELATIONSHIP(CREATEREF(AppDbContext.CrashReports, ROW(T1.[CrashReport_WorkersDb.CrashReport_WorkersDb_Source.Id]),[WELNORIA.DAL.DataProviders.CrashReport]),[WELNORIA.DAL.DataProviders.CrashReport_WorkersDb],CrashReport_WorkersDb_Target,CrashReport_WorkersDb_Source) 
+    FROM (
+        SELECT 
+            T.Id AS ActivityWorker_Id, 
+            T.HoursOfWork AS ActivityWorker_HoursOfWork, 
+            T.DaysOfWork AS ActivityWorker_DaysOfWork, 
+            T.MinutesOfWork AS ActivityWorker_MinutesOfWork, 
+            T.AdditionalMoney AS ActivityWorker_AdditionalMoney, 
+            T.IsAddedToCosts AS ActivityWorker_IsAddedToCosts, 
+            T.HourlyEncrypted AS ActivityWorker_HourlyEncrypted, 
+            T.Cost AS ActivityWorker_Cost, 
+            True AS _from0, 
+            T.Employee_Id AS [ActivityWorker_Employee.ActivityWorker_Employee_Target.Id], 
+            T.Review_Id AS [Review_WorkersDb.Review_WorkersDb_Source.Id], 
+            T.Repair_Id AS [Repair_WorkersDb.Repair_WorkersDb_Source.Id], 
+            T.CrashReport_Id AS [CrashReport_WorkersDb.CrashReport_WorkersDb_Source.Id]
+        FROM CodeFirstDatabase.ActivityWorker AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Association view for the worker-to-employee link. It uses the same Employee_Id column
+        /// that GetView294 reads for its relationship.
+        /// </summary>
+        private static DbMappingView GetView295()
+        {
+            // Only workers with an Employee_Id produce a link row.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing ActivityWorker_Employee
+        [WELNORIA.DAL.DataProviders.ActivityWorker_Employee](T3.[ActivityWorker_Employee.ActivityWorker_Employee_Source], T3.[ActivityWorker_Employee.ActivityWorker_Employee_Target])
+    FROM (
+        SELECT -- Constructing ActivityWorker_Employee_Source
+            CreateRef(AppDbContext.ActivityWorkers, row(T2.[ActivityWorker_Employee.ActivityWorker_Employee_Source.Id]), [WELNORIA.DAL.DataProviders.ActivityWorker]) AS [ActivityWorker_Employee.ActivityWorker_Employee_Source], 
+            T2.[ActivityWorker_Employee.ActivityWorker_Employee_Target]
+        FROM (
+            SELECT -- Constructing ActivityWorker_Employee_Target
+                T1.[ActivityWorker_Employee.ActivityWorker_Employee_Source.Id], 
+                CreateRef(AppDbContext.Employees, row(T1.[ActivityWorker_Employee.ActivityWorker_Employee_Target.Id]), [WELNORIA.DAL.DataProviders.Employee]) AS [ActivityWorker_Employee.ActivityWorker_Employee_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [ActivityWorker_Employee.ActivityWorker_Employee_Source.Id], 
+                    T.Employee_Id AS [ActivityWorker_Employee.ActivityWorker_Employee_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ActivityWorker AS T
+                WHERE T.Employee_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        
+        /// <summary>
+        /// Same shape as the crash report link further down. The Review is the Source and the
+        /// ActivityWorker is the Target, and the rows come from the ActivityWorker table, which
+        /// holds Review_Id.
+        /// </summary>
+        private static DbMappingView GetView296()
+        {
+            // The WHERE clause drops workers with no review, so a worker without a review gets no
+            // row in this association set at all. It does not get a row with an empty end.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing Review_WorkersDb
+        [WELNORIA.DAL.DataProviders.Review_WorkersDb](T3.[Review_WorkersDb.Review_WorkersDb_Source], T3.[Review_WorkersDb.Review_WorkersDb_Target])
+    FROM (
+        SELECT -- Constructing Review_WorkersDb_Source
+            CreateRef(AppDbContext.Reviews, row(T2.[Review_WorkersDb.Review_WorkersDb_Source.Id]), [WELNORIA.DAL.DataProviders.Review]) AS [Review_WorkersDb.Review_WorkersDb_Source], 
+            T2.[Review_WorkersDb.Review_WorkersDb_Target]
+        FROM (
+            SELECT -- Constructing Review_WorkersDb_Target
+                T1.[Review_WorkersDb.Review_WorkersDb_Source.Id], 
+                CreateRef(AppDbContext.ActivityWorkers, row(T1.[Review_WorkersDb.Review_WorkersDb_Target.Id]), [WELNORIA.DAL.DataProviders.ActivityWorker]) AS [Review_WorkersDb.Review_WorkersDb_Target]
+            FROM (
+                SELECT 
+                    T.Review_Id AS [Review_WorkersDb.Review_WorkersDb_Source.Id], 
+                    T.Id AS [Review_WorkersDb.Review_WorkersDb_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ActivityWorker AS T
+                WHERE T.Review_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        
+        /// <summary>
+        /// Repair side of the worker links. The set name AppDbContext.Rapairs is used exactly as
+        /// the context exposes it.
+        /// </summary>
+        private static DbMappingView GetView297()
+        {
+            // Rows without a Repair_Id are left out, so a worker that belongs only to a review or
+            // a crash report does not appear here.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing Repair_WorkersDb
+        [WELNORIA.DAL.DataProviders.Repair_WorkersDb](T3.[Repair_WorkersDb.Repair_WorkersDb_Source], T3.[Repair_WorkersDb.Repair_WorkersDb_Target])
+    FROM (
+        SELECT -- Constructing Repair_WorkersDb_Source
+            CreateRef(AppDbContext.Rapairs, row(T2.[Repair_WorkersDb.Repair_WorkersDb_Source.Id]), [WELNORIA.DAL.DataProviders.Repair]) AS [Repair_WorkersDb.Repair_WorkersDb_Source], 
+            T2.[Repair_WorkersDb.Repair_WorkersDb_Target]
+        FROM (
+            SELECT -- Constructing Repair_WorkersDb_Target
+                T1.[Repair_WorkersDb.Repair_WorkersDb_Source.Id], 
+                CreateRef(AppDbContext.ActivityWorkers, row(T1.[Repair_WorkersDb.Repair_WorkersDb_Target.Id]), [WELNORIA.DAL.DataProviders.ActivityWorker]) AS [Repair_WorkersDb.Repair_WorkersDb_Target]
+            FROM (
+                SELECT 
+                    T.Repair_Id AS [Repair_WorkersDb.Repair_WorkersDb_Source.Id], 
+                    T.Id AS [Repair_WorkersDb.Repair_WorkersDb_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ActivityWorker AS T
+                WHERE T.Repair_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        
+        /// <summary>
+        /// Crash report side of the worker links, read from the ActivityWorker table through
+        /// CrashReport_Id.
+        /// </summary>
+        private static DbMappingView GetView298()
+        {
+            // The _from0 flag in the inner SELECT is constant True here, because every row comes
+            // from this single table.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing CrashReport_WorkersDb
+        [WELNORIA.DAL.DataProviders.CrashReport_WorkersDb](T3.[CrashReport_WorkersDb.CrashReport_WorkersDb_Source], T3.[CrashReport_WorkersDb.CrashReport_WorkersDb_Target])
+    FROM (
+        SELECT -- Constructing CrashReport_WorkersDb_Source
+            CreateRef(AppDbContext.CrashReports, row(T2.[CrashReport_WorkersDb.CrashReport_WorkersDb_Source.Id]), [WELNORIA.DAL.DataProviders.CrashReport]) AS [CrashReport_WorkersDb.CrashReport_WorkersDb_Source], 
+            T2.[CrashReport_WorkersDb.CrashReport_WorkersDb_Target]
+        FROM (
+            SELECT -- Constructing CrashReport_WorkersDb_Target
+                T1.[CrashReport_WorkersDb.CrashReport_WorkersDb_Source.Id], 
+                CreateRef(AppDbContext.ActivityWorkers, row(T1.[CrashReport_WorkersDb.CrashReport_WorkersDb_Target.Id]), [WELNORIA.DAL.DataProviders.ActivityWorker]) AS [CrashReport_WorkersDb.CrashReport_WorkersDb_Target]
+            FROM (
+                SELECT 
+                    T.CrashReport_Id AS [CrashReport_WorkersDb.CrashReport_WorkersDb_Source.Id], 
+                    T.Id AS [CrashReport_WorkersDb.CrashReport_WorkersDb_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ActivityWorker AS T
+                WHERE T.CrashReport_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+        
+        /// <summary>
+        /// Plain lookup entity for repair damage types.
+        /// </summary>
+        private static DbMappingView GetView299()
+        {
+            // The argument order Id, Name, Description must match the entity's properties.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing RepairTypeOfDamages
+        [WELNORIA.DAL.DataProviders.RepairTypeOfDamage](T1.RepairTypeOfDamage_Id, T1.RepairTypeOfDamage_Name, T1.RepairTypeOfDamage_Description)
+    FROM (
+        SELECT 
+            T.Id AS RepairTypeOfDamage_Id, 
+            T.Name AS RepairTypeOfDamage_Name, 
+            T.Description AS RepairTypeOfDamage_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.RepairTypeOfDamage AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Plain lookup entity for repair types.
+        /// </summary>
+        private static DbMappingView GetView300()
+        {
+            // The argument order must match the RepairTypeOfRepair properties.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing RepairTypeOfRepairs
+        [WELNORIA.DAL.DataProviders.RepairTypeOfRepair](T1.RepairTypeOfRepair_Id, T1.RepairTypeOfRepair_Name, T1.RepairTypeOfRepair_Description)
+    FROM (
+        SELECT 
+            T.Id AS RepairTypeOfRepair_Id, 
+            T.Name AS RepairTypeOfRepair_Name, 
+            T.Description AS RepairTypeOfRepair_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.RepairTypeOfRepair AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Plain lookup entity for warehouse part types.
+        /// </summary>
+        private static DbMappingView GetView301()
+        {
+            // The argument order must match the WarehouseTypeOfPart properties.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing WarehouseTypeOfParts
+        [WELNORIA.DAL.DataProviders.WarehouseTypeOfPart](T1.WarehouseTypeOfPart_Id, T1.WarehouseTypeOfPart_Name, T1.WarehouseTypeOfPart_Description)
+    FROM (
+        SELECT 
+            T.Id AS WarehouseTypeOfPart_Id, 
+            T.Name AS WarehouseTypeOfPart_Name, 
+            T.Description AS WarehouseTypeOfPart_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.WarehouseTypeOfPart AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Plain lookup entity for warehouse units.
+        /// </summary>
+        private static DbMappingView GetView302()
+        {
+            // The argument order must match the WarehouseUnit properties.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing WarehouseUnits
+        [WELNORIA.DAL.DataProviders.WarehouseUnit](T1.WarehouseUnit_Id, T1.WarehouseUnit_Name, T1.WarehouseUnit_Description)
+    FROM (
+        SELECT 
+            T.Id AS WarehouseUnit_Id, 
+            T.Name AS WarehouseUnit_Name, 
+            T.Description AS WarehouseUnit_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.WarehouseUnit AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Plain lookup entity for measurement points.
+        /// </summary>
+        private static DbMappingView GetView303()
+        {
+            // The argument order must match the MeasurementPoint properties.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing MeasurementPoints
+        [WELNORIA.DAL.DataProviders.MeasurementPoint](T1.MeasurementPoint_Id, T1.MeasurementPoint_Name, T1.MeasurementPoint_Description)
+    FROM (
+        SELECT 
+            T.Id AS MeasurementPoint_Id, 
+            T.Name AS MeasurementPoint_Name, 
+            T.Description AS MeasurementPoint_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.MeasurementPoint AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Plain lookup entity for report types.
+        /// </summary>
+        private static DbMappingView GetView304()
+        {
+            // The argument order must match the ReportType properties. Any change to this entity's
+            // properties needs this text changed with it, or loading the views will fail.
+            return new DbMappingView(
+@"
+    SELECT VALUE -- Constructing ReportTypes
+        [WELNORIA.DAL.DataProviders.ReportType](T1.ReportType_Id, T1.ReportType_Name, T1.ReportType_Description)
+    FROM (
+        SELECT 
+            T.Id AS ReportType_Id, 
+            T.Name AS ReportType_Name, 
+            T.Description AS ReportType_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.ReportType AS T
+    ) AS T1");
+        }
+    }
+}

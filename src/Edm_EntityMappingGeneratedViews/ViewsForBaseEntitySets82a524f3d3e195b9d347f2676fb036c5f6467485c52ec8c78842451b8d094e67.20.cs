@@ -1,0 +1,483 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Data.Entity;
+    using System.Data.Entity.Infrastructure;
+    using System.Data.Entity.Infrastructure.MappingViews;
+    using System.CodeDom.Compiler;
+    
+    internal sealed partial class ViewsForBaseEntitySets82a524f3d3e195b9d347f2676fb036c5f6467485c52ec8c78842451b8d094e67 : DbMappingViewCache
+    {
+        /// <summary>
+        /// Returns the Entity SQL view for the ReservedParts_Repair association set. If this text
+        /// stops matching the model mapping, Entity Framework rejects the cached views when it
+        /// first uses them.
+        /// </summary>
+        private static DbMappingView GetView291()
+        {
+            // Each association view runs three nested SELECTs. The innermost reads the key pair
+            // and keeps only rows whose foreign key is not null. The middle one turns the target
+            // id into an entity reference, and the outer one does the same for the source id. A
+            // row with Repair_Id = null never becomes a ReservedParts_Repair link, so that part
+            // simply has no repair. The entity set must be referenced as AppDbContext.Rapairs,
+            // spelled as the context declares it, or the reference will not resolve.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing ReservedParts_Repair
+        [WELNORIA.DAL.DataProviders.ReservedParts_Repair](T3.[ReservedParts_Repair.ReservedParts_Repair_Source], T3.[ReservedParts_Repair.ReservedParts_Repair_Target])
+    FROM (
+        SELECT -- Constructing ReservedParts_Repair_Source
+            CreateRef(AppDbContext.ReservedParts, row(T2.[ReservedParts_Repair.ReservedParts_Repair_Source.Id]), [WELNORIA.DAL.DataProviders.ReservedParts]) AS [ReservedParts_Repair.ReservedParts_Repair_Source], 
+            T2.[ReservedParts_Repair.ReservedParts_Repair_Target]
+        FROM (
+            SELECT -- Constructing ReservedParts_Repair_Target
+                T1.[ReservedParts_Repair.ReservedParts_Repair_Source.Id], 
+                CreateRef(AppDbContext.Rapairs, row(T1.[ReservedParts_Repair.ReservedParts_Repair_Target.Id]), [WELNORIA.DAL.DataProviders.Repair]) AS [ReservedParts_Repair.ReservedParts_Repair_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [ReservedParts_Repair.ReservedParts_Repair_Source.Id], 
+                    T.Repair_Id AS [ReservedParts_Repair.ReservedParts_Repair_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ReservedParts AS T
+                WHERE T.Repair_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+
+        private static DbMappingView GetView292()
+        {
+            // Same pattern as ReservedParts_Repair, but keyed on Review_Id. A reserved part may
+            // carry a Repair_Id, a Review_Id and a CrashReport_Id independently. Each non-null
+            // column yields its own association row.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing ReservedParts_Review
+        [WELNORIA.DAL.DataProviders.ReservedParts_Review](T3.[ReservedParts_Review.ReservedParts_Review_Source], T3.[ReservedParts_Review.ReservedParts_Review_Target])
+    FROM (
+        SELECT -- Constructing ReservedParts_Review_Source
+            CreateRef(AppDbContext.ReservedParts, row(T2.[ReservedParts_Review.ReservedParts_Review_Source.Id]), [WELNORIA.DAL.DataProviders.ReservedParts]) AS [ReservedParts_Review.ReservedParts_Review_Source], 
+            T2.[ReservedParts_Review.ReservedParts_Review_Target]
+        FROM (
+            SELECT -- Constructing ReservedParts_Review_Target
+                T1.[ReservedParts_Review.ReservedParts_Review_Source.Id], 
+                CreateRef(AppDbContext.Reviews, row(T1.[ReservedParts_Review.ReservedParts_Review_Target.Id]), [WELNORIA.DAL.DataProviders.Review]) AS [ReservedParts_Review.ReservedParts_Review_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [ReservedParts_Review.ReservedParts_Review_Source.Id], 
+                    T.Review_Id AS [ReservedParts_Review.ReservedParts_Review_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ReservedParts AS T
+                WHERE T.Review_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+
+        private static DbMappingView GetView293()
+        {
+            // ReservedParts points to a warehouse entry through Warehouse_Id. The target set is
+            // AppDbContext.Warehouse, in the singular, and must match the set name declared on the
+            // context.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing ReservedParts_Warehouse
+        [WELNORIA.DAL.DataProviders.ReservedParts_Warehouse](T3.[ReservedParts_Warehouse.ReservedParts_Warehouse_Source], T3.[ReservedParts_Warehouse.ReservedParts_Warehouse_Target])
+    FROM (
+        SELECT -- Constructing ReservedParts_Warehouse_Source
+            CreateRef(AppDbContext.ReservedParts, row(T2.[ReservedParts_Warehouse.ReservedParts_Warehouse_Source.Id]), [WELNORIA.DAL.DataProviders.ReservedParts]) AS [ReservedParts_Warehouse.ReservedParts_Warehouse_Source], 
+            T2.[ReservedParts_Warehouse.ReservedParts_Warehouse_Target]
+        FROM (
+            SELECT -- Constructing ReservedParts_Warehouse_Target
+                T1.[ReservedParts_Warehouse.ReservedParts_Warehouse_Source.Id], 
+                CreateRef(AppDbContext.Warehouse, row(T1.[ReservedParts_Warehouse.ReservedParts_Warehouse_Target.Id]), [WELNORIA.DAL.DataProviders.Warehouse]) AS [ReservedParts_Warehouse.ReservedParts_Warehouse_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [ReservedParts_Warehouse.ReservedParts_Warehouse_Source.Id], 
+                    T.Warehouse_Id AS [ReservedParts_Warehouse.ReservedParts_Warehouse_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ReservedParts AS T
+                WHERE T.Warehouse_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+
+        private static DbMappingView GetView294()
+        {
+            // CrashReport is the Source end here, yet the data comes from the ReservedParts table.
+            // The foreign key lives on the dependent row, so CrashReport_Id becomes the Source id
+            // and the part's own Id becomes the Target id. Rows with no crash report are filtered
+            // out.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing CrashReport_ReservedParts
+        [WELNORIA.DAL.DataProviders.CrashReport_ReservedParts](T3.[CrashReport_ReservedParts.CrashReport_ReservedParts_Source], T3.[CrashReport_ReservedParts.CrashReport_ReservedParts_Target])
+    FROM (
+        SELECT -- Constructing CrashReport_ReservedParts_Source
+            CreateRef(AppDbContext.CrashReports, row(T2.[CrashReport_ReservedParts.CrashReport_ReservedParts_Source.Id]), [WELNORIA.DAL.DataProviders.CrashReport]) AS [CrashReport_ReservedParts.CrashReport_ReservedParts_Source], 
+            T2.[CrashReport_ReservedParts.CrashReport_ReservedParts_Target]
+        FROM (
+            SELECT -- Constructing CrashReport_ReservedParts_Target
+                T1.[CrashReport_ReservedParts.CrashReport_ReservedParts_Source.Id], 
+                CreateRef(AppDbContext.ReservedParts, row(T1.[CrashReport_ReservedParts.CrashReport_ReservedParts_Target.Id]), [WELNORIA.DAL.DataProviders.ReservedParts]) AS [CrashReport_ReservedParts.CrashReport_ReservedParts_Target]
+            FROM (
+                SELECT 
+                    T.CrashReport_Id AS [CrashReport_ReservedParts.CrashReport_ReservedParts_Source.Id], 
+                    T.Id AS [CrashReport_ReservedParts.CrashReport_ReservedParts_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ReservedParts AS T
+                WHERE T.CrashReport_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+
+        private static DbMappingView GetView295()
+        {
+            // In the simple lookup views, the constructor arguments Id, Name and Description
+            // follow the entity's property order. The constant _from0 column is part of the
+            // mapping shape and has to stay even though nothing reads it.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing ReviewSortOfReviews
+        [WELNORIA.DAL.DataProviders.ReviewSortOfReview](T1.ReviewSortOfReview_Id, T1.ReviewSortOfReview_Name, T1.ReviewSortOfReview_Description)
+    FROM (
+        SELECT 
+            T.Id AS ReviewSortOfReview_Id, 
+            T.Name AS ReviewSortOfReview_Name, 
+            T.Description AS ReviewSortOfReview_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.ReviewSortOfReview AS T
+    ) AS T1");
+        }
+
+        private static DbMappingView GetView296()
+        {
+            // ReviewTypeOfReview carries its TimeUnit reference in the entity view itself, through
+            // WITH RELATIONSHIP. When TimeUnit_Id is null, the reference is null rather than
+            // dropping the row. This differs from the association view below, which skips such
+            // rows.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing ReviewTypeOfReviews
+        [WELNORIA.DAL.DataProviders.ReviewTypeOfReview](T1.ReviewTypeOfReview_Id, T1.ReviewTypeOfReview_DefaultSpan, T1.ReviewTypeOfReview_DefaultRepeatsAmount, T1.ReviewTypeOfReview_Colour, T1.ReviewTypeOfReview_Name, T1.ReviewTypeOfReview_Description) WITH 
+        RELATIONSHIP(CREATEREF(AppDbContext.TimeUnits, ROW(T1.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target.Id]),[WELNORIA.DAL.DataProviders.TimeUnit]),[WELNORIA.DAL.DataProviders.ReviewTypeOfReview_TimeUnit],ReviewTypeOfReview_TimeUnit_Source,ReviewTypeOfReview_TimeUnit_Target) 
+    FROM (
+        SELECT 
+            T.Id AS ReviewTypeOfReview_Id, 
+            T.DefaultSpan AS ReviewTypeOfReview_DefaultSpan, 
+            T.DefaultRepeatsAmount AS ReviewTypeOfReview_DefaultRepeatsAmount, 
+            T.Colour AS ReviewTypeOfReview_Colour, 
+            T.Name AS ReviewTypeOfReview_Name, 
+            T.Description AS ReviewTypeOfReview_Description, 
+            True AS _from0, 
+            T.TimeUnit_Id AS [ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target.Id]
+        FROM CodeFirstDatabase.ReviewTypeOfReview AS T
+    ) AS T1");
+        }
+
+        private static DbMappingView GetView297()
+        {
+            // This view yields one ReviewTypeOfReview_TimeUnit instance per review type that has a
+            // time unit. It must agree with the WITH RELATIONSHIP clause in the
+            // ReviewTypeOfReviews view: both read TimeUnit_Id from the same table and use the same
+            // Source and Target ends.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing ReviewTypeOfReview_TimeUnit
+        [WELNORIA.DAL.DataProviders.ReviewTypeOfReview_TimeUnit](T3.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Source], T3.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target])
+    FROM (
+        SELECT -- Constructing ReviewTypeOfReview_TimeUnit_Source
+            CreateRef(AppDbContext.ReviewTypeOfReviews, row(T2.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Source.Id]), [WELNORIA.DAL.DataProviders.ReviewTypeOfReview]) AS [ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Source], 
+            T2.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target]
+        FROM (
+            SELECT -- Constructing ReviewTypeOfReview_TimeUnit_Target
+                T1.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Source.Id], 
+                CreateRef(AppDbContext.TimeUnits, row(T1.[ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target.Id]), [WELNORIA.DAL.DataProviders.TimeUnit]) AS [ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Source.Id], 
+                    T.TimeUnit_Id AS [ReviewTypeOfReview_TimeUnit.ReviewTypeOfReview_TimeUnit_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ReviewTypeOfReview AS T
+                WHERE T.TimeUnit_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+
+        private static DbMappingView GetView298()
+        {
+            // TimeUnits is referenced by ReviewTypeOfReviews. Renaming this set or its key means
+            // changing the CreateRef calls that point at AppDbContext.TimeUnits.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing TimeUnits
+        [WELNORIA.DAL.DataProviders.TimeUnit](T1.TimeUnit_Id, T1.TimeUnit_Name, T1.TimeUnit_Description)
+    FROM (
+        SELECT 
+            T.Id AS TimeUnit_Id, 
+            T.Name AS TimeUnit_Name, 
+            T.Description AS TimeUnit_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.TimeUnit AS T
+    ) AS T1");
+        }
+
+        private static DbMappingView GetView299()
+        {
+            // This is a plain lookup view with no relationships, so every row of ReviewWarranty
+            // becomes one entity.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing ReviewWarranties
+        [WELNORIA.DAL.DataProviders.ReviewWarranty](T1.ReviewWarranty_Id, T1.ReviewWarranty_Name, T1.ReviewWarranty_Description)
+    FROM (
+        SELECT 
+            T.Id AS ReviewWarranty_Id, 
+            T.Name AS ReviewWarranty_Name, 
+            T.Description AS ReviewWarranty_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.ReviewWarranty AS T
+    ) AS T1");
+        }
+
+        private static DbMappingView GetView300()
+        {
+            // ActivityWorker rows map to ActivityWorkers. Each row carries four optional
+            // references (Employee, Review, Repair, CrashReport) through WITH RELATIONSHIP, and
+            // any of them may be null. A row can point at a Review, a Repair and a CrashReport at
+            // once: the view does not make them exclusive. The eight constructor arguments are
+            // positional. They must follow the property order of the ActivityWorker entity type,
+            // not the column order of the inner SELECT, so a property added to or reordered in the
+            // model needs the same change here.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing ActivityWorkers
+        [WELNORIA.DAL.DataProviders.ActivityWorker](T1.ActivityWorker_Id, T1.ActivityWorker_HoursOfWork, T1.ActivityWorker_DaysOfWork, T1.ActivityWorker_MinutesOfWork, T1.ActivityWorker_AdditionalMoney, T1.ActivityWorker_IsAddedToCosts, T1.ActivityWorker_HourlyEncrypted, T1.ActivityWorker_Cost) WITH 
+        RELATIONSHIP(CREATEREF(AppDbContext.Employees, ROW(T1.[ActivityWorker_Employee.ActivityWorker_Employee_Target.Id]),[WELNORIA.DAL.DataProviders.Employee]),[WELNORIA.DAL.DataProviders.ActivityWorker_Employee],ActivityWorker_Employee_Source,ActivityWorker_Employee_Target) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Reviews, ROW(T1.[Review_WorkersDb.Review_WorkersDb_Source.Id]),[WELNORIA.DAL.DataProviders.Review]),[WELNORIA.DAL.DataProviders.Review_WorkersDb],Review_WorkersDb_Target,Review_WorkersDb_Source) 
+        RELATIONSHIP(CREATEREF(AppDbContext.Rapairs, ROW(T1.[Repair_WorkersDb.Repair_WorkersDb_Source.Id]),[WELNORIA.DAL.DataProviders.Repair]),[WELNORIA.DAL.DataProviders.Repair_WorkersDb],Repair_WorkersDb_Target,Repair_WorkersDb_Source) 
+        RELATIONSHIP(CREATEREF(AppDbContext.CrashReports, ROW(T1.[CrashReport_WorkersDb.CrashReport_WorkersDb_Source.Id]),[WELNORIA.DAL.DataProviders.CrashReport]),[WELNORIA.DAL.DataProviders.CrashReport_WorkersDb],CrashReport_WorkersDb_Target,CrashReport_WorkersDb_Source) 
+    FROM (
+        SELECT 
+            T.Id AS ActivityWorker_Id, 
+            T.HoursOfWork AS ActivityWorker_HoursOfWork, 
+            T.DaysOfWork AS ActivityWorker_DaysOfWork, 
+            T.MinutesOfWork AS ActivityWorker_MinutesOfWork, 
+            T.AdditionalMoney AS ActivityWorker_AdditionalMoney, 
+            T.IsAddedToCosts AS ActivityWorker_IsAddedToCosts, 
+            T.HourlyEncrypted AS ActivityWorker_HourlyEncrypted, 
+            T.Cost AS ActivityWorker_Cost, 
+            True AS _from0, 
+            T.Employee_Id AS [ActivityWorker_Employee.ActivityWorker_Employee_Target.Id], 
+            T.Review_Id AS [Review_WorkersDb.Review_WorkersDb_Source.Id], 
+            T.Repair_Id AS [Repair_WorkersDb.Repair_WorkersDb_Source.Id], 
+            T.CrashReport_Id AS [CrashReport_WorkersDb.CrashReport_WorkersDb_Source.Id]
+        FROM CodeFirstDatabase.ActivityWorker AS T
+    ) AS T1");
+        }
+
+        private static DbMappingView GetView301()
+        {
+            // This view links each worker row to its employee. Rows whose Employee_Id is null are
+            // left out, so such rows have no Employee association at all.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing ActivityWorker_Employee
+        [WELNORIA.DAL.DataProviders.ActivityWorker_Employee](T3.[ActivityWorker_Employee.ActivityWorker_Employee_Source], T3.[ActivityWorker_Employee.ActivityWorker_Employee_Target])
+    FROM (
+        SELECT -- Constructing ActivityWorker_Employee_Source
+            CreateRef(AppDbContext.ActivityWorkers, row(T2.[ActivityWorker_Employee.ActivityWorker_Employee_Source.Id]), [WELNORIA.DAL.DataProviders.ActivityWorker]) AS [ActivityWorker_Employee.ActivityWorker_Employee_Source], 
+            T2.[ActivityWorker_Employee.ActivityWorker_Employee_Target]
+        FROM (
+            SELECT -- Constructing ActivityWorker_Employee_Target
+                T1.[ActivityWorker_Employee.ActivityWorker_Employee_Source.Id], 
+                CreateRef(AppDbContext.Employees, row(T1.[ActivityWorker_Employee.ActivityWorker_Employee_Target.Id]), [WELNORIA.DAL.DataProviders.Employee]) AS [ActivityWorker_Employee.ActivityWorker_Employee_Target]
+            FROM (
+                SELECT 
+                    T.Id AS [ActivityWorker_Employee.ActivityWorker_Employee_Source.Id], 
+                    T.Employee_Id AS [ActivityWorker_Employee.ActivityWorker_Employee_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ActivityWorker AS T
+                WHERE T.Employee_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+
+        private static DbMappingView GetView302()
+        {
+            // In Review_WorkersDb, Review is the Source end and ActivityWorker the Target end, but
+            // the foreign key Review_Id sits on ActivityWorker. That is why the inner SELECT reads
+            // Review_Id as the Source id and T.Id as the Target id. Swapping them would pair each
+            // review with the wrong rows. The WITH RELATIONSHIP clauses on ActivityWorkers name
+            // these ends in Target, Source order for the same reason.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing Review_WorkersDb
+        [WELNORIA.DAL.DataProviders.Review_WorkersDb](T3.[Review_WorkersDb.Review_WorkersDb_Source], T3.[Review_WorkersDb.Review_WorkersDb_Target])
+    FROM (
+        SELECT -- Constructing Review_WorkersDb_Source
+            CreateRef(AppDbContext.Reviews, row(T2.[Review_WorkersDb.Review_WorkersDb_Source.Id]), [WELNORIA.DAL.DataProviders.Review]) AS [Review_WorkersDb.Review_WorkersDb_Source], 
+            T2.[Review_WorkersDb.Review_WorkersDb_Target]
+        FROM (
+            SELECT -- Constructing Review_WorkersDb_Target
+                T1.[Review_WorkersDb.Review_WorkersDb_Source.Id], 
+                CreateRef(AppDbContext.ActivityWorkers, row(T1.[Review_WorkersDb.Review_WorkersDb_Target.Id]), [WELNORIA.DAL.DataProviders.ActivityWorker]) AS [Review_WorkersDb.Review_WorkersDb_Target]
+            FROM (
+                SELECT 
+                    T.Review_Id AS [Review_WorkersDb.Review_WorkersDb_Source.Id], 
+                    T.Id AS [Review_WorkersDb.Review_WorkersDb_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ActivityWorker AS T
+                WHERE T.Review_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+
+        private static DbMappingView GetView303()
+        {
+            // Same shape as Review_WorkersDb. The Repair end is built from
+            // ActivityWorker.Repair_Id, and rows where it is null are dropped. That way a worker
+            // row with no repair yields no link instead of a link to a null reference.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing Repair_WorkersDb
+        [WELNORIA.DAL.DataProviders.Repair_WorkersDb](T3.[Repair_WorkersDb.Repair_WorkersDb_Source], T3.[Repair_WorkersDb.Repair_WorkersDb_Target])
+    FROM (
+        SELECT -- Constructing Repair_WorkersDb_Source
+            CreateRef(AppDbContext.Rapairs, row(T2.[Repair_WorkersDb.Repair_WorkersDb_Source.Id]), [WELNORIA.DAL.DataProviders.Repair]) AS [Repair_WorkersDb.Repair_WorkersDb_Source], 
+            T2.[Repair_WorkersDb.Repair_WorkersDb_Target]
+        FROM (
+            SELECT -- Constructing Repair_WorkersDb_Target
+                T1.[Repair_WorkersDb.Repair_WorkersDb_Source.Id], 
+                CreateRef(AppDbContext.ActivityWorkers, row(T1.[Repair_WorkersDb.Repair_WorkersDb_Target.Id]), [WELNORIA.DAL.DataProviders.ActivityWorker]) AS [Repair_WorkersDb.Repair_WorkersDb_Target]
+            FROM (
+                SELECT 
+                    T.Repair_Id AS [Repair_WorkersDb.Repair_WorkersDb_Source.Id], 
+                    T.Id AS [Repair_WorkersDb.Repair_WorkersDb_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ActivityWorker AS T
+                WHERE T.Repair_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+
+        private static DbMappingView GetView304()
+        {
+            // Same shape for crash reports. A worker row with a null CrashReport_Id produces no
+            // CrashReport_WorkersDb instance, and its CrashReport navigation property stays null.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing CrashReport_WorkersDb
+        [WELNORIA.DAL.DataProviders.CrashReport_WorkersDb](T3.[CrashReport_WorkersDb.CrashReport_WorkersDb_Source], T3.[CrashReport_WorkersDb.CrashReport_WorkersDb_Target])
+    FROM (
+        SELECT -- Constructing CrashReport_WorkersDb_Source
+            CreateRef(AppDbContext.CrashReports, row(T2.[CrashReport_WorkersDb.CrashReport_WorkersDb_Source.Id]), [WELNORIA.DAL.DataProviders.CrashReport]) AS [CrashReport_WorkersDb.CrashReport_WorkersDb_Source], 
+            T2.[CrashReport_WorkersDb.CrashReport_WorkersDb_Target]
+        FROM (
+            SELECT -- Constructing CrashReport_WorkersDb_Target
+                T1.[CrashReport_WorkersDb.CrashReport_WorkersDb_Source.Id], 
+                CreateRef(AppDbContext.ActivityWorkers, row(T1.[CrashReport_WorkersDb.CrashReport_WorkersDb_Target.Id]), [WELNORIA.DAL.DataProviders.ActivityWorker]) AS [CrashReport_WorkersDb.CrashReport_WorkersDb_Target]
+            FROM (
+                SELECT 
+                    T.CrashReport_Id AS [CrashReport_WorkersDb.CrashReport_WorkersDb_Source.Id], 
+                    T.Id AS [CrashReport_WorkersDb.CrashReport_WorkersDb_Target.Id], 
+                    True AS _from0
+                FROM CodeFirstDatabase.ActivityWorker AS T
+                WHERE T.CrashReport_Id IS NOT NULL
+            ) AS T1
+        ) AS T2
+    ) AS T3");
+        }
+
+        private static DbMappingView GetView305()
+        {
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing RepairTypeOfDamages
+        [WELNORIA.DAL.DataProviders.RepairTypeOfDamage](T1.RepairTypeOfDamage_Id, T1.RepairTypeOfDamage_Name, T1.RepairTypeOfDamage_Description)
+    FROM (
+        SELECT 
+            T.Id AS RepairTypeOfDamage_Id, 
+            T.Name AS RepairTypeOfDamage_Name, 
+            T.Description AS RepairTypeOfDamage_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.RepairTypeOfDamage AS T
+    ) AS T1");
+        }
+
+        private static DbMappingView GetView306()
+        {
+            // This is a plain lookup view for repair types. It is a one-to-one projection of the
+            // table with no filter.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing RepairTypeOfRepairs
+        [WELNORIA.DAL.DataProviders.RepairTypeOfRepair](T1.RepairTypeOfRepair_Id, T1.RepairTypeOfRepair_Name, T1.RepairTypeOfRepair_Description)
+    FROM (
+        SELECT 
+            T.Id AS RepairTypeOfRepair_Id, 
+            T.Name AS RepairTypeOfRepair_Name, 
+            T.Description AS RepairTypeOfRepair_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.RepairTypeOfRepair AS T
+    ) AS T1");
+        }
+
+        private static DbMappingView GetView307()
+        {
+            // This is a plain lookup view for warehouse part types. It is a one-to-one projection
+            // of the table with no filter.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing WarehouseTypeOfParts
+        [WELNORIA.DAL.DataProviders.WarehouseTypeOfPart](T1.WarehouseTypeOfPart_Id, T1.WarehouseTypeOfPart_Name, T1.WarehouseTypeOfPart_Description)
+    FROM (
+        SELECT 
+            T.Id AS WarehouseTypeOfPart_Id, 
+            T.Name AS WarehouseTypeOfPart_Name, 
+            T.Description AS WarehouseTypeOfPart_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.WarehouseTypeOfPart AS T
+    ) AS T1");
+        }
+
+        private static DbMappingView GetView308()
+        {
+            // This is a plain lookup view for warehouse units. It is a one-to-one projection of
+            // the table with no filter.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing WarehouseUnits
+        [WELNORIA.DAL.DataProviders.WarehouseUnit](T1.WarehouseUnit_Id, T1.WarehouseUnit_Name, T1.WarehouseUnit_Description)
+    FROM (
+        SELECT 
+            T.Id AS WarehouseUnit_Id, 
+            T.Name AS WarehouseUnit_Name, 
+            T.Description AS WarehouseUnit_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.WarehouseUnit AS T
+    ) AS T1");
+        }
+
+        private static DbMappingView GetView309()
+        {
+            // This is a plain lookup view for measurement points. It is a one-to-one projection of
+            // the table with no filter.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing MeasurementPoints
+        [WELNORIA.DAL.DataProviders.MeasurementPoint](T1.MeasurementPoint_Id, T1.MeasurementPoint_Name, T1.MeasurementPoint_Description)
+    FROM (
+        SELECT 
+            T.Id AS MeasurementPoint_Id, 
+            T.Name AS MeasurementPoint_Name, 
+            T.Description AS MeasurementPoint_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.MeasurementPoint AS T
+    ) AS T1");
+        }
+
+        private static DbMappingView GetView310()
+        {
+            // This is a plain lookup view for report types. It is a one-to-one projection of the
+            // table with no filter.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing ReportTypes
+        [WELNORIA.DAL.DataProviders.ReportType](T1.ReportType_Id, T1.ReportType_Name, T1.ReportType_Description)
+    FROM (
+        SELECT 
+            T.Id AS ReportType_Id, 
+            T.Name AS ReportType_Name, 
+            T.Description AS ReportType_Description, 
+            True AS _from0
+        FROM CodeFirstDatabase.ReportType AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,317 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity;
+    using System.Data.Entity.Core.Metadata.Edm;
+    using System.Data.Entity.Infrastructure;
+    using System.Data.Entity.Infrastructure.MappingViews;
+
+    internal sealed partial class ViewsForBaseEntitySetsf06d0b71e5d0325e75a746ff9c0c1aad70e5b243d27528079819a3cf85723491 : DbMappingViewCache
+    {
+        /// <summary>
+        /// Builds the store-side view for WarehouseDocumentOutPosition rows. The Warehouse link is
+        /// joined with INNER JOIN, so a position with no row in
+        /// WarehouseDocumentOutPosition_Warehouse is left out of the result. Every other reference
+        /// is joined with LEFT OUTER JOIN and may therefore come back null. Because the text is
+        /// tied to the current model, a change to this entity or to any of its associations means
+        /// these views must be regenerated, not edited by hand.
+        /// </summary>
+        private static DbMappingView GetView27()
+        {
+            // The arguments of the constructor must stay in the same order as the properties of
+            // the store type. Each _fromN flag records whether a row came from its source. An
+            // expression like (T4._from1 AND T4._from1 IS NOT NULL) turns the null produced by an
+            // unmatched outer join into false, so a missing ChangeStockReason gives _from1 = false
+            // rather than null. The names Rapair and RepairReviewUsedPart are used exactly as the
+            // model declares them and must match it character for character.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing WarehouseDocumentOutPosition
+        [CodeFirstDatabaseSchema.WarehouseDocumentOutPosition](T12.WarehouseDocumentOutPosition_Id, T12.WarehouseDocumentOutPosition_WarehouseDocumentOutPositionId, T12.WarehouseDocumentOutPosition_AnotherReasonOfStockChange, T12.WarehouseDocumentOutPosition_Stock, T12.[WarehouseDocumentOutPosition.ChangeStockReason_Id], T12.[WarehouseDocumentOutPosition.Employee_Id], T12.[WarehouseDocumentOutPosition.Machine_Id], T12.[WarehouseDocumentOutPosition.Part_Id], T12.[WarehouseDocumentOutPosition.Rapair_Id], T12.[WarehouseDocumentOutPosition.RepairReviewUsedPart_Id], T12.[WarehouseDocumentOutPosition.Warehouse_Id], T12.[WarehouseDocumentOutPosition.WarehouseDocumentInPosition_Id], T12.[WarehouseDocumentOutPosition.WarehouseDocumentOut_Id])
+    FROM (
+        SELECT T3.WarehouseDocumentOutPosition_Id, T3.WarehouseDocumentOutPosition_WarehouseDocumentOutPositionId, T3.WarehouseDocumentOutPosition_AnotherReasonOfStockChange, T3.WarehouseDocumentOutPosition_Stock, T4.[WarehouseDocumentOutPosition.ChangeStockReason_Id], T11.[WarehouseDocumentOutPosition.Employee_Id], T6.[WarehouseDocumentOutPosition.Machine_Id], T7.[WarehouseDocumentOutPosition.Part_Id], T8.[WarehouseDocumentOutPosition.Rapair_Id], T9.[WarehouseDocumentOutPosition.RepairReviewUsedPart_Id], T3.[WarehouseDocumentOutPosition.Warehouse_Id], T10.[WarehouseDocumentOutPosition.WarehouseDocumentInPosition_Id], T5.[WarehouseDocumentOutPosition.WarehouseDocumentOut_Id], T3._from0, (T4._from1 AND T4._from1 IS NOT NULL) AS _from1, (T11._from2 AND T11._from2 IS NOT NULL) AS _from2, (T6._from3 AND T6._from3 IS NOT NULL) AS _from3, (T7._from4 AND T7._from4 IS NOT NULL) AS _from4, (T8._from5 AND T8._from5 IS NOT NULL) AS _from5, (T9._from6 AND T9._from6 IS NOT NULL) AS _from6, T3._from7, (T10._from8 AND T10._from8 IS NOT NULL) AS _from8, (T5._from9 AND T5._from9 IS NOT NULL) AS _from9
+        FROM  (
+            SELECT T1.WarehouseDocumentOutPosition_Id, T1.WarehouseDocumentOutPosition_WarehouseDocumentOutPositionId, T1.WarehouseDocumentOutPosition_AnotherReasonOfStockChange, T1.WarehouseDocumentOutPosition_Stock, T2.[WarehouseDocumentOutPosition.Warehouse_Id], T1._from0, T2._from7
+            FROM  (
+                SELECT 
+                    T.Id AS WarehouseDocumentOutPosition_Id, 
+                    T.WarehouseDocumentOutPositionId AS WarehouseDocumentOutPosition_WarehouseDocumentOutPositionId, 
+                    T.AnotherReasonOfStockChange AS WarehouseDocumentOutPosition_AnotherReasonOfStockChange, 
+                    T.Stock AS WarehouseDocumentOutPosition_Stock, 
+                    True AS _from0
+                FROM AppDbContext.WarehouseDocumentOutPositions AS T) AS T1
+                INNER JOIN (
+                SELECT 
+                    Key(T.WarehouseDocumentOutPosition_Warehouse_Source).Id AS WarehouseDocumentOutPosition_Id, 
+                    Key(T.WarehouseDocumentOutPosition_Warehouse_Target).Id AS [WarehouseDocumentOutPosition.Warehouse_Id], 
+                    True AS _from7
+                FROM AppDbContext.WarehouseDocumentOutPosition_Warehouse AS T) AS T2
+                ON T1.WarehouseDocumentOutPosition_Id = T2.WarehouseDocumentOutPosition_Id) AS T3
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentOutPosition_ChangeStockReason_Source).Id AS WarehouseDocumentOutPosition_Id, 
+                Key(T.WarehouseDocumentOutPosition_ChangeStockReason_Target).Id AS [WarehouseDocumentOutPosition.ChangeStockReason_Id], 
+                True AS _from1
+            FROM AppDbContext.WarehouseDocumentOutPosition_ChangeStockReason AS T) AS T4
+            ON T3.WarehouseDocumentOutPosition_Id = T4.WarehouseDocumentOutPosition_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentOutPosition_WarehouseDocumentOut_Source).Id AS WarehouseDocumentOutPosition_Id, 
+                Key(T.WarehouseDocumentOutPosition_WarehouseDocumentOut_Target).Id AS [WarehouseDocumentOutPosition.WarehouseDocumentOut_Id], 
+                True AS _from9
+            FROM AppDbContext.WarehouseDocumentOutPosition_WarehouseDocumentOut AS T) AS T5
+            ON T3.WarehouseDocumentOutPosition_Id = T5.WarehouseDocumentOutPosition_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentOutPosition_Machine_Source).Id AS WarehouseDocumentOutPosition_Id, 
+                Key(T.WarehouseDocumentOutPosition_Machine_Target).Id AS [WarehouseDocumentOutPosition.Machine_Id], 
+                True AS _from3
+            FROM AppDbContext.WarehouseDocumentOutPosition_Machine AS T) AS T6
+            ON T3.WarehouseDocumentOutPosition_Id = T6.WarehouseDocumentOutPosition_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentOutPosition_Part_Source).Id AS WarehouseDocumentOutPosition_Id, 
+                Key(T.WarehouseDocumentOutPosition_Part_Target).Id AS [WarehouseDocumentOutPosition.Part_Id], 
+                True AS _from4
+            FROM AppDbContext.WarehouseDocumentOutPosition_Part AS T) AS T7
+            ON T3.WarehouseDocumentOutPosition_Id = T7.WarehouseDocumentOutPosition_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentOutPosition_Rapair_Source).Id AS WarehouseDocumentOutPosition_Id, 
+                Key(T.WarehouseDocumentOutPosition_Rapair_Target).Id AS [WarehouseDocumentOutPosition.Rapair_Id], 
+                True AS _from5
+            FROM AppDbContext.WarehouseDocumentOutPosition_Rapair AS T) AS T8
+            ON T3.WarehouseDocumentOutPosition_Id = T8.WarehouseDocumentOutPosition_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentOutPosition_RepairReviewUsedPart_Source).Id AS WarehouseDocumentOutPosition_Id, 
+                Key(T.WarehouseDocumentOutPosition_RepairReviewUsedPart_Target).Id AS [WarehouseDocumentOutPosition.RepairReviewUsedPart_Id], 
+                True AS _from6
+            FROM AppDbContext.WarehouseDocumentOutPosition_RepairReviewUsedPart AS T) AS T9
+            ON T3.WarehouseDocumentOutPosition_Id = T9.WarehouseDocumentOutPosition_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentOutPosition_WarehouseDocumentInPosition_Source).Id AS WarehouseDocumentOutPosition_Id, 
+                Key(T.WarehouseDocumentOutPosition_WarehouseDocumentInPosition_Target).Id AS [WarehouseDocumentOutPosition.WarehouseDocumentInPosition_Id], 
+                True AS _from8
+            FROM AppDbContext.WarehouseDocumentOutPosition_WarehouseDocumentInPosition AS T) AS T10
+            ON T3.WarehouseDocumentOutPosition_Id = T10.WarehouseDocumentOutPosition_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentOutPosition_Employee_Source).Id AS WarehouseDocumentOutPosition_Id, 
+                Key(T.WarehouseDocumentOutPosition_Employee_Target).Id AS [WarehouseDocumentOutPosition.Employee_Id], 
+                True AS _from2
+            FROM AppDbContext.WarehouseDocumentOutPosition_Employee AS T) AS T11
+            ON T3.WarehouseDocumentOutPosition_Id = T11.WarehouseDocumentOutPosition_Id
+    ) AS T12");
+        }
+        /// <summary>
+        /// Maps WarehouseChangeStockReason straight from its table, with no joins. Every row in the
+        /// table yields exactly one entity.
+        /// </summary>
+        private static DbMappingView GetView28()
+        {
+            // This table is named in the singular, WarehouseChangeStockReason, while the
+            // neighbouring sets use plural names. The name must match the entity set in
+            // AppDbContext exactly.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing WarehouseChangeStockReason
+        [CodeFirstDatabaseSchema.WarehouseChangeStockReason](T1.WarehouseChangeStockReason_Id, T1.WarehouseChangeStockReason_Name, T1.WarehouseChangeStockReason_Description)
+    FROM (
+        SELECT 
+            T.Id AS WarehouseChangeStockReason_Id, 
+            T.Name AS WarehouseChangeStockReason_Name, 
+            T.Description AS WarehouseChangeStockReason_Description, 
+            True AS _from0
+        FROM AppDbContext.WarehouseChangeStockReason AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Builds the store-side view for WarehouseDocumentInPosition. It carries stock, left stock
+        /// and unit and total net, VAT and gross values, which are copied column for column with no
+        /// calculation in the view.
+        /// </summary>
+        private static DbMappingView GetView29()
+        {
+            // Unlike the other links, DocumentIn_Id is read from the Source end of
+            // WarehouseDocumentIn_StocksToAdd, and the position id comes from its Target end. The
+            // association is defined from the document's side, so swapping Source and Target here
+            // would pair each position with the wrong key. Warehouse is again the only INNER JOIN,
+            // so a position with no warehouse link does not appear. VatRate, Part and Machine stay
+            // null when they have no link row.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing WarehouseDocumentInPosition
+        [CodeFirstDatabaseSchema.WarehouseDocumentInPosition](T8.WarehouseDocumentInPosition_Id, T8.WarehouseDocumentInPosition_Stock, T8.WarehouseDocumentInPosition_LeftStock, T8.WarehouseDocumentInPosition_UnitGrossValue, T8.WarehouseDocumentInPosition_UnitVatValue, T8.WarehouseDocumentInPosition_UnitNetValue, T8.WarehouseDocumentInPosition_NetValue, T8.WarehouseDocumentInPosition_VatValue, T8.WarehouseDocumentInPosition_GrossValue, T8.[WarehouseDocumentInPosition.DocumentIn_Id], T8.[WarehouseDocumentInPosition.Machine_Id], T8.[WarehouseDocumentInPosition.Part_Id], T8.[WarehouseDocumentInPosition.VatRate_Id], T8.[WarehouseDocumentInPosition.Warehouse_Id])
+    FROM (
+        SELECT T3.WarehouseDocumentInPosition_Id, T3.WarehouseDocumentInPosition_Stock, T3.WarehouseDocumentInPosition_LeftStock, T3.WarehouseDocumentInPosition_UnitGrossValue, T3.WarehouseDocumentInPosition_UnitVatValue, T3.WarehouseDocumentInPosition_UnitNetValue, T3.WarehouseDocumentInPosition_NetValue, T3.WarehouseDocumentInPosition_VatValue, T3.WarehouseDocumentInPosition_GrossValue, T4.[WarehouseDocumentInPosition.DocumentIn_Id], T5.[WarehouseDocumentInPosition.Machine_Id], T6.[WarehouseDocumentInPosition.Part_Id], T7.[WarehouseDocumentInPosition.VatRate_Id], T3.[WarehouseDocumentInPosition.Warehouse_Id], T3._from0, (T4._from1 AND T4._from1 IS NOT NULL) AS _from1, (T5._from2 AND T5._from2 IS NOT NULL) AS _from2, (T6._from3 AND T6._from3 IS NOT NULL) AS _from3, (T7._from4 AND T7._from4 IS NOT NULL) AS _from4, T3._from5
+        FROM  (
+            SELECT T1.WarehouseDocumentInPosition_Id, T2.WarehouseDocumentInPosition_Stock, T2.WarehouseDocumentInPosition_LeftStock, T2.WarehouseDocumentInPosition_UnitGrossValue, T2.WarehouseDocumentInPosition_UnitVatValue, T2.WarehouseDocumentInPosition_UnitNetValue, T2.WarehouseDocumentInPosition_NetValue, T2.WarehouseDocumentInPosition_VatValue, T2.WarehouseDocumentInPosition_GrossValue, T1.[WarehouseDocumentInPosition.Warehouse_Id], T2._from0, T1._from5
+            FROM  (
+                SELECT 
+                    Key(T.WarehouseDocumentInPosition_Warehouse_Source).Id AS WarehouseDocumentInPosition_Id, 
+                    Key(T.WarehouseDocumentInPosition_Warehouse_Target).Id AS [WarehouseDocumentInPosition.Warehouse_Id], 
+                    True AS _from5
+                FROM AppDbContext.WarehouseDocumentInPosition_Warehouse AS T) AS T1
+                INNER JOIN (
+                SELECT 
+                    T.Id AS WarehouseDocumentInPosition_Id, 
+                    T.Stock AS WarehouseDocumentInPosition_Stock, 
+                    T.LeftStock AS WarehouseDocumentInPosition_LeftStock, 
+                    T.UnitGrossValue AS WarehouseDocumentInPosition_UnitGrossValue, 
+                    T.UnitVatValue AS WarehouseDocumentInPosition_UnitVatValue, 
+                    T.UnitNetValue AS WarehouseDocumentInPosition_UnitNetValue, 
+                    T.NetValue AS WarehouseDocumentInPosition_NetValue, 
+                    T.VatValue AS WarehouseDocumentInPosition_VatValue, 
+                    T.GrossValue AS WarehouseDocumentInPosition_GrossValue, 
+                    True AS _from0
+                FROM AppDbContext.WarehouseDocumentInPositions AS T) AS T2
+                ON T1.WarehouseDocumentInPosition_Id = T2.WarehouseDocumentInPosition_Id) AS T3
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentIn_StocksToAdd_Target).Id AS WarehouseDocumentInPosition_Id, 
+                Key(T.WarehouseDocumentIn_StocksToAdd_Source).Id AS [WarehouseDocumentInPosition.DocumentIn_Id], 
+                True AS _from1
+            FROM AppDbContext.WarehouseDocumentIn_StocksToAdd AS T) AS T4
+            ON T3.WarehouseDocumentInPosition_Id = T4.WarehouseDocumentInPosition_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentInPosition_Machine_Source).Id AS WarehouseDocumentInPosition_Id, 
+                Key(T.WarehouseDocumentInPosition_Machine_Target).Id AS [WarehouseDocumentInPosition.Machine_Id], 
+                True AS _from2
+            FROM AppDbContext.WarehouseDocumentInPosition_Machine AS T) AS T5
+            ON T3.WarehouseDocumentInPosition_Id = T5.WarehouseDocumentInPosition_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentInPosition_Part_Source).Id AS WarehouseDocumentInPosition_Id, 
+                Key(T.WarehouseDocumentInPosition_Part_Target).Id AS [WarehouseDocumentInPosition.Part_Id], 
+                True AS _from3
+            FROM AppDbContext.WarehouseDocumentInPosition_Part AS T) AS T6
+            ON T3.WarehouseDocumentInPosition_Id = T6.WarehouseDocumentInPosition_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentInPosition_VatRate_Source).Id AS WarehouseDocumentInPosition_Id, 
+                Key(T.WarehouseDocumentInPosition_VatRate_Target).Id AS [WarehouseDocumentInPosition.VatRate_Id], 
+                True AS _from4
+            FROM AppDbContext.WarehouseDocumentInPosition_VatRate AS T) AS T7
+            ON T3.WarehouseDocumentInPosition_Id = T7.WarehouseDocumentInPosition_Id
+    ) AS T8");
+        }
+        /// <summary>
+        /// Builds the store-side view for the WarehouseDocumentIn header, mapping its date, source
+        /// document number, comments, numbering and value totals.
+        /// </summary>
+        private static DbMappingView GetView30()
+        {
+            // Warehouse is required through the INNER JOIN on WarehouseDocumentIn_Warehouse.
+            // Contractor, type of document and receiving employee are optional outer joins, and
+            // each has its own _from flag, which is forced to false when no link row exists.
+            // Number and NumberString are mapped as separate columns, and the view does nothing to
+            // keep the two consistent.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing WarehouseDocumentIn
+        [CodeFirstDatabaseSchema.WarehouseDocumentIn](T7.WarehouseDocumentIn_Id, T7.WarehouseDocumentIn_Date, T7.WarehouseDocumentIn_NumberOfSourceDocument, T7.WarehouseDocumentIn_Comments, T7.WarehouseDocumentIn_Number, T7.WarehouseDocumentIn_NumberString, T7.WarehouseDocumentIn_NetValue, T7.WarehouseDocumentIn_VatValue, T7.WarehouseDocumentIn_GrossValue, T7.[WarehouseDocumentIn.Contractor_Id], T7.[WarehouseDocumentIn.ReceivingEmployee_Id], T7.[WarehouseDocumentIn.Warehouse_Id], T7.[WarehouseDocumentIn.WarehouseTypeOfInDoc_Id])
+    FROM (
+        SELECT T3.WarehouseDocumentIn_Id, T3.WarehouseDocumentIn_Date, T3.WarehouseDocumentIn_NumberOfSourceDocument, T3.WarehouseDocumentIn_Comments, T3.WarehouseDocumentIn_Number, T3.WarehouseDocumentIn_NumberString, T3.WarehouseDocumentIn_NetValue, T3.WarehouseDocumentIn_VatValue, T3.WarehouseDocumentIn_GrossValue, T4.[WarehouseDocumentIn.Contractor_Id], T6.[WarehouseDocumentIn.ReceivingEmployee_Id], T3.[WarehouseDocumentIn.Warehouse_Id], T5.[WarehouseDocumentIn.WarehouseTypeOfInDoc_Id], T3._from0, (T4._from1 AND T4._from1 IS NOT NULL) AS _from1, (T6._from2 AND T6._from2 IS NOT NULL) AS _from2, T3._from3, (T5._from4 AND T5._from4 IS NOT NULL) AS _from4
+        FROM  (
+            SELECT T1.WarehouseDocumentIn_Id, T1.WarehouseDocumentIn_Date, T1.WarehouseDocumentIn_NumberOfSourceDocument, T1.WarehouseDocumentIn_Comments, T1.WarehouseDocumentIn_Number, T1.WarehouseDocumentIn_NumberString, T1.WarehouseDocumentIn_NetValue, T1.WarehouseDocumentIn_VatValue, T1.WarehouseDocumentIn_GrossValue, T2.[WarehouseDocumentIn.Warehouse_Id], T1._from0, T2._from3
+            FROM  (
+                SELECT 
+                    T.Id AS WarehouseDocumentIn_Id, 
+                    T.Date AS WarehouseDocumentIn_Date, 
+                    T.NumberOfSourceDocument AS WarehouseDocumentIn_NumberOfSourceDocument, 
+                    T.Comments AS WarehouseDocumentIn_Comments, 
+                    T.Number AS WarehouseDocumentIn_Number, 
+                    T.NumberString AS WarehouseDocumentIn_NumberString, 
+                    T.NetValue AS WarehouseDocumentIn_NetValue, 
+                    T.VatValue AS WarehouseDocumentIn_VatValue, 
+                    T.GrossValue AS WarehouseDocumentIn_GrossValue, 
+                    True AS _from0
+                FROM AppDbContext.WarehouseDocumentsIn AS T) AS T1
+                INNER JOIN (
+                SELECT 
+                    Key(T.WarehouseDocumentIn_Warehouse_Source).Id AS WarehouseDocumentIn_Id, 
+                    Key(T.WarehouseDocumentIn_Warehouse_Target).Id AS [WarehouseDocumentIn.Warehouse_Id], 
+                    True AS _from3
+                FROM AppDbContext.WarehouseDocumentIn_Warehouse AS T) AS T2
+                ON T1.WarehouseDocumentIn_Id = T2.WarehouseDocumentIn_Id) AS T3
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentIn_Contractor_Source).Id AS WarehouseDocumentIn_Id, 
+                Key(T.WarehouseDocumentIn_Contractor_Target).Id AS [WarehouseDocumentIn.Contractor_Id], 
+                True AS _from1
+            FROM AppDbContext.WarehouseDocumentIn_Contractor AS T) AS T4
+            ON T3.WarehouseDocumentIn_Id = T4.WarehouseDocumentIn_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentIn_WarehouseTypeOfInDoc_Source).Id AS WarehouseDocumentIn_Id, 
+                Key(T.WarehouseDocumentIn_WarehouseTypeOfInDoc_Target).Id AS [WarehouseDocumentIn.WarehouseTypeOfInDoc_Id], 
+                True AS _from4
+            FROM AppDbContext.WarehouseDocumentIn_WarehouseTypeOfInDoc AS T) AS T5
+            ON T3.WarehouseDocumentIn_Id = T5.WarehouseDocumentIn_Id
+            LEFT OUTER JOIN (
+            SELECT 
+                Key(T.WarehouseDocumentIn_ReceivingEmployee_Source).Id AS WarehouseDocumentIn_Id, 
+                Key(T.WarehouseDocumentIn_ReceivingEmployee_Target).Id AS [WarehouseDocumentIn.ReceivingEmployee_Id], 
+                True AS _from2
+            FROM AppDbContext.WarehouseDocumentIn_ReceivingEmployee AS T) AS T6
+            ON T3.WarehouseDocumentIn_Id = T6.WarehouseDocumentIn_Id
+    ) AS T7");
+        }
+        /// <summary>
+        /// Maps the lookup table of goods-in document types one to one, with no joins.
+        /// </summary>
+        private static DbMappingView GetView31()
+        {
+            // The _from0 flag is always true here, because there is only one source table.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing WarehouseTypeOfInDoc
+        [CodeFirstDatabaseSchema.WarehouseTypeOfInDoc](T1.WarehouseTypeOfInDoc_Id, T1.WarehouseTypeOfInDoc_Name, T1.WarehouseTypeOfInDoc_Description)
+    FROM (
+        SELECT 
+            T.Id AS WarehouseTypeOfInDoc_Id, 
+            T.Name AS WarehouseTypeOfInDoc_Name, 
+            T.Description AS WarehouseTypeOfInDoc_Description, 
+            True AS _from0
+        FROM AppDbContext.WarehouseTypeOfInDocs AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps VatRate one to one from VatRates. Only the Id, Name and Description columns are
+        /// read, and the view holds no numeric rate column.
+        /// </summary>
+        private static DbMappingView GetView32()
+        {
+            // The field order Id, Name, Description must match the order of the properties of the
+            // store type.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing VatRate
+        [CodeFirstDatabaseSchema.VatRate](T1.VatRate_Id, T1.VatRate_Name, T1.VatRate_Description)
+    FROM (
+        SELECT 
+            T.Id AS VatRate_Id, 
+            T.Name AS VatRate_Name, 
+            T.Description AS VatRate_Description, 
+            True AS _from0
+        FROM AppDbContext.VatRates AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps the lookup table of goods-out document types one to one, with no joins.
+        /// </summary>
+        private static DbMappingView GetView33()
+        {
+            // This view has the same structure as the one for WarehouseTypeOfInDoc, but it reads
+            // from WarehouseTypeOfOutDocs.
+            return new DbMappingView(@"
+    SELECT VALUE -- Constructing WarehouseTypeOfOutDoc
+        [CodeFirstDatabaseSchema.WarehouseTypeOfOutDoc](T1.WarehouseTypeOfOutDoc_Id, T1.WarehouseTypeOfOutDoc_Name, T1.WarehouseTypeOfOutDoc_Description)
+    FROM (
+        SELECT 
+            T.Id AS WarehouseTypeOfOutDoc_Id, 
+            T.Name AS WarehouseTypeOfOutDoc_Name, 
+            T.Description AS WarehouseTypeOfOutDoc_Description, 
+            True AS _from0
+        FROM AppDbContext.WarehouseTypeOfOutDocs AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using WELNORIA.ApplicationHelpers.ApplicationDbContext;
+using WELNORIA.ApplicationHelpers.Enums.EnumHelpers;
+using WELNORIA.ApplicationHelpers.Generals;
+using WELNORIA.ApplicationHelpers.Helpers.Calculations;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.DbHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.FileOperations;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Repairs;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.UiHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Validations;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Wod;
+using WELNORIA.ApplicationHelpers.Helpers.DialogHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.Ef.Views;
+using WELNORIA.ApplicationHelpers.Helpers.FileOperations;
+using WELNORIA.ApplicationHelpers.Helpers.FileOperations.Enums;
+using WELNORIA.ApplicationHelpers.MachineOperations;
+using WELNORIA.ApplicationHelpers.QueryHelpers;
+using WELNORIA.Views.FileUpload;
+using WELNORIA.Views.OtherUserControls;
+using UmupDbLib.Models;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
+using Xceed.Wpf.DataGrid;
+using Xceed.Wpf.DataGrid.Commands;
+using Xceed.Wpf.DataGrid.Views;
+
+
+namespace WELNORIA.ApplicationHelpers.UserInterfaceTables
+{
+    /// <summary>
+    /// Interaction logic for EmployeeInspectionsTab.xaml
+    /// </summary>
+    public partial class EmployeeInspectionsTab : UserControl
+    {
+        #region DependencyProperty
+
+        /// <summary>
+        /// Holds the selected inspection row, written back from the grid's SelectedItem by this
+        /// registered name. Because the default trigger is PropertyChanged, a parent's source
+        /// updates on each selection, not on focus loss.
+        /// </summary>
+        public static readonly DependencyProperty EmployeeInspectionProperty = DependencyProperty.Register(
+            "EmployeeInspection", typeof(object), typeof(EmployeeInspectionsTab),
+            new FrameworkPropertyMetadata(null)
+            {
+                BindsTwoWayByDefault = true, DefaultUpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged
+            });
+
+        /// <summary>
+        /// The list shown in the grid. It is typed object, and the grid shows nothing while it is
+        /// null.
+        /// </summary>
+        public static readonly DependencyProperty EmployeeInspectionsProperty = DependencyProperty.Register(
+            "EmployeeInspections", typeof(object), typeof(EmployeeInspectionsTab),
+            new FrameworkPropertyMetadata(null)
+            {
+                BindsTwoWayByDefault = true, DefaultUpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged
+            });
+
+        #endregion
+
+        #region SettersGetters
+
+        //Employee Inspection
+        public object EmployeeInspection
+        {
+            // The wrapper must stay a plain GetValue/SetValue pair, since XAML and bindings set
+            // the value without calling it.
+            get => GetValue(EmployeeInspectionProperty);
+            set => SetValue(EmployeeInspectionProperty, value);
+        }
+
+        //Employee Inspections
+        public object EmployeeInspections
+        {
+            get => GetValue(EmployeeInspectionsProperty);
+            set => SetValue(EmployeeInspectionsProperty, value);
+        }
+
+        #endregion
+        /// <summary>
+        /// Loads the XAML. The inner bindings resolve against this control by ancestor type rather
+        /// than through DataContext.
+        /// </summary>
+        public EmployeeInspectionsTab()
+        {
+            InitializeComponent();
+        }
+    }
+}

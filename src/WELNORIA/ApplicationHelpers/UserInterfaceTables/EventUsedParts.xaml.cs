@@ -1,0 +1,92 @@
+using WELNORIA.ApplicationHelpers.ApplicationDbContext;
+using WELNORIA.ApplicationHelpers.Enums.EnumHelpers;
+using WELNORIA.ApplicationHelpers.Generals;
+using WELNORIA.ApplicationHelpers.Helpers.Calculations;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.DbHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.FileOperations;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Repairs;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.UiHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Validations;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Wod;
+using WELNORIA.ApplicationHelpers.Helpers.DialogHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.Ef.Views;
+using WELNORIA.ApplicationHelpers.Helpers.FileOperations;
+using WELNORIA.ApplicationHelpers.Helpers.FileOperations.Enums;
+using WELNORIA.ApplicationHelpers.MachineOperations;
+using WELNORIA.ApplicationHelpers.QueryHelpers;
+using WELNORIA.Views.FileUpload;
+using WELNORIA.Views.OtherUserControls;
+using UmupDbLib;
+using UmupDbLib.Models;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
+using Xceed.Wpf.DataGrid.Views;
+
+
+namespace WELNORIA.ApplicationHelpers.UserInterfaceTables
+{
+    /// <summary>
+    /// Interaction logic for EventUsedParts.xaml
+    /// </summary>
+    public partial class EventUsedParts : UserControl
+    {
+        #region DependencyProperty
+
+        /// <summary>
+        /// Holds the selected used-part row. The name "EventPart" must equal the XAML SelectedItem
+        /// path, or selection stops reaching the parent.
+        /// </summary>
+        public static readonly DependencyProperty EventPartProperty = DependencyProperty.Register("EventPart",
+            typeof(object), typeof(EventUsedParts),
+            new FrameworkPropertyMetadata(null)
+            {
+                BindsTwoWayByDefault = true, DefaultUpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged
+            });
+
+        /// <summary>
+        /// Registered as "EventsParts", matching both the wrapper below and the ItemsSource path.
+        /// WPF bindings match this string, not the field name.
+        /// </summary>
+        public static readonly DependencyProperty EventPartsShortProperty = DependencyProperty.Register("EventsParts",
+            typeof(object), typeof(EventUsedParts), new FrameworkPropertyMetadata(null)
+            {
+                BindsTwoWayByDefault = true,
+                DefaultUpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged
+            });
+
+        #endregion
+
+        #region SettersGetters
+
+        //Event Part
+        public object EventPart
+        {
+            get => GetValue(EventPartProperty);
+            set => SetValue(EventPartProperty, value);
+        }
+
+        /// <summary>
+        /// This holds only GetValue and SetValue, because values set by bindings never pass through
+        /// here.
+        /// </summary>
+        public object EventsParts
+        {
+            get => GetValue(EventPartsShortProperty);
+            set => SetValue(EventPartsShortProperty, value);
+        }
+
+        #endregion
+
+
+        /// <summary>
+        /// InitializeComponent creates the grid and its RelativeSource bindings. Without it the
+        /// control shows nothing.
+        /// </summary>
+        public EventUsedParts()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using WELNORIA.ApplicationHelpers.ApplicationDbContext;
+using WELNORIA.ApplicationHelpers.Enums.EnumHelpers;
+using WELNORIA.ApplicationHelpers.Generals;
+using WELNORIA.ApplicationHelpers.Helpers.Calculations;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.DbHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.FileOperations;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Repairs;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.UiHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Validations;
+using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Wod;
+using WELNORIA.ApplicationHelpers.Helpers.DialogHelpers;
+using WELNORIA.ApplicationHelpers.Helpers.Ef.Views;
+using WELNORIA.ApplicationHelpers.Helpers.FileOperations;
+using WELNORIA.ApplicationHelpers.Helpers.FileOperations.Enums;
+using WELNORIA.ApplicationHelpers.MachineOperations;
+using WELNORIA.ApplicationHelpers.QueryHelpers;
+using WELNORIA.Views.FileUpload;
+using WELNORIA.Views.OtherUserControls;
+using UmupDbLib.Models;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
+using Xceed.Wpf.DataGrid.Views;
+
+
+namespace WELNORIA.ApplicationHelpers.UserInterfaceTables
+{
+    /// <summary>
+    /// Interaction logic for MachinesShortTab.xaml
+    /// </summary>
+    public partial class MachinesShortTab : UserControl
+    {
+        #region DependencyProperty
+        /// <summary>
+        /// Holds the selected machine. It is pushed back to the parent on every change, because the
+        /// property binds two-way by default with a PropertyChanged trigger.
+        /// </summary>
+        public static readonly DependencyProperty MachineShortProperty = DependencyProperty.Register("MachineShort",
+            typeof(object), typeof(MachinesShortTab), new FrameworkPropertyMetadata(null)
+            {
+                BindsTwoWayByDefault = true, DefaultUpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged
+            });
+
+        /// <summary>
+        /// Registered as "MachinesShort" for the ItemsSource path. Null leaves the grid without
+        /// rows.
+        /// </summary>
+        public static readonly DependencyProperty MachinesShortProperty = DependencyProperty.Register("MachinesShort",
+            typeof(object), typeof(MachinesShortTab), new FrameworkPropertyMetadata(null)
+            {
+                BindsTwoWayByDefault = true, DefaultUpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged
+            });
+
+        #endregion
+
+        #region SettersGetters
+
+        //Machine Short
+        public object MachineShort
+        {
+            // This wrapper serves code only, since bindings use GetValue and SetValue directly.
+            get => GetValue(MachineShortProperty);
+            set => SetValue(MachineShortProperty, value);
+        }
+
+        //Machines Short
+
+        public object MachinesShort
+        {
+            get => GetValue(MachinesShortProperty);
+            set => SetValue(MachinesShortProperty, value);
+        }
+        #endregion
+        /// <summary>
+        /// No DataContext is set. The XAML reaches these properties through RelativeSource to the
+        /// enclosing UserControl.
+        /// </summary>
+        public MachinesShortTab()
+        {
+            InitializeComponent();
+        }
+    }
+}

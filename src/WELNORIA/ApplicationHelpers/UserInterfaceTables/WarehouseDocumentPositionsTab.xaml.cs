@@ -1,0 +1,45 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
+using WELNORIA.DAL.DataProviders;
+using WELNORIA.Service;
+using UmupDbLib;
+using UmupDbLib.Models;
+
+namespace WELNORIA.ApplicationHelpers.UserInterfaceTables
+{
+    /// <summary>
+    /// Interaction logic for WarehouseDocumentPositionsTab.xaml
+    /// </summary>
+    public partial class WarehouseDocumentPositionsTab : UserControl
+    {
+        /// <summary>
+        /// Binds two-way by default and writes back on every change, so a plain binding updates the
+        /// source without Mode=TwoWay.
+        /// </summary>
+        public static readonly DependencyProperty WarehousePositionProperty = DependencyProperty.Register("WarehousePosition", typeof(object), typeof(WarehouseDocumentPositionsTab), new FrameworkPropertyMetadata(default(object)) { BindsTwoWayByDefault = true, DefaultUpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+        /// <summary>
+        /// Same two-way default as WarehousePosition; typed as object, so any collection can be
+        /// bound.
+        /// </summary>
+        public static readonly DependencyProperty WarehousePositionsProperty = DependencyProperty.Register("WarehousePositions", typeof(object), typeof(WarehouseDocumentPositionsTab), new FrameworkPropertyMetadata(default(object)) { BindsTwoWayByDefault = true, DefaultUpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+
+        public WarehouseDocumentPositionsTab()
+        {
+            InitializeComponent();
+        }
+
+        public object WarehousePosition
+        {
+            get { return GetValue(WarehousePositionProperty); }
+            set { SetValue(WarehousePositionProperty, value); }
+        }
+
+        public object WarehousePositions
+        {
+            get { return GetValue(WarehousePositionsProperty); }
+            set { SetValue(WarehousePositionsProperty, value); }
+        }
+
+    }
+}

@@ -1,0 +1,35 @@
+using ExcelDataReader.Log;
+using WELNORIA.ApplicationHelpers.UserInterfaceTables.Reviews;
+using System;
+using System.Globalization;
+using UmupDbLib.Cache;
+using UmupDbLib.Models;
+using UmupDbLib.Models.NotMapped;
+
+namespace WELNORIA.ApplicationHelpers.UserInterfaceTables
+{
+    public class WarehouseStockBackgroundColorConverter : BackgroundColorConverterBase
+    {
+        public override object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            // Null and any value other than PartStock keep this default.
+            var return_val = DefaultColor;
+
+            if (value is PartStock p_s)
+            {
+                // Critical is tested first, so it wins when both apply. With strict less-than,
+                // stock 5, critical 5, minimal 10 gives the minimal colour.
+                if (p_s.Stock < p_s.PartCriticalStock)
+                {
+                    return_val = SolidBrushCache.Get(ApplicationSettingsCache.Settings.ColourBelowCriticalStock, Coef);
+                }
+                else if (p_s.Stock < p_s.PartMinimalStock)
+                {
+                    return_val = SolidBrushCache.Get(ApplicationSettingsCache.Settings.ColourBelowMinimalStock, Coef);
+                }
+            }
+
+            return return_val;
+        }
+    }
+}

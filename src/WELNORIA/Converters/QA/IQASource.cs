@@ -1,0 +1,14 @@
+using UmupDbLib.Models;
+using UmupDbLib.Models.NotMapped;
+
+namespace WELNORIA.Converters.QA
+{
+    /// <summary>
+    /// Pairs one question with its answer for control-list conversion.
+    /// </summary>
+    public interface IQASource
+    {
+        IQuestion GetQuestion();
+        ControlListAnswer GetAnswer();
+    }
+}

@@ -1,0 +1,367 @@
+namespace WELNORIA.DAL
+{
+    using System;
+    using System.Data.Entity;
+    using System.Data.Entity.Migrations;
+    using System.Linq;
+    using WELNORIA.DAL.DataProviders;
+
+    /// <summary>
+    /// Migration configuration for AppDbContext whose Seed fills the dictionary tables and the two
+    /// default users. Every row goes through AddOrUpdate, so running Seed again after each
+    /// migration updates matching rows instead of inserting duplicates.
+    /// </summary>
+    internal sealed class DataSetInitializer : DbMigrationsConfiguration<AppDbContext>
+    {
+        public DataSetInitializer()
+        {
+            // Schema changes only come from explicit migrations. A model change with no migration
+            // is not applied silently at start-up.
+            AutomaticMigrationsEnabled = false;
+            // The context key is stored with each row of the migrations history table. Changing it
+            // makes existing migrations look unapplied for this context.
+            ContextKey = "WELNORIA.DAL.AppDbContext";
+        }
+
+        /// <summary>
+        /// Runs after every migration update, not only on an empty database, so each statement here
+        /// must be safe to repeat. Groups are saved one by one so that later groups can query rows
+        /// written by earlier ones.
+        /// </summary>
+        protected override void Seed(AppDbContext context)
+        {
+            // AddOrUpdate matches on Name alone. Renaming a seeded row creates a new row on the
+            // next run, and the old one stays. Any other value here overwrites whatever a user
+            // stored in that row.
+            context.WarehousePartsFlow.AddOrUpdate(wPF => wPF.Name, new WarehousePartsFlow
+            {
+                Name = "Wchodzący",
+                Clasification = "Wchodzący",
+                NegationOf_IncomingWarehousePartsFlow_Name = null ?? "",
+                NegationOf_OutgoingWarehousePartsFlow_Name = null ?? ""
+            });
+            context.WarehousePartsFlow.AddOrUpdate(wPF => wPF.Name, new WarehousePartsFlow
+            {
+                Name = "Wychodzący",
+                Clasification = "Wychodzący",
+                NegationOf_IncomingWarehousePartsFlow_Name = null ?? "",
+                NegationOf_OutgoingWarehousePartsFlow_Name = null ?? ""
+            });
+            // Saving per group keeps a failure tied to the group that caused it. Later lookups
+            // also see rows already in the database.
+            context.SaveChanges();
+            context.WarehouseDocumentFlow.AddOrUpdate(wPF => wPF.Name, new WarehouseDocumentFlow
+            {
+                Name = "Wchodzący",
+                Clasification = "Wchodzący",
+                NegationOf_IncomingWarehouseDocumentFlow_Name = null ?? "",
+                NegationOf_OutgoingWarehouseDocumentFlow_Name = null ?? ""
+            });
+            context.WarehouseDocumentFlow.AddOrUpdate(wPF => wPF.Name, new WarehouseDocumentFlow
+            {
+                Name = "Wychodzący",
+                Clasification = "Wychodzący",
+                NegationOf_IncomingWarehouseDocumentFlow_Name = null ?? "",
+                NegationOf_OutgoingWarehouseDocumentFlow_Name = null ?? ""
+            });
+            context.SaveChanges();
+            // The three transactions form a table where each name may point to its opposite.
+            // "Nieznana" has none, so it gets an empty string.
+            context.Transactions.AddOrUpdate(wPF => wPF.Name, new Transaction
+            {
+                Name = "Nieznana",
+                Description = null,
+                NegationOf_Transaction_Name = null ?? ""
+            });
+            // "Spisanie" and "Przyjęcie towaru" name each other as negation. The link is by name
+            // only, so renaming one means changing the other's negation value too.
+            context.Transactions.AddOrUpdate(wPF => wPF.Name, new Transaction
+            {
+                Name = "Spisanie",
+                Description = null,
+                NegationOf_Transaction_Name = null ?? "Przyjęcie towaru"
+            });
+            context.Transactions.AddOrUpdate(wPF => wPF.Name, new Transaction
+            {
+                Name = "Przyjęcie towaru",
+                Description = null,
+                NegationOf_Transaction_Name = null ?? "Spisanie"
+            });
+            context.SaveChanges();
+            context.JobType.AddOrUpdate(wPF => wPF.Name, new JobType
+            {
+                Name = "Przegląd",
+                Description = null
+            });
+            context.JobType.AddOrUpdate(wPF => wPF.Name, new JobType
+            {
+                Name = "Naprawa",
+                Description = null
+            });
+            context.SaveChanges();
+            context.ReviewSortOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewSortOfReview
+            {
+                Name = "SmW",
+                Description = null ?? "Sterylny"
+            });
+            context.ReviewSortOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewSortOfReview
+            {
+                Name = "brak",
+                Description = null ?? "Brak"
+            });
+            context.ReviewSortOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewSortOfReview
+            {
+                Name = "bezkolizyjny",
+                Description = null ?? "Bez Kolizyjny"
+            });
+            context.SaveChanges();
+            // Time units must be saved before the review types below, because those look up their
+            // TimeUnit with a database query that cannot see unsaved rows.
+            context.TimeUnits.AddOrUpdate(wPF => wPF.Name, new TimeUnit
+            {
+                Name = "miesiąc",
+                Description = null ?? "miesiąc"
+            });
+            context.TimeUnits.AddOrUpdate(wPF => wPF.Name, new TimeUnit
+            {
+                Name = "rok",
+                Description = null ?? "rok"
+            });
+            context.TimeUnits.AddOrUpdate(wPF => wPF.Name, new TimeUnit
+            {
+                Name = "godziny",
+                Description = null ?? "godziny"
+            });
+            context.TimeUnits.AddOrUpdate(wPF => wPF.Name, new TimeUnit
+            {
+                Name = "tydzień",
+                Description = null ?? "tydzień"
+            });
+            // This save is what lets the TimeUnits queries below find the units just added.
+            context.SaveChanges();
+            // Each review type stores a default span, a default repeat count of 12 and a time
+            // unit. The casts keep DefaultSpan within a short; 151 fits easily.
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)151,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "Nieznany",
+                Name = null ?? "Nieznany",
+                Description = null ?? "Nieznany",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("rok")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)151,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "ROZSZ. I",
+                Description = null ?? "ROZSZ. I",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)12,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "W. Swi",
+                Description = null ?? "WYMAGANY PO ŚWIĘCIE",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)24,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "OZ",
+                Description = null ?? "OKRESOWY ZALECANY W PROD",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)24,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "BS",
+                Description = null ?? "BIO DER 1.22",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)151,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "Kont",
+                Description = null ?? "KONTROLNY",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)151,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "PR",
+                Description = null ?? "PRZEDINSTALACYJNY",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)12,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "Roczny",
+                Description = null ?? "Roczny",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)12,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "PK Pakt",
+                Description = null ?? "Pakiet Konserwacyjny",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)24,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "PG",
+                Description = null ?? "gwarancyjny",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)12,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "PPO",
+                Description = null ?? "POGWARANCYJNY przed PG",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)12,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "I PG",
+                Description = null ?? "IV PO PG",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)12,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "II PG",
+                Description = null ?? "II PO PG",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)12,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "III PG",
+                Description = null ?? "III PO PG",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            {
+                DefaultSpan = (short)12,
+                DefaultRepeatsAmount = 12,
+                Colour = null ?? "",
+                Name = null ?? "POGw.",
+                Description = null ?? "POGwarancyjny",
+                TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
+            });
+            // Review types must be saved before anything that refers to them by query.
+            context.SaveChanges();
+            // Warranty names are long free-text descriptions, and Name is also the AddOrUpdate
+            // key. Editing any character of a seeded text therefore adds a second row on the next
+            // run.
+            context.ReviewWarranties.AddOrUpdate(wPF => wPF.Name, new ReviewWarranty
+            {
+                Name = "Brak",
+                Description = null ?? "brak"
+            });
+            context.ReviewWarranties.AddOrUpdate(wPF => wPF.Name, new ReviewWarranty
+            {
+                Name = "Serwisowanie przez firmę Maquet Getinge Group Poland Sp. z o. o.",
+                Description = null ?? "Serwisowanie przez firmę Maquet Getinge Group Poland Sp. z o. o."
+            });
+            context.ReviewWarranties.AddOrUpdate(wPF => wPF.Name, new ReviewWarranty
+            {
+                Name = "Processor:  2 lata/ Monitor:  1 rok/ Artikulator: 5 lat/ Silniki: 3 lata/ Bezpieczniki: 1 rok/ Przewody sygnałowe: 90 dni",
+                Description = null ?? "Processor:  2 lata/ Monitor:  1 rok/ Artikulator: 5 lat/ Silniki: 3 lata/ Bezpieczniki: 1 rok/ Przewody sygnałowe: 90 dni"
+            });
+            context.ReviewWarranties.AddOrUpdate(wPF => wPF.Name, new ReviewWarranty
+            {
+                Name = "Naprawy: 90 dni/ Zasilacze i Baterie: 6 miesięcy /Lampa: 10 miesięcy/ Szyna montażowa 20 lat",
+                Description = null ?? "Naprawy: 90 dni/ Zasilacze i Baterie: 6 miesięcy /Lampa: 10 miesięcy/ Szyna montażowa 20 lat"
+            });
+            context.SaveChanges();
+            context.RepairTypeOfDamages.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfDamage
+            {
+                Name = "Uszkodzony",
+                Description = null ?? "uszkodzony"
+            });
+            context.RepairTypeOfDamages.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfDamage
+            {
+                Name = "Wada serwisowa",
+                Description = null ?? "wada serwisowa"
+            });
+            context.RepairTypeOfDamages.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfDamage
+            {
+                Name = "PM",
+                Description = null ?? "PM"
+            });
+            context.SaveChanges();
+            context.RepairTypeOfRepairs.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfRepair
+            {
+                Name = "Wymiana",
+                Description = null ?? "wymiana"
+            });
+            context.RepairTypeOfRepairs.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfRepair
+            {
+                Name = "PM",
+                Description = null ?? "PM"
+            });
+            context.RepairTypeOfRepairs.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfRepair
+            {
+                Name = "Regulacja",
+                Description = null ?? "regulacja"
+            });
+            context.SaveChanges();
+            // Users are matched on Login. Re-seeding resets the password and mail settings of
+            // "serwisant" and "admin" to these values every time migrations run.
+            context.Users.AddOrUpdate(wPF => wPF.Login, new User
+            {
+                Login = "serwisant",
+                Password = "serwisant",
+                SMTP = null ?? "smtp.gmail.com",
+                EmailAddress = null ?? "service.desk@mail.example",
+                Encription = null ?? "TSL",
+                NameOfSender = null ?? "UMUP",
+                EmailOfSender = null ?? "notifications@mail.example",
+                Footer = null ?? "<html>"
+            });
+
+            context.Users.AddOrUpdate(wPF => wPF.Login, new User
+            {
+                Login = "admin",
+                Password = "admin",
+                SMTP = null ?? "smtp.gmail.com",
+                EmailAddress = null ?? "service.desk@mail.example",
+                Encription = null ?? "TSL",
+                NameOfSender = null ?? "UMUP",
+                EmailOfSender = null ?? "notifications@mail.example",
+                Footer = null ?? "<html>"
+            });
+            // The final save writes both users together. A failure here leaves the dictionary
+            // groups saved earlier in place.
+            context.SaveChanges();
+        }
+    }
+}

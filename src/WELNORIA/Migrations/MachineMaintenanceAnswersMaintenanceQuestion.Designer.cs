@@ -1,0 +1,28 @@
+namespace WELNORIA.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
+    public sealed partial class MachineMaintenanceAnswersMaintenanceQuestion : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(MachineMaintenanceAnswersMaintenanceQuestion));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "201912151435509_MachineMaintenanceAnswers.MaintenanceQuestion"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace WELNORIA.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
+    public sealed partial class RenameTE26SettingTo44 : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(RenameTE26SettingTo44));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202607151634342_RenameTE26SettingTo44"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace WELNORIA.Models
+{
+    /// <summary>
+    /// Lookup list of action types.
+    /// </summary>
+    public class ActionType : Dictionary
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WELNORIA.Models
+{
+    /// <summary>
+    /// Preset damage descriptions for reports.
+    /// </summary>
+    public class CrashReportDamageDesc : Dictionary
+    {
+    }
+}

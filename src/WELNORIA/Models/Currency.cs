@@ -1,0 +1,9 @@
+namespace WELNORIA.Models
+{
+    /// <summary>
+    /// Currencies for external invoices.
+    /// </summary>
+    public class Currency : Dictionary
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WELNORIA.Models
+{
+    /// <summary>
+    /// Lookup list of locations.
+    /// </summary>
+    public class Location : Dictionary
+    {        
+    }
+}

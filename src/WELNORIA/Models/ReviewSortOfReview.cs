@@ -1,0 +1,9 @@
+namespace WELNORIA.Models
+{    
+    /// <summary>
+    /// Lookup list of review sorts.
+    /// </summary>
+    public class ReviewSortOfReview : Dictionary
+    {   
+    }
+}

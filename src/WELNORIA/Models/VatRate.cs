@@ -1,0 +1,9 @@
+namespace WELNORIA.Models
+{
+    /// <summary>
+    /// Lookup list of VAT rates.
+    /// </summary>
+    public class VatRate : Dictionary
+    {
+    }
+}

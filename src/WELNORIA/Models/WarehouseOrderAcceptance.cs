@@ -1,0 +1,9 @@
+namespace WELNORIA.Models
+{
+    /// <summary>
+    /// Order acceptance entries that can be hidden.
+    /// </summary>
+    public class WarehouseOrderAcceptance : HideableDictionary
+    {
+    }
+}

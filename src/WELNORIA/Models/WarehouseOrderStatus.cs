@@ -1,0 +1,9 @@
+namespace WELNORIA.Models
+{
+    /// <summary>
+    /// Lookup list of order statuses.
+    /// </summary>
+    public class WarehouseOrderStatus : Dictionary
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WELNORIA.Models
+{
+    /// <summary>
+    /// Lookup list of part types.
+    /// </summary>
+    public class WarehouseTypeOfPart : Dictionary
+    {
+    }
+}

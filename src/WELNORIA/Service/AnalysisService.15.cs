@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity.SqlServer;
+using System.Linq;
+using WELNORIA.StatisticModel;
+using UmupDbLib.Models;
+using UmupDbLib.Resources;
+
+namespace WELNORIA.Service
+{
+    public class AnalysisService : GenericService<Review>
+    {
+
+        internal List<ChartModel> GetShareValueOfAllPerMonth(List<Machine> machines, DateTime startDate, DateTime endDate)
+        {
+            var machineIDs = machines.Select(p => p.Id).ToList();
+
+            // Both date bounds are exclusive, so a review planned exactly on startDate or endDate
+            // is left out.
+            var query = Repository.Context.Reviews
+                .Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate);
+
+            var planResult = query.GroupBy(i =>
+                new
+                {
+                    DayOfYear = SqlFunctions.DatePart("month", (DateTime?) i.PlannedDateOfReview),
+                    Year = SqlFunctions.DatePart("yyyy", (DateTime?) i.PlannedDateOfReview),
+                    MachineName = i.Machine.Name
+                }
+                ).Select(o => new ChartModel
+                {
+                    Category = string.Concat(o.Key.Year, "/", o.Key.DayOfYear),
+                    Value = o.Sum(s => s.OverallCost),
+                    MachineName = o.Key.MachineName
+
+                }).OrderBy(s => s.Category).ToList();
+
+            var query2 = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
+
+            var result = query2.GroupBy(i =>
+                new
+                {
+                    DayOfYear = SqlFunctions.DatePart("month", (DateTime?) i.DateOfDamage),
+                    Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                    MachineName = i.Machine.Name
+                }
+                ).Select(o => new ChartModel
+                {
+                    Category = string.Concat(o.Key.Year, "/", o.Key.DayOfYear),
+                    Value = o.Sum(s => s.OverallCost),
+                    MachineName = o.Key.MachineName
+
+                }).OrderBy(s => s.Category).ToList();
+
+
+            // The percentages below share one total across reviews, repairs, all machines and
+            // months, so together they come to 100.
+            var resultList = planResult.Union(result).ToList();
+
+            var sum = resultList.Sum(x => x.Value);
+
+            // A zero total would make the division fail, so the raw amounts are returned
+            // unchanged. An empty machine list ends here with an empty result.
+            if (sum == 0)
+            {
+                return resultList;
+            }
+
+            foreach (var iположение in resultList)
+            {
+                // Multiplying before dividing gives the share in percent. For example, 50 of a 200
+                // total becomes 25.
+                iположение.Value *= 100;
+                iположение.Value /= sum;
+            }
+
+            return resultList;
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using WELNORIA.StatisticModel;
+using log4net;
+using System;
+using System.Collections.Generic;
+using System.Data.Entity.SqlServer;
+using System.Linq;
+using UmupDbLib.Constants.Enums;
+using UmupDbLib.Models;
+using UmupDbLib.Models.Bigs;
+using UmupDbLib.Models.Notem;
+using UmupDbLib.Models.ParameterModel;
+using UmupDbLib.Models.ViewModel;
+
+namespace WELNORIA.Service
+{
+    public class AnalysisService : GenericService<Review>
+    {
+        internal List<ChartModel> GetNumberOfRepairsPerDay(List<Machine> machines, DateTime startDate, DateTime endDate)
+        {
+            List<long> machineIDs = machines.Select(p => p.Id).ToList();
+            // Only IDs are passed so Entity Framework can send Contains as an SQL IN list. An
+            // empty machine list returns an empty result.
+            var machineRepairs = Repository.Context.Rapairs
+                    .Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate)
+                    .GroupBy(i => new
+                    {
+                        DayOfYear = SqlFunctions.DatePart("dy", Convert.ToDateTime(i.DateOfDamage)),
+                        Year = SqlFunctions.DatePart("yyyy", Convert.ToDateTime(i.DateOfDamage)),
+                        MachineName = i.Machine.Name
+                    });
+            
+            var results = machineRepairs.Select
+                    (s => new ChartModel()
+                    {
+                        Category = s.Key.Year + "/" + s.Key.DayOfYear,
+                        Value = s.Count(),
+                        MachineName = s.Key.MachineName,
+                    }).OrderBy(s => s.Category).ToList();
+
+            return results;
+        }
+
+        internal List<ChartModel> GetNumberOfRepairsPerWeek(List<Machine> machines, DateTime startDate, DateTime endDate)
+        {
+            List<long> machineIDs = machines.Select(p => p.Id).ToList();
+            var machineRepairs = Repository.Context.Rapairs
+                    .Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate)
+                    .GroupBy(i => new
+                    {
+                        Week = SqlFunctions.DatePart("week", Convert.ToDateTime(i.DateOfDamage)),
+                        Year = SqlFunctions.DatePart("yyyy", Convert.ToDateTime(i.DateOfDamage)),
+                        MachineName = i.Machine.Name
+                    });
+            
+            var results = machineRepairs.Select
+                    (s => new ChartModel()
+                    {
+                        Category = s.Key.Year + "/" + s.Key.Week,
+                        Value = s.Count(),
+                        MachineName = s.Key.MachineName,
+                    }).OrderBy(s => s.Category).ToList();
+
+            return results;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Windows;
+using WELNORIA.Models;
+using WELNORIA.Models.Messaging;
+using WELNORIA.Services;
+using WELNORIA.Services.Service_interface;
+using WELNORIA.ViewModels.Base;
+using WELNORIA.ViewModels.EntityChilds;
+using Microsoft.Win32;
+using UmupDbLib.Models;
+
+namespace WELNORIA.ViewModels.Repairs
+{
+    public class ReviewRecommendationsDescViewModel: DialogItemTabViewModel<Review>
+    {
+        public ReviewRecommendationsDescViewModel() { }
+        public ReviewRecommendationsDescViewModel( Review review ):this()=>ParentItem= review;
+
+        public override string ViewTitle => "Zalecenia";
+
+
+        /// <summary>
+        /// Reads and writes the review's Recommendations directly, so edits land on the shared
+        /// Review object itself rather than on a copy.
+        /// </summary>
+        public string Description {
+            get => ParentItem.Recommendations;
+            set => ParentItem.Recommendations = value;
+        }
+    }
+}

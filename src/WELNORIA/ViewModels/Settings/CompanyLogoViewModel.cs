@@ -1,0 +1,103 @@
+using WELNORIA.ApplicationHelpers;
+using WELNORIA.DAL.DataProviders;
+using WELNORIA.Service;
+using WELNORIA.ViewModels.Base;
+using System;
+using System.Windows.Input;
+using UmupDbLib.Models;
+
+namespace WELNORIA.ViewModels.Settings
+{
+    public class CompanyLogoViewModel : DialogItemTabViewModel<ApplicationSettings>
+    {
+        FileService service = new FileService(AppDbContext.Instance);
+
+        /// <summary>
+        /// The logo is reloaded by its Id before ParentItem is set. ParentItem must be set before
+        /// GetFile, because GetFile reads it.
+        /// </summary>
+        public CompanyLogoViewModel(ApplicationSettings obj)
+        {
+            if (obj.Image != null)
+            {
+                obj.Image = new GenericService<UmupDbLib.Models.File>().Get(Convert.ToInt64(obj.Image.Id));
+            }
+            ParentItem = obj;
+            Image = GetFile();
+        }
+
+        public override string ViewTitle
+        {
+            get { return "Obraz"; }
+        }
+
+        private string _image;
+        public string Image
+        {
+            get { return _image; }
+            set { _image = value; RaisePropertyChanged("Image"); }
+        }
+        #region Save/delete
+
+        private ICommand _saveFileCommand;
+        public ICommand SaveFileCommand
+        {
+            get
+            {
+                // The command is created once, so every binding gets the same instance.
+                if (_saveFileCommand == null)
+                {
+                    _saveFileCommand = new RelayCommand(p => SaveFile());
+                }
+
+                return _saveFileCommand;
+            }
+        }
+        /// <summary>
+        /// The saved file is attached to the settings, and then Image is refreshed from it.
+        /// </summary>
+        protected void SaveFile()
+        {
+            UmupDbLib.Models.File file = service.SaveFile();
+            ParentItem.Image = file;
+            Image = GetFile();
+        }
+
+        private ICommand _deleteFileCommand;
+        public ICommand DeleteFileCommand
+        {
+            get
+            {
+                if (_deleteFileCommand == null)
+                {
+                    _deleteFileCommand = new RelayCommand(p => DeleteFile());
+                }
+
+                return _deleteFileCommand;
+            }
+        }
+        /// <summary>
+        /// This only detaches the logo, by clearing the reference on the settings.
+        /// </summary>
+        protected void DeleteFile()
+        {
+            if (ParentItem.Image != null)
+            {
+                ParentItem.Image = null;
+            }
+        }
+        /// <summary>
+        /// Returns null when the settings have no logo.
+        /// </summary>
+        protected string GetFile()
+        {
+            if (ParentItem.Image != null)
+            {
+                return service.GetFile(Convert.ToInt64(ParentItem.Image.Id));
+            }
+            return null;
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,13 @@
+using UmupDbLib;
+using UmupDbLib.Models;
+
+namespace WELNORIA.ViewModels.Warehouse
+{
+    /// <summary>
+    /// The constraint requires a GenericModel with a public parameterless constructor.
+    /// </summary>
+    public interface IChoosenItemModel<T> where T : GenericModel, new()
+    {
+        T GetChoosen();
+    }
+}

@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using WELNORIA.DAL.DataProviders;
+using WELNORIA.Models;
+using WELNORIA.Service;
+using WELNORIA.ViewModels.Base;
+using WELNORIA.Views.Warehouse;
+
+namespace WELNORIA.ViewModels.Warehouse
+{
+    class WarehousePartLocationListPartViewModel : TabListViewModel<WarehousePart, WarehousePartLocation>
+    {
+        private WarehouseService Service = new WarehouseService();
+
+        public WarehousePartLocationListPartViewModel(WarehousePart SelectedItem)
+        {
+            this.ParentItem = SelectedItem;
+        }
+
+        public override void Add(Window window)
+        {
+            WarehousePartLocationViewModel model = new WarehousePartLocationViewModel();
+            WarehousePartLocationView view = new WarehousePartLocationView { DataContext = model, Owner = window };
+            if (App.MyShowDialog(view))
+            {
+                // The part is loaded again by Id instead of assigning ParentItem directly;
+                // FirstOrDefault leaves Part null if no row matches.
+                model.Item.Part = new GenericService<WarehousePart>().QueryWithList(s=>s.Id == this.ParentItem.Id).FirstOrDefault();
+                Service.Add(model.Item);
+                // Signals the list to refresh after the save. When the dialog is cancelled,
+                // nothing is saved or raised.
+                RaisePropertyChanged("Items");
+            }
+        }
+
+        public override void Edit(Window window)
+        {
+            // Requires a selected row, since SelectedItem is handed to the dialog along with the
+            // shared context.
+            WarehousePartLocationViewModel model = new WarehousePartLocationViewModel(AppDbContext.Instance,this.SelectedItem);
+            WarehousePartLocationView view = new WarehousePartLocationView { DataContext = model, Owner = window };
+            if (App.MyShowDialog(view))
+            {
+                Service.Update(model.Item);
+                RaisePropertyChanged("Items");
+            }
+        }
+
+        public override string ViewTitle
+        {
+            get { return "Lokalizacje części"; }
+        }
+
+        public override List<WarehousePartLocation> GetItems()
+        {
+            // Depends on ParentItem from the constructor.
+            return this.Service.GetLocations(this.ParentItem.Id);
+        }
+    }
+}

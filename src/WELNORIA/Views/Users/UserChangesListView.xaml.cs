@@ -1,0 +1,30 @@
+using WELNORIA.ApplicationHelpers;
+using WELNORIA.DAL.DataProviders;
+using WELNORIA.ViewModels.Workflow;
+using System.Windows;
+using System.Windows.Controls;
+using WELNORIA.Exceptions;
+using System.Data.Entity.Infrastructure;
+using UmupDbLib.Models;
+using WELNORIA.ApplicationHelpers.UserInterfaceTables;
+using WELNORIA.DAL.DbTransactionStrategy;
+using WELNORIA.ViewModels.Base;
+using WELNORIA.Authorization;
+
+namespace WELNORIA.Views.Users
+{
+    /// <summary>
+    /// Interaction logic for UserChangesListView.xaml
+    /// </summary>
+    public partial class UserChangesListView : UserControl
+    {
+        /// <summary>
+        /// User control for the list of user changes. The constructor only loads the XAML and sets
+        /// up nothing else.
+        /// </summary>
+        public UserChangesListView()
+        {            
+            InitializeComponent();
+        }
+    }
+}
