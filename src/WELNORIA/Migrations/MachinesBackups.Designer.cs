@@ -1,7 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Data.Entity.Migrations;
-using IxneliaDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Migrations
 {

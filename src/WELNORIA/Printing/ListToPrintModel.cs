@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Xps;
 using System.Windows.Xps.Packaging;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models.NotMapped;
 using Xceed.Wpf.DataGrid;
 // ReSharper disable InconsistentNaming
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using System.Data.Entity;
 using System.Data.Entity.SqlServer;
 using WELNORIA.StatisticModel;

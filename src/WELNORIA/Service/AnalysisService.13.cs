@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UmupDbLib.Extensions;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {

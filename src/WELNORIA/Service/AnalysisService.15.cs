@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data.Entity.SqlServer;
 using System.Linq;
 using WELNORIA.StatisticModel;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using UmupDbLib.Resources;
 
 namespace WELNORIA.Service

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity.SqlServer;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using WELNORIA.StatisticModel;
 using UmupDbLib.Enums;
 

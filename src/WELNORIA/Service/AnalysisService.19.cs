@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using WELNORIA.ModelsView;
 using WELNORIA.StatisticModel;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using WELNORIA.DataGridUt;
 using UmupDbLib.Enums;
 using Xceed.Wpf.DataGrid;

@@ -5,11 +5,11 @@ using System.Collections.Generic;
 using System.Data.Entity.SqlServer;
 using System.Linq;
 using UmupDbLib.Constants.Enums;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Bigs;
-using UmupDbLib.Models.Notem;
-using UmupDbLib.Models.ParameterModel;
-using UmupDbLib.Models.ViewModel;
+using WELNORIA.Models;
+using WELNORIA.Models.Bigs;
+using WELNORIA.Models.Notem;
+using WELNORIA.Models.ParameterModel;
+using WELNORIA.Models.ViewModel;
 
 namespace WELNORIA.Service
 {

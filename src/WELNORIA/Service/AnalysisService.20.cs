@@ -7,8 +7,8 @@ using System.Linq.Expressions;
 using System.Windows.Documents;
 using UmupDbLib.Data;
 using UmupDbLib.Localization;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Attachment;
+using WELNORIA.Models;
+using WELNORIA.Models.Attachment;
 
 namespace WELNORIA.Service
 {

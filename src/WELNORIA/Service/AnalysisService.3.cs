@@ -2,7 +2,7 @@ using WELNORIA.StatisticModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using System.Data.Entity.SqlServer;
 using System.Linq.Expressions;
 using System.Data.Entity.Core.Objects;

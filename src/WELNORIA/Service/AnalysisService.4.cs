@@ -2,7 +2,7 @@ using WELNORIA.StatisticModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {
@@ -12,7 +12,7 @@ namespace WELNORIA.Service
     /// </summary>
     public class AnalysisService : GenericService<Review>
     {
-        internal List<ChartModel> GetNumberOfReviewsPerWeek(List<UmupDbLib.Models.Machine> machines, DateTime startDate, DateTime endDate)
+        internal List<ChartModel> GetNumberOfReviewsPerWeek(List<WELNORIA.Models.Machine> machines, DateTime startDate, DateTime endDate)
         {
 
             // The ids go into a plain list so Contains becomes an SQL IN clause. An empty machine
@@ -48,7 +48,7 @@ namespace WELNORIA.Service
         /// Uses the same filter as the weekly count. Categories read year/month, for example
         /// "2024/3".
         /// </summary>
-        internal List<ChartModel> GetNumberOfReviewsPerMonth(List<UmupDbLib.Models.Machine> machines, DateTime startDate, DateTime endDate)
+        internal List<ChartModel> GetNumberOfReviewsPerMonth(List<WELNORIA.Models.Machine> machines, DateTime startDate, DateTime endDate)
         {
 
             List<long> machineIDs = machines.Select(p => p.Id).ToList();
@@ -79,7 +79,7 @@ namespace WELNORIA.Service
         /// <summary>
         /// Categories are the bare year, for example "2024".
         /// </summary>
-        internal List<ChartModel> GetNumberOfReviewsPerYear(List<UmupDbLib.Models.Machine> machines, DateTime startDate, DateTime endDate)
+        internal List<ChartModel> GetNumberOfReviewsPerYear(List<WELNORIA.Models.Machine> machines, DateTime startDate, DateTime endDate)
         {
 
             List<long> machineIDs = machines.Select(p => p.Id).ToList();

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity;
 using System.Data.Entity.SqlServer;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {

@@ -8,7 +8,7 @@ namespace WELNORIA.Service
     using System.Data.Entity.SqlServer;
     using System.Linq;
     using UmupDbLib.Helper;
-    using UmupDbLib.Models;
+    using WELNORIA.Models;
 
     public partial class AnalysisService : GenericService<Review>
     {

@@ -2,7 +2,7 @@ using WELNORIA.StatisticModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {

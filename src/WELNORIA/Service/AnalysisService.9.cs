@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {

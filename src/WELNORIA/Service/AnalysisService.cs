@@ -5,7 +5,7 @@ using System.Linq;
 using WELNORIADAL.Repository;
 using WELNORIA.Configuration;
 using System.Data.Entity.SqlServer;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {

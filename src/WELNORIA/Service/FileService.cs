@@ -8,8 +8,8 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows;
-using IxneliaDbLib.Models;
-using File = IxneliaDbLib.Models.File;
+using WELNORIA.Models;
+using File = WELNORIA.Models.File;
 
 namespace WELNORIA.Service
 {

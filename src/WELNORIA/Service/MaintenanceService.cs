@@ -3,7 +3,7 @@ using WELNORIA.ApplicationHelpers;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.ViewModels.Machines.Maintenances;
 using WELNORIA.Views.Machines;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {
@@ -56,7 +56,7 @@ namespace WELNORIA.Service
 
         /// <summary>
         /// vykreslení a zobrazení dialogu pro vyplnění kontroly
-        /// následně vytvoření instance UmupDbLib.Models.MachineMaintenance
+        /// následně vytvoření instance WELNORIA.Models.MachineMaintenance
         /// </summary>
         private MachineMaintenance ShowMaitenanceToFill(Maintenance maintenance, Machine machine)
         {
@@ -72,7 +72,7 @@ namespace WELNORIA.Service
                 // instead of the one passed in.
                 var fullMachine = machineService.Get(machine.Id);
 
-                UmupDbLib.Models.MachineToMaintenanceDoc machineToMaintenanceDoc = new UmupDbLib.Models.MachineToMaintenanceDoc();
+                WELNORIA.Models.MachineToMaintenanceDoc machineToMaintenanceDoc = new WELNORIA.Models.MachineToMaintenanceDoc();
                 machineToMaintenanceDoc.Machine = fullMachine;
                 machineToMaintenanceDoc.Document = file;
 
@@ -88,7 +88,7 @@ namespace WELNORIA.Service
         }
 
         /// <summary>
-        /// sbaleni UmupDbLib.Models.Machine a UmupDbLib.Models.Maintenance do UmupDbLib.Models.MachineMaintenance
+        /// sbaleni WELNORIA.Models.Machine a WELNORIA.Models.Maintenance do WELNORIA.Models.MachineMaintenance
         /// </summary>
         public MachineMaintenance CreateMachineMaintenance(Maintenance maintenance, Machine machine)
         {

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.ViewModels.Warehouse.DocumentsList;
-using UmupDbLib.Models;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.NotMapped;
 using UmupDbLib.Services.Warehouse;
 
 namespace WELNORIA.Service

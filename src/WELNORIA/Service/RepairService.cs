@@ -5,10 +5,10 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data.Entity;
 using System.Linq;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 using UmupDbLib.Cache;
-using static UmupDbLib.Models.Enum.EnumTypes;
+using static WELNORIA.Models.Enum.EnumTypes;
 
 namespace WELNORIA.Service
 {

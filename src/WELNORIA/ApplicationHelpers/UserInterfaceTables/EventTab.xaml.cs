@@ -17,7 +17,7 @@ using WELNORIA.ApplicationHelpers.MachineOperations;
 using WELNORIA.ApplicationHelpers.QueryHelpers;
 using WELNORIA.Views.FileUpload;
 using WELNORIA.Views.OtherUserControls;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;

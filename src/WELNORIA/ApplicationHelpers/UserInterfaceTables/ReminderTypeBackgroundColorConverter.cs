@@ -5,7 +5,7 @@ namespace WELNORIA.ApplicationHelpers.UserInterfaceTables
     using System.Windows.Data;
     using System.Windows.Media;
     using Reviews;
-    using UmupDbLib.Models;
+    using WELNORIA.Models;
 
     public class ReminderTypeBackgroundColorConverter : IValueConverter
     {

@@ -17,7 +17,7 @@ using WELNORIA.ApplicationHelpers.MachineOperations;
 using WELNORIA.ApplicationHelpers.QueryHelpers;
 using WELNORIA.Views.FileUpload;
 using WELNORIA.Views.OtherUserControls;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
@@ -51,7 +51,7 @@ namespace WELNORIA.ApplicationHelpers.UserInterfaceTables
         /// a parent binding that supplies another list type fails at run time.
         /// </summary>
         public static readonly DependencyProperty RepairsProperty = DependencyProperty.Register("Repairs",
-            typeof(ObservableCollection<UmupDbLib.Models.Repair>), typeof(RepairsTab),
+            typeof(ObservableCollection<WELNORIA.Models.Repair>), typeof(RepairsTab),
             new FrameworkPropertyMetadata(null)
             {
                 BindsTwoWayByDefault = true,
@@ -73,9 +73,9 @@ namespace WELNORIA.ApplicationHelpers.UserInterfaceTables
         /// a collection is bound. Adds and removes in the bound collection reach the grid without
         /// rebinding.
         /// </summary>
-        public ObservableCollection<UmupDbLib.Models.Repair> Repairs
+        public ObservableCollection<WELNORIA.Models.Repair> Repairs
         {
-            get => (ObservableCollection<UmupDbLib.Models.Repair>)GetValue(RepairsProperty);
+            get => (ObservableCollection<WELNORIA.Models.Repair>)GetValue(RepairsProperty);
             set => SetValue(RepairsProperty, value);
         }
 

@@ -4,7 +4,7 @@ using System.Windows.Data;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Service;
 using UmupDbLib;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ApplicationHelpers.UserInterfaceTables
 {

@@ -3,8 +3,8 @@ using WELNORIA.ApplicationHelpers.UserInterfaceTables.Reviews;
 using System;
 using System.Globalization;
 using UmupDbLib.Cache;
-using UmupDbLib.Models;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.NotMapped;
 
 namespace WELNORIA.ApplicationHelpers.UserInterfaceTables
 {

@@ -1,5 +1,5 @@
-using UmupDbLib.Models;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.NotMapped;
 
 namespace WELNORIA.Converters.QA
 {

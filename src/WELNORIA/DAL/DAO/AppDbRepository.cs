@@ -8,8 +8,8 @@ using WELNORIA.DAL.DataProviders;
 using WELNORIA.Service;
 using WELNORIA.StatisticModel;
 using WELNORIA.ViewModels.Warehouse.DocumentsList;
-using UmupDbLib.Models;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.NotMapped;
 using UmupDbLib.Services.Warehouse;
 
 namespace WELNORIA.DAL.DAO

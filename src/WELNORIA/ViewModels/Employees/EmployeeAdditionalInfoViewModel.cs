@@ -1,5 +1,5 @@
 using WELNORIA.ViewModels.Base;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Employees
 {

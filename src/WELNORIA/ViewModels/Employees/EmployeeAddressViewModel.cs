@@ -1,6 +1,6 @@
 using WELNORIA.ViewModels.Base;
 using System.Windows.Input;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using WELNORIA.ApplicationHelpers;
 using System.Windows.Controls;
 using System.Windows;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using WELNORIA.ApplicationHelpers;
 using System.Windows.Controls;
 using WELNORIA.ViewModels.Base;
@@ -9,7 +9,7 @@ using WELNORIA.ViewModels;
 using WELNORIA.Views.Employees;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Service;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models.Enum;
 using WELNORIA.Views.Generics;
 using WELNORIA.Views.Warehouses;
 using WELNORIA.ViewModels.Warehouses;

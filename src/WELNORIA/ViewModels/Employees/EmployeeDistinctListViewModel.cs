@@ -1,7 +1,7 @@
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using System.Collections.Generic;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using WELNORIA.ApplicationHelpers;
 using System.Windows.Controls;
 using System.Windows;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using WELNORIA.ApplicationHelpers;
 using System.Windows.Controls;
 using WELNORIA.ViewModels.Base;

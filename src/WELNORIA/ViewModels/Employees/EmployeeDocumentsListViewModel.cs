@@ -11,9 +11,9 @@ using WELNORIA.ViewModels.Base;
 using WELNORIA.Views.Machines.File;
 using log4net;
 using log4net.Config;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
-using File = UmupDbLib.Models.File;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
+using File = WELNORIA.Models.File;
 
 namespace WELNORIA.ViewModels.Employees
 {

@@ -5,8 +5,8 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using WELNORIA.ApplicationHelpers;
 using WELNORIA.Commands;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 using WELNORIA.Service.UserService;
 
 namespace WELNORIA.ViewModels.Employees

@@ -1,7 +1,7 @@
 using WELNORIA.ApplicationHelpers;
 using WELNORIA.Commands;
 using WELNORIA.DAL.DataProviders;
-using IxneliaDbLib.Models;
+using WELNORIA.Models;
 using WELNORIA.Printing;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;

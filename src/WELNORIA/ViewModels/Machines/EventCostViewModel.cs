@@ -1,7 +1,7 @@
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ApplicationHelpers;
 using System.Windows.Input;
-using IxneliaDbLib.Models;
+using WELNORIA.Models;
 using System.Windows;
 
 namespace WELNORIA.ViewModels.Machines

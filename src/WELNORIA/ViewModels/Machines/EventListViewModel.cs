@@ -1,7 +1,7 @@
 using WELNORIA.ApplicationHelpers;
 using WELNORIA.DAL.DataProviders;
-using IxneliaDbLib.Models;
-using IxneliaDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.Views;

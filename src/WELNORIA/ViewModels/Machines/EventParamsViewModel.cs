@@ -1,6 +1,6 @@
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ApplicationHelpers;
-using IxneliaDbLib.Models;
+using WELNORIA.Models;
 using WELNORIA.Views;
 using System.Windows;
 using WELNORIA.Service;

@@ -24,8 +24,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 using Xceed.Wpf.DataGrid;
 using WELNORIA.ApplicationHelpers;
 using WELNORIA.ApplicationHelpers.Exceptions;
@@ -516,7 +516,7 @@ namespace WELNORIA.ViewModels.Machines
                     string path = pdfService.CreatePdfWithoutDialog(itemModel, itemModel.Item, fileName);
                     // The PDF must exist on disk before SaveFile stores it and the machine link is
                     // created.
-                    UmupDbLib.Models.File dbFile = fileService.SaveFile(path);
+                    WELNORIA.Models.File dbFile = fileService.SaveFile(path);
 
                     GenericService<Machine> _machineService = new GenericService<Machine>();
                     Machine machine = _machineService.Get(SelectedItem.Id);

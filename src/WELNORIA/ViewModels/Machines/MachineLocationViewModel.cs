@@ -6,7 +6,7 @@ using WELNORIA.ApplicationHelpers.Cache;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.Views.Generics;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Machines
 {

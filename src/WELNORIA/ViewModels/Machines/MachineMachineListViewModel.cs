@@ -8,8 +8,8 @@ using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Observable;
 using WELNORIA.Views.Generics;
 using WELNORIA.Views.Machines;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 
 namespace WELNORIA.ViewModels.Machines
 {

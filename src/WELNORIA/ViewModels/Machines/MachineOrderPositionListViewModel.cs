@@ -8,7 +8,7 @@ using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Repairs;
 using WELNORIA.Views.Generics;
 using WELNORIA.Views.Machines;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Machines
 {

@@ -7,7 +7,7 @@ using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Contractors;
 using WELNORIA.Views.Contractors;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Machines
 {

@@ -10,7 +10,7 @@ using WELNORIA.Views.Machines;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using System.Windows.Data;
 using System.Data.Entity;
 using WELNORIA.ViewModels.Contractors;

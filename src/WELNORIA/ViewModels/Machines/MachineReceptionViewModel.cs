@@ -9,7 +9,7 @@ namespace WELNORIA.ViewModels.Machines
     /// <summary>
     /// Acceptance tab of a machine. ParentItem is the machine being shown.
     /// </summary>
-    public class MachineReceptionViewModel : DialogItemTabViewModel<UmupDbLib.Models.Machine>
+    public class MachineReceptionViewModel : DialogItemTabViewModel<WELNORIA.Models.Machine>
     {
         private System.Windows.Input.ICommand _chooseContractorCommand;
         private AppDbContext _dbContext;
@@ -19,7 +19,7 @@ namespace WELNORIA.ViewModels.Machines
             _dbContext = dbContext;
         }
 
-        public MachineReceptionViewModel(AppDbContext dbContext, UmupDbLib.Models.Machine machine)
+        public MachineReceptionViewModel(AppDbContext dbContext, WELNORIA.Models.Machine machine)
         {
             _dbContext = dbContext;
             this.ParentItem = machine;
@@ -37,7 +37,7 @@ namespace WELNORIA.ViewModels.Machines
             }
         }
 
-        private void OnContractorChoosen(UmupDbLib.Models.Contractor contractor)
+        private void OnContractorChoosen(WELNORIA.Models.Contractor contractor)
         {
             // The chosen contractor is stored as the machine's manufacturer. The event makes the
             // view re-read ParentItem.

@@ -4,8 +4,8 @@ using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Reminders;
 using WELNORIA.Views;
 using WELNORIA.Views.Reminders;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 
 namespace WELNORIA.ViewModels.Machines
 {

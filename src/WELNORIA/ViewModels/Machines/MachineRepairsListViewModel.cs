@@ -6,7 +6,7 @@ using WELNORIA.DAL.DataProviders;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Repairs;
 using WELNORIA.Views.Repair;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Machines
 {
@@ -17,7 +17,7 @@ namespace WELNORIA.ViewModels.Machines
     public class MachineRepairsListViewModel : WELNORIA.ViewModels.Base.TabListViewModel<Machine, Repair>
     {
         private MachineListViewModel _machineListViewModel;
-        private ObservableItemsSource<UmupDbLib.Models.Repair> _observableItemsSource = new ObservableItemsSource<UmupDbLib.Models.Repair>();
+        private ObservableItemsSource<WELNORIA.Models.Repair> _observableItemsSource = new ObservableItemsSource<WELNORIA.Models.Repair>();
 
 
         public MachineRepairsListViewModel(Machine machine, MachineListViewModel machineListViewModel)
@@ -28,7 +28,7 @@ namespace WELNORIA.ViewModels.Machines
 
         public override void Add(System.Windows.Window window)
         {
-            if (AccessRightsService.VerifyRepairsRights(window, UmupDbLib.Models.Enum.AccessRightTypes.Add))
+            if (AccessRightsService.VerifyRepairsRights(window, WELNORIA.Models.Enum.AccessRightTypes.Add))
             {
                 AppDbContext dbContext = AppDbContext.Create();
                 RepairService service = new RepairService(dbContext);
@@ -62,7 +62,7 @@ namespace WELNORIA.ViewModels.Machines
 
         public override void Edit(System.Windows.Window window)
         {
-            if (AccessRightsService.VerifyRepairsRights(window, UmupDbLib.Models.Enum.AccessRightTypes.Read))
+            if (AccessRightsService.VerifyRepairsRights(window, WELNORIA.Models.Enum.AccessRightTypes.Read))
             {
                 AppDbContext dbContext = AppDbContext.Create();
                 // The id is kept before the list is rebuilt, so the edited repair can be found
@@ -74,9 +74,9 @@ namespace WELNORIA.ViewModels.Machines
                 RepairView dialog = new RepairView();
                 // Read rights open the dialog. Without Modify rights it opens in preview mode
                 // only.
-                viewModel.IsPreview = !AccessRightsService.HasRepairsRights(UmupDbLib.Models.Enum.AccessRightTypes.Modify);
+                viewModel.IsPreview = !AccessRightsService.HasRepairsRights(WELNORIA.Models.Enum.AccessRightTypes.Modify);
                 viewModel.PreviewButtonClicked = viewModel.IsPreview;
-                viewModel.HasPermission = AccessRightsService.HasRepairsRights(UmupDbLib.Models.Enum.AccessRightTypes.Modify);
+                viewModel.HasPermission = AccessRightsService.HasRepairsRights(WELNORIA.Models.Enum.AccessRightTypes.Modify);
                 dialog.DataContext = viewModel;
                 if (App.MyShowDialog(dialog))
                 {
@@ -93,7 +93,7 @@ namespace WELNORIA.ViewModels.Machines
 
         public override void Delete(System.Windows.Window window)
         {
-            if (AccessRightsService.VerifyRepairsRights(window, UmupDbLib.Models.Enum.AccessRightTypes.Delete))
+            if (AccessRightsService.VerifyRepairsRights(window, WELNORIA.Models.Enum.AccessRightTypes.Delete))
             {
                 // One context serves every removal in the multiselection.
                 RepairService service = new RepairService(AppDbContext.Create());
@@ -114,7 +114,7 @@ namespace WELNORIA.ViewModels.Machines
         {
             // Only repairs of ParentItem are listed. The first one is preselected when there are
             // any.
-            List<UmupDbLib.Models.Repair> list = new GenericService<UmupDbLib.Models.Repair>().QueryWithList(x => x.Machine.Id == this.ParentItem.Id).Select(x => x).ToList();
+            List<WELNORIA.Models.Repair> list = new GenericService<WELNORIA.Models.Repair>().QueryWithList(x => x.Machine.Id == this.ParentItem.Id).Select(x => x).ToList();
             if (list != null && list.Count > 0)
             {
                 SelectedItem = list[0];

@@ -8,7 +8,7 @@ using System.Windows;
 using System.Windows.Threading;
 using System.Timers;
 using Xceed.Wpf.DataGrid;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using System.Windows.Input;
 using WELNORIA.ApplicationHelpers;
 using UmupDbLib;
@@ -17,7 +17,7 @@ using WELNORIA.Commands;
 
 namespace WELNORIA.ViewModels.Media
 {
-    class MediaViewModel : DialogItemViewModel<UmupDbLib.Models.Media>
+    class MediaViewModel : DialogItemViewModel<WELNORIA.Models.Media>
     {
         public List<MediaType> MediaTypes { get; set; }
 
@@ -76,7 +76,7 @@ namespace WELNORIA.ViewModels.Media
             IsLocal = true;
         }
 
-        public MediaViewModel(AppDbContext dbContext, UmupDbLib.Models.Media media) {
+        public MediaViewModel(AppDbContext dbContext, WELNORIA.Models.Media media) {
             Item = media;
             DbContext = dbContext;
             ReloadMediaTypes();
@@ -171,7 +171,7 @@ namespace WELNORIA.ViewModels.Media
                     // A new entry takes the latest reading of the same media type for the same
                     // machine, or among entries with no machine when none is set. It also copies
                     // that reading's end date as its start date and reuses its VAT rate.
-                    UmupDbLib.Models.Media prev = Item.Machine == null ? DbContext.Media.Where(m => m.Type.Id == MediaType.Id && m.Machine == null).OrderByDescending(m => m.DateTo).FirstOrDefault()
+                    WELNORIA.Models.Media prev = Item.Machine == null ? DbContext.Media.Where(m => m.Type.Id == MediaType.Id && m.Machine == null).OrderByDescending(m => m.DateTo).FirstOrDefault()
                         : DbContext.Media.Where(m => m.Type.Id == MediaType.Id && m.Machine.Id == Item.Machine.Id).OrderByDescending(m => m.DateTo).FirstOrDefault();
                     if (prev != null)
                     {
@@ -187,7 +187,7 @@ namespace WELNORIA.ViewModels.Media
                 {
                     // An existing entry looks only at readings that end no later than its own
                     // DateFrom. Its start date and VAT rate are left as stored.
-                    UmupDbLib.Models.Media prev = Item.Machine == null ? DbContext.Media.Where(m => m.Type.Id == MediaType.Id && m.DateTo <= Item.DateFrom && m.Machine == null).OrderByDescending(m => m.DateTo).FirstOrDefault()
+                    WELNORIA.Models.Media prev = Item.Machine == null ? DbContext.Media.Where(m => m.Type.Id == MediaType.Id && m.DateTo <= Item.DateFrom && m.Machine == null).OrderByDescending(m => m.DateTo).FirstOrDefault()
                         : DbContext.Media.Where(m => m.Type.Id == MediaType.Id && m.DateTo <= Item.DateFrom && m.Machine.Id == Item.Machine.Id).OrderByDescending(m => m.DateTo).FirstOrDefault();
                     if (prev != null)
                     {
@@ -239,11 +239,11 @@ namespace WELNORIA.ViewModels.Media
             // "Inne" has no chooser, because its description is typed directly.
             if (ApplyTo == "Przegląd")
             {
-                new WELNORIA.Commands.ChooseReviewCommand(DbContext, new ChooseCommandBase<UmupDbLib.Models.Review>.OnChoosen(OnReviewChoosen)).Execute(null);
+                new WELNORIA.Commands.ChooseReviewCommand(DbContext, new ChooseCommandBase<WELNORIA.Models.Review>.OnChoosen(OnReviewChoosen)).Execute(null);
             }
             else if (ApplyTo == "Naprawa")
             {
-                new WELNORIA.Commands.ChooseRepairCommand(DbContext, new ChooseCommandBase<UmupDbLib.Models.Repair>.OnChoosen(OnRepairChoosen)).Execute(null);
+                new WELNORIA.Commands.ChooseRepairCommand(DbContext, new ChooseCommandBase<WELNORIA.Models.Repair>.OnChoosen(OnRepairChoosen)).Execute(null);
             }
         }
 
@@ -274,7 +274,7 @@ namespace WELNORIA.ViewModels.Media
             }
         }
 
-        private void OnRepairChoosen(UmupDbLib.Models.Repair choosen)
+        private void OnRepairChoosen(WELNORIA.Models.Repair choosen)
         {
             Item.Review = null;
             // The chosen repair is looked up by Id in this dialog's DbContext, so the linked
@@ -288,7 +288,7 @@ namespace WELNORIA.ViewModels.Media
             CalculatePrevAmount();
         }
 
-        private void OnReviewChoosen(UmupDbLib.Models.Review choosen) {
+        private void OnReviewChoosen(WELNORIA.Models.Review choosen) {
             Item.Repair = null;
             Item.Review = DbContext.Reviews.Find(choosen.Id);
             // The machine follows the review, and the previous reading is recalculated for it.

@@ -9,8 +9,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Input;
-using UmupDbLib.Models;
-using File = UmupDbLib.Models.File;
+using WELNORIA.Models;
+using File = WELNORIA.Models.File;
 
 namespace WELNORIA.ViewModels.Repairs
 {

@@ -4,7 +4,7 @@ using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Contractors;
 using WELNORIA.Views.Contractors;
 using System.Windows.Input;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Repairs
 {

@@ -1,7 +1,7 @@
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.DAL.DbTransactionStrategy;
 using WELNORIA.Views.Repair.UsedParts;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Repairs
 {

@@ -6,7 +6,7 @@ using WELNORIA.Services.Service_interface;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.EntityChilds;
 using Microsoft.Win32;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Repairs
 {

@@ -5,7 +5,7 @@ using WELNORIA.ViewModels.Repairs;
 using WELNORIA.Views.Generics;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using WarehouseOrderService = WELNORIA.Service.WarehouseOrderService;
 
 namespace WELNORIA.ViewModels.Settings

@@ -1,7 +1,7 @@
 using WELNORIA.ApplicationHelpers.UserInterfaceTables.Reviews;
 using WELNORIA.ViewModels.Base;
 using System.Windows.Media;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Settings
 {

@@ -1,6 +1,6 @@
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Settings
 {

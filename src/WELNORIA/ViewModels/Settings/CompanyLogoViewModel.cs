@@ -4,7 +4,7 @@ using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using System;
 using System.Windows.Input;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Settings
 {
@@ -20,7 +20,7 @@ namespace WELNORIA.ViewModels.Settings
         {
             if (obj.Image != null)
             {
-                obj.Image = new GenericService<UmupDbLib.Models.File>().Get(Convert.ToInt64(obj.Image.Id));
+                obj.Image = new GenericService<WELNORIA.Models.File>().Get(Convert.ToInt64(obj.Image.Id));
             }
             ParentItem = obj;
             Image = GetFile();
@@ -58,7 +58,7 @@ namespace WELNORIA.ViewModels.Settings
         /// </summary>
         protected void SaveFile()
         {
-            UmupDbLib.Models.File file = service.SaveFile();
+            WELNORIA.Models.File file = service.SaveFile();
             ParentItem.Image = file;
             Image = GetFile();
         }

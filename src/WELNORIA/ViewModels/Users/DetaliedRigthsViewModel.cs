@@ -1,7 +1,7 @@
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using System.Data.Entity;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Users
 {

@@ -3,12 +3,12 @@ using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.Views.Employees;
 using System.Collections.Generic;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 
 namespace WELNORIA.ViewModels.Users
 {
-    public class EmployeesListViewModel : DialogListViewModel<UmupDbLib.Models.Employee>
+    public class EmployeesListViewModel : DialogListViewModel<WELNORIA.Models.Employee>
     {
         public override string ViewTitle
         {

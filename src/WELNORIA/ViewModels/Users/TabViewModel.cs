@@ -3,7 +3,7 @@ using WELNORIA.ViewModels.Base;
 using System.Data.Entity;
 using System.Windows;
 using System.Windows.Controls;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Users
 {

@@ -1,11 +1,11 @@
 using WELNORIA.ViewModels.Base;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Users
 {
-    class UserChangeViewModel : DialogItemViewModel<UmupDbLib.Models.UserChanges>
+    class UserChangeViewModel : DialogItemViewModel<WELNORIA.Models.UserChanges>
     {
-        public UserChangeViewModel(UmupDbLib.Models.UserChanges change)
+        public UserChangeViewModel(WELNORIA.Models.UserChanges change)
         {
             Item = change;
         }

@@ -6,14 +6,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Controls;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 
 namespace WELNORIA.ViewModels.Users
 {
-    public class UserChangesListViewModel : SectionListViewModel<UmupDbLib.Models.UserChanges>
+    public class UserChangesListViewModel : SectionListViewModel<WELNORIA.Models.UserChanges>
     {
-        private GenericService<UmupDbLib.Models.UserChanges> Service = new GenericService<UmupDbLib.Models.UserChanges>();
+        private GenericService<WELNORIA.Models.UserChanges> Service = new GenericService<WELNORIA.Models.UserChanges>();
 
         public DateTime DateFrom { get; set; }
         public DateTime DateTo { get; set; }

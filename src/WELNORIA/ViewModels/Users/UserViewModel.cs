@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Users
 {

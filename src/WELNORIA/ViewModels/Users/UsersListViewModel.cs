@@ -14,8 +14,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Input;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 using MessageBox = System.Windows.MessageBox;
 
 namespace WELNORIA.ViewModels.Users
@@ -24,7 +24,7 @@ namespace WELNORIA.ViewModels.Users
     /// Logins list. Each operation creates its own AppDbContext, and the entities edited in dialogs
     /// belong to it, so that context's SaveChanges stores the edits.
     /// </summary>
-    public class UsersListViewModel : TabListViewModel<UmupDbLib.Models.User, UmupDbLib.Models.User>
+    public class UsersListViewModel : TabListViewModel<WELNORIA.Models.User, WELNORIA.Models.User>
     {
         public UsersListViewModel()
         {
@@ -73,7 +73,7 @@ namespace WELNORIA.ViewModels.Users
                         dbContext.Users.Add(userViewModel.Item);
                         // The change entry goes into the same context, so a single SaveChanges
                         // stores it together with the new user.
-                        new UserChangesService<UmupDbLib.Models.User>(dbContext).AddUserChange(userViewModel.Item, EnumTypes.Modules.USER, EnumTypes.Operations.NEW);
+                        new UserChangesService<WELNORIA.Models.User>(dbContext).AddUserChange(userViewModel.Item, EnumTypes.Modules.USER, EnumTypes.Operations.NEW);
                         dbContext.SaveChanges();
                         RaisePropertyChanged("Items");
                     }
@@ -101,7 +101,7 @@ namespace WELNORIA.ViewModels.Users
                     }
                     if (ValidateLogin(dbContext, userViewModel.Item, userView) && ValidateEmployee(dbContext, userViewModel.Item, userView))
                     {
-                        new UserChangesService<UmupDbLib.Models.User>(dbContext).AddUserChange(userViewModel.Item, EnumTypes.Modules.USER, EnumTypes.Operations.EDIT);
+                        new UserChangesService<WELNORIA.Models.User>(dbContext).AddUserChange(userViewModel.Item, EnumTypes.Modules.USER, EnumTypes.Operations.EDIT);
                         dbContext.SaveChanges();
                         RaisePropertyChanged("Items");
                     }
@@ -119,13 +119,13 @@ namespace WELNORIA.ViewModels.Users
             {
                 AppDbContext dbContext = AppDbContext.Create();
                 // The removal is logged before the row is removed.
-                new UserChangesService<UmupDbLib.Models.User>(dbContext).AddUserChange(SelectedItem, EnumTypes.Modules.USER, EnumTypes.Operations.REMOVE);
-                new GenericService<UmupDbLib.Models.User>(dbContext).RemoveWithList(SelectedItem);
+                new UserChangesService<WELNORIA.Models.User>(dbContext).AddUserChange(SelectedItem, EnumTypes.Modules.USER, EnumTypes.Operations.REMOVE);
+                new GenericService<WELNORIA.Models.User>(dbContext).RemoveWithList(SelectedItem);
                 RaisePropertyChanged("Items");
             }
         }
 
-        private static bool ValidateLogin(AppDbContext dbContext, UmupDbLib.Models.User user, ViewModels.Users.User.UserView parent)
+        private static bool ValidateLogin(AppDbContext dbContext, WELNORIA.Models.User user, ViewModels.Users.User.UserView parent)
         {
             bool isValid = true;
             // Excluding the user's own Id lets an unchanged login pass when saving an edit.
@@ -137,7 +137,7 @@ namespace WELNORIA.ViewModels.Users
             return isValid;
         }
 
-        private static bool ValidateEmployee(AppDbContext dbContext, UmupDbLib.Models.User user, ViewModels.Users.User.UserView parent)
+        private static bool ValidateEmployee(AppDbContext dbContext, WELNORIA.Models.User user, ViewModels.Users.User.UserView parent)
         {
             bool isValid = true;
             // One login per employee: any other user linked to the same employee blocks the save,
@@ -151,7 +151,7 @@ namespace WELNORIA.ViewModels.Users
             return isValid;
         }
 
-        public override List<UmupDbLib.Models.User> GetItems()
+        public override List<WELNORIA.Models.User> GetItems()
         {
             // The built-in account named by AuthorizationService.BUILDIN_EMPLOYEE is never listed,
             // so it cannot be chosen from this list.
@@ -181,7 +181,7 @@ namespace WELNORIA.ViewModels.Users
                         {
                             // Each user is found again in this context so that the flag change is
                             // tracked. The grid rows come from the context used by GetItems.
-                            dbContext.Users.Find((item as UmupDbLib.Models.User).Id).ForceChangePassword = true;
+                            dbContext.Users.Find((item as WELNORIA.Models.User).Id).ForceChangePassword = true;
                         }
                         dbContext.SaveChanges();
                         RaisePropertyChanged("Items");

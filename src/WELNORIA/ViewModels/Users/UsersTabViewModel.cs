@@ -4,13 +4,13 @@ using WELNORIA.Service.UserChangesDetector;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Users.Group;
 using System.Windows;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 using TabControl = System.Windows.Controls.TabControl;
 
 namespace WELNORIA.ViewModels.Users
 {
-    public class UsersTabViewModel : SectionListViewModel<UmupDbLib.Models.User>
+    public class UsersTabViewModel : SectionListViewModel<WELNORIA.Models.User>
     {
         public UsersTabViewModel()
         {

@@ -1,5 +1,5 @@
 using UmupDbLib;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Warehouse
 {

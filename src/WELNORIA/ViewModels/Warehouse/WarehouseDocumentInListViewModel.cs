@@ -9,9 +9,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
+using WELNORIA.Models.NotMapped;
 
 namespace WELNORIA.ViewModels.Warehouse {
     /// <summary>

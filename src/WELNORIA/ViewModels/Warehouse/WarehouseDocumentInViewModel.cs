@@ -9,7 +9,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Warehouse {
     /// <summary>
@@ -135,7 +135,7 @@ namespace WELNORIA.ViewModels.Warehouse {
             }
         }
 
-        private void ChooseWarehouse(UmupDbLib.Models.Warehouse warehouse) {
+        private void ChooseWarehouse(WELNORIA.Models.Warehouse warehouse) {
             Item.Warehouse = warehouse;
             RaisePropertyChanged("Item");
         }

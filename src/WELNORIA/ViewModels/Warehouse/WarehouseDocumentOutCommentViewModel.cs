@@ -1,6 +1,6 @@
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.DocumentRead;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Warehouse
 {

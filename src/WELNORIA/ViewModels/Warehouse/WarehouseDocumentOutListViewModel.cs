@@ -8,9 +8,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
+using WELNORIA.Models.NotMapped;
 using WELNORIA.Service;
 using System.Data.Entity;
 using WELNORIA.Commands;
@@ -46,7 +46,7 @@ namespace WELNORIA.ViewModels.Warehouse
                 var dbContext = AppDbContext.Create();
                 var service = new WarehouseService(dbContext);
                 var item = service.CreateDocumentOut();
-                var VM = new WarehouseDocumentOutViewModel(dbContext, item, UmupDbLib.Models.NotMapped.EditMode.NewEntity);
+                var VM = new WarehouseDocumentOutViewModel(dbContext, item, WELNORIA.Models.NotMapped.EditMode.NewEntity);
                 var dw = new WarehouseDocumentOutView
                 {
                     DataContext = VM
@@ -79,7 +79,7 @@ namespace WELNORIA.ViewModels.Warehouse
                 // Snapshot of the original positions, taken before the dialog can change
                 // StocksToRemove. UpdateDocumentOut gets it together with the edited document.
                 var PositionsToDelete = new List<WarehouseDocumentOutPosition>(item.StocksToRemove);
-                var VM = new WarehouseDocumentOutViewModel(dbContext, item, UmupDbLib.Models.NotMapped.EditMode.EditExistingEntity);
+                var VM = new WarehouseDocumentOutViewModel(dbContext, item, WELNORIA.Models.NotMapped.EditMode.EditExistingEntity);
                 // Without that right the dialog opens as a preview, and PreviewButtonClicked
                 // starts in the same state.
                 VM.IsPreview = !AccessRightsService.HasWarehouseRights(AccessRightTypes.EditWarehouseDocIn);

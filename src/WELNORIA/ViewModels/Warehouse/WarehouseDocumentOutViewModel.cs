@@ -10,8 +10,8 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.NotMapped;
 
 namespace WELNORIA.ViewModels.Warehouse
 {
@@ -124,7 +124,7 @@ namespace WELNORIA.ViewModels.Warehouse
             RaisePropertyChanged("Item");
         }
 
-        void OnPartChoosen(UmupDbLib.Models.WarehousePart part)
+        void OnPartChoosen(WELNORIA.Models.WarehousePart part)
         {
 
         }
@@ -214,13 +214,13 @@ namespace WELNORIA.ViewModels.Warehouse
             RaisePropertyChanged("Item");
         }
 
-        private void ChooseSourceWarehouse(UmupDbLib.Models.Warehouse warehouse)
+        private void ChooseSourceWarehouse(WELNORIA.Models.Warehouse warehouse)
         {
             Item.SourceWarehouse = warehouse;
             RaisePropertyChanged("Item");
         }
 
-        private void ChooseDestinationWarehouse(UmupDbLib.Models.Warehouse warehouse)
+        private void ChooseDestinationWarehouse(WELNORIA.Models.Warehouse warehouse)
         {
             Item.DestinationWarehouse = warehouse;
             RaisePropertyChanged("Item");

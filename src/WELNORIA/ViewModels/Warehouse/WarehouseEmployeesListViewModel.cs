@@ -7,7 +7,7 @@ using WELNORIA.Views.Generics;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Warehouse
 {
@@ -15,7 +15,7 @@ namespace WELNORIA.ViewModels.Warehouse
     /// Tab listing the employees assigned to one warehouse. Each assignment is stored as a
     /// WarehouseEmployee link row.
     /// </summary>
-    public class WarehouseEmployeesListViewModel : TabListViewModel<UmupDbLib.Models.Warehouse, Employee>
+    public class WarehouseEmployeesListViewModel : TabListViewModel<WELNORIA.Models.Warehouse, Employee>
     {
         private ChooseEmployeeCommand _chooseEmployeeCommand = null;
 
@@ -23,7 +23,7 @@ namespace WELNORIA.ViewModels.Warehouse
 
         WELNORIA.Service.WarehouseService _service = null;
 
-        public WarehouseEmployeesListViewModel(UmupDbLib.Models.Warehouse warehouse)
+        public WarehouseEmployeesListViewModel(WELNORIA.Models.Warehouse warehouse)
             : base()
         {
             ParentItem = warehouse;

@@ -5,9 +5,9 @@ using WELNORIA.ViewModels.Base;
 using WELNORIA.Views.Warehouse;
 using System.Linq;
 using System.Windows;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
+using WELNORIA.Models.NotMapped;
 
 namespace WELNORIA.ViewModels.Warehouse
 {
@@ -69,7 +69,7 @@ namespace WELNORIA.ViewModels.Warehouse
                 // callback and no scrolling to the row.
                 var item = dbContext.WarehouseDocumentsOut.Include("StocksToRemove").FirstOrDefault(d => d.Id == SelectedItem.Id);
                 var PositionsToDelete = new System.Collections.Generic.List<WarehouseDocumentOutPosition>(item.StocksToRemove);
-                var VM = new WarehouseDocumentOutViewModel(dbContext, item, UmupDbLib.Models.NotMapped.EditMode.EditExistingEntity);
+                var VM = new WarehouseDocumentOutViewModel(dbContext, item, WELNORIA.Models.NotMapped.EditMode.EditExistingEntity);
                 VM.IsPreview = !AccessRightsService.HasWarehouseRights(AccessRightTypes.EditWarehouseDocIn);
                 VM.PreviewButtonClicked = VM.IsPreview;
                 var dw = new WarehouseDocumentOutView

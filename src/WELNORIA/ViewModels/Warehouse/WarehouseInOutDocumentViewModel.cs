@@ -5,8 +5,8 @@ using WELNORIA.StatisticModel;
 using WELNORIA.ViewModels.Base;
 using System.Data.Entity;
 using System.Windows;
-using UmupDbLib.Models;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.NotMapped;
 
 namespace WELNORIA.ViewModels.Warehouse
 {
@@ -15,10 +15,10 @@ namespace WELNORIA.ViewModels.Warehouse
     /// </summary>
     public class WarehouseInOutDocumentViewModel : TabListViewModel<GenericWarehousePart, InOutDocumentRow>
     {
-        UmupDbLib.Models.Warehouse SelectedWarehouse;
+        WELNORIA.Models.Warehouse SelectedWarehouse;
         WarehouseService Service = new WarehouseService();
 
-        public WarehouseInOutDocumentViewModel(PartStock selectedItem, UmupDbLib.Models.Warehouse selectedWarehouse)
+        public WarehouseInOutDocumentViewModel(PartStock selectedItem, WELNORIA.Models.Warehouse selectedWarehouse)
         {
             SelectedWarehouse = selectedWarehouse;
             ParentItem = selectedItem;

@@ -6,7 +6,7 @@ using WELNORIA.ViewModels.Machines;
 using WELNORIA.Views.Machines;
 using System.Linq;
 using System.Windows;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Warehouse
 {
@@ -40,7 +40,7 @@ namespace WELNORIA.ViewModels.Warehouse
                     WaitCursor.Show();
                     // The part and the machines are loaded again by Id from the dialog's context,
                     // so the context that saves them tracks the new links.
-                    UmupDbLib.Models.WarehousePart part = context.WarehouseParts.Find(ParentItem.Id);
+                    WELNORIA.Models.WarehousePart part = context.WarehouseParts.Find(ParentItem.Id);
                     foreach (Machine m in model.GetSelectedItems())
                         part.Machines.Add(context.Machines.Find(m.Id));
                     context.SaveChanges();
@@ -66,7 +66,7 @@ namespace WELNORIA.ViewModels.Warehouse
                 {
                     using (AppDbContext context = AppDbContext.Create())
                     {
-                        UmupDbLib.Models.WarehousePart part = context.WarehouseParts.Find(ParentItem.Id);
+                        WELNORIA.Models.WarehousePart part = context.WarehouseParts.Find(ParentItem.Id);
                         // Only the part-machine links are dropped; the machine records themselves
                         // remain.
                         foreach (Machine m in GetSelectedItems(window))

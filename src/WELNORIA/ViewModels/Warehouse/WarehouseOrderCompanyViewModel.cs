@@ -5,9 +5,9 @@ namespace WELNORIA.ViewModels.Warehouse
     /// <summary>
     /// Buyer tab of an order. It only shows the order it is given and has no commands.
     /// </summary>
-    internal class WarehouseOrderCompanyViewModel : DialogItemTabViewModel<UmupDbLib.Models.WarehouseOrder>
+    internal class WarehouseOrderCompanyViewModel : DialogItemTabViewModel<WELNORIA.Models.WarehouseOrder>
     {
-        public WarehouseOrderCompanyViewModel(UmupDbLib.Models.WarehouseOrder order) : base()
+        public WarehouseOrderCompanyViewModel(WELNORIA.Models.WarehouseOrder order) : base()
         {
             ParentItem = order;
         }

@@ -8,7 +8,7 @@ namespace WELNORIA.ViewModels.Warehouse
     /// Supplier tab of an order. The chosen contractor's data are copied into the order's own
     /// fields.
     /// </summary>
-    internal class WarehouseOrderContractorViewModel : DialogItemTabViewModel<UmupDbLib.Models.WarehouseOrder>
+    internal class WarehouseOrderContractorViewModel : DialogItemTabViewModel<WELNORIA.Models.WarehouseOrder>
     {
         readonly ChooseContractorCommand _chooseContractorCommand;
 
@@ -16,7 +16,7 @@ namespace WELNORIA.ViewModels.Warehouse
 
         private AppDbContext _dbContext;
 
-        public WarehouseOrderContractorViewModel(AppDbContext dbContext, UmupDbLib.Models.WarehouseOrder order) : base()
+        public WarehouseOrderContractorViewModel(AppDbContext dbContext, WELNORIA.Models.WarehouseOrder order) : base()
         {
             _dbContext = dbContext;
             _chooseContractorCommand = new ChooseContractorCommand(_dbContext, OnContractorChoosen);
@@ -29,7 +29,7 @@ namespace WELNORIA.ViewModels.Warehouse
         /// Values are copied, not referenced, so the order keeps the supplier details as they were
         /// when chosen.
         /// </summary>
-        public void OnContractorChoosen(UmupDbLib.Models.Contractor contractor)
+        public void OnContractorChoosen(WELNORIA.Models.Contractor contractor)
         {
             ParentItem.ContractorAddress = contractor.Address;
             ParentItem.ContractorClientNumber = contractor.ClientNumber;

@@ -9,8 +9,8 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 
 namespace WELNORIA.ViewModels.Warehouse
 {
@@ -18,7 +18,7 @@ namespace WELNORIA.ViewModels.Warehouse
     /// Lines of one purchase order. All edits change ParentItem's collection in memory, and nothing
     /// here saves, so saving belongs to the owner of the context.
     /// </summary>
-    public class WarehouseOrderPositionsListViewModel : TabListViewModel<UmupDbLib.Models.WarehouseOrder, WarehouseOrderPosition>
+    public class WarehouseOrderPositionsListViewModel : TabListViewModel<WELNORIA.Models.WarehouseOrder, WarehouseOrderPosition>
     {
         ObservableCollection<WarehouseOrderPosition> _positions = null;
         RelayCommand _fulfillCommand = null;
@@ -28,7 +28,7 @@ namespace WELNORIA.ViewModels.Warehouse
 
         AppDbContext _dbContext = null;
 
-        public WarehouseOrderPositionsListViewModel(AppDbContext dbContext, UmupDbLib.Models.WarehouseOrder order) : base()
+        public WarehouseOrderPositionsListViewModel(AppDbContext dbContext, WELNORIA.Models.WarehouseOrder order) : base()
         {
             _dbContext = dbContext;
             ParentItem = order;

@@ -8,7 +8,7 @@ using System.Collections.ObjectModel;
 using WELNORIA.ViewModels.Base;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using WarehousePartDialogListView = WELNORIA.Views.Warehouse.WarehousePartDialogListView;
 
 namespace WELNORIA.Views.CrashReports

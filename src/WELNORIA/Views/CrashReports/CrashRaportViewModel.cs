@@ -10,9 +10,9 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Barcode;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Barcode;
+using WELNORIA.Models.Enum;
 
 namespace WELNORIA.Views.CrashReports
 {

@@ -3,7 +3,7 @@ using WELNORIA.DAL.DataProviders;
 using WELNORIA.ViewModels.Users;
 using System.Windows;
 using WELNORIA.Exceptions;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using System.Data.Entity.Infrastructure;
 using Xceed.Wpf.DataGrid;
 using System.Transactions;

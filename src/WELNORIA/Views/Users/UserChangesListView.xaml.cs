@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using WELNORIA.Exceptions;
 using System.Data.Entity.Infrastructure;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using WELNORIA.ApplicationHelpers.UserInterfaceTables;
 using WELNORIA.DAL.DbTransactionStrategy;
 using WELNORIA.ViewModels.Base;

@@ -5,7 +5,7 @@ using WELNORIA.Service;
 using WELNORIA.ViewModels.Email;
 using WELNORIA.Views.Email;
 using log4net;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ApplicationHelpers.UI.Email
 {
@@ -61,7 +61,7 @@ namespace WELNORIA.ApplicationHelpers.UI.Email
             });
         }
 
-        private UmupDbLib.Models.Email CreateEmail(object source)
+        private WELNORIA.Models.Email CreateEmail(object source)
         {
             if (source is Reminder)
             {
@@ -75,7 +75,7 @@ namespace WELNORIA.ApplicationHelpers.UI.Email
         /// Body starts with EventDesc; each section whose value is null is left out, so only filled
         /// fields appear.
         /// </summary>
-        private UmupDbLib.Models.Email CreateReminderEmail(Reminder reminder)
+        private WELNORIA.Models.Email CreateReminderEmail(Reminder reminder)
         {
             var content = reminder.EventDesc;
             content = AddSection(content, "Data zdarzenia", reminder.EventDate);
@@ -110,7 +110,7 @@ namespace WELNORIA.ApplicationHelpers.UI.Email
             }
             content = AddFooter(content);
             // Without EventDate the subject is just "Powiadomienie na " with nothing after it.
-            return new UmupDbLib.Models.Email
+            return new WELNORIA.Models.Email
             {
                 Subject = "Powiadomienie na " + (reminder.EventDate.HasValue ? string.Format(FORMAT_DAY, reminder.EventDate) : ""),
                 Content = content

@@ -1,7 +1,7 @@
 using System.IO;
 using System.Windows.Media.Imaging;
-using UmupDbLib.Models;
-using File = UmupDbLib.Models.File;
+using WELNORIA.Models;
+using File = WELNORIA.Models.File;
 
 namespace WELNORIA.ApplicationHelpers.UI.ImagesList
 {

@@ -3,7 +3,7 @@ namespace WELNORIA.ViewModels.Analysis.CalculationVM {
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using UmupDbLib.Models;
+    using WELNORIA.Models;
 
     /// <summary>
     /// View model for the machine stop time chart. Machines and the date range are fixed at

@@ -4,14 +4,14 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Analysis.CalculationVM
 {
     class ValueOfReviewsAndRepairsViewModel : GenericCalcViewModel
     {
-        List<UmupDbLib.Models.Dictionary> _typesOfItems;
-        UmupDbLib.Models.Dictionary _typeOfItems;
+        List<WELNORIA.Models.Dictionary> _typesOfItems;
+        WELNORIA.Models.Dictionary _typeOfItems;
         public ValueOfReviewsAndRepairsViewModel(ObservableCollection<Machine> machines, DateTime startDate, DateTime endDate)
         {
             this.startDate = startDate;
@@ -27,7 +27,7 @@ namespace WELNORIA.ViewModels.Analysis.CalculationVM
             service = new AnalysisService();
             GetItems();
         }
-        public List<UmupDbLib.Models.Dictionary> TypesOfItems
+        public List<WELNORIA.Models.Dictionary> TypesOfItems
         {
             get
             {
@@ -35,17 +35,17 @@ namespace WELNORIA.ViewModels.Analysis.CalculationVM
                 // so changing or adding one needs a matching branch there.
                 if (_typesOfItems == null)
                 {
-                    _typesOfItems = new List<UmupDbLib.Models.Dictionary>();
-                    _typesOfItems.Add(new UmupDbLib.Models.Dictionary { Id = 1, Name = "Naprawy" });
-                    _typesOfItems.Add(new UmupDbLib.Models.Dictionary { Id = 2, Name = "Przeglądy" });
-                    _typesOfItems.Add(new UmupDbLib.Models.Dictionary { Id = 3, Name = "Wszystkie" });
+                    _typesOfItems = new List<WELNORIA.Models.Dictionary>();
+                    _typesOfItems.Add(new WELNORIA.Models.Dictionary { Id = 1, Name = "Naprawy" });
+                    _typesOfItems.Add(new WELNORIA.Models.Dictionary { Id = 2, Name = "Przeglądy" });
+                    _typesOfItems.Add(new WELNORIA.Models.Dictionary { Id = 3, Name = "Wszystkie" });
                 }
                 return _typesOfItems;
             }
             // A replacement list does not reset the current TypeOfItems to its first entry.
             set { _typesOfItems = value; }
         }
-        public UmupDbLib.Models.Dictionary TypeOfItems
+        public WELNORIA.Models.Dictionary TypeOfItems
         {
             get
             {
@@ -207,12 +207,12 @@ namespace WELNORIA.ViewModels.Analysis.CalculationVM
         /// Ids 1 and 2 are the values GetItems tests for ChartType: 1 builds a
         /// ColumnChartViewModel, 2 a PieChartViewModel.
         /// </summary>
-        protected override ObservableCollection<UmupDbLib.Models.Dictionary> SetChartTypes()
+        protected override ObservableCollection<WELNORIA.Models.Dictionary> SetChartTypes()
         {
-            return new ObservableCollection<UmupDbLib.Models.Dictionary>()
+            return new ObservableCollection<WELNORIA.Models.Dictionary>()
             {
-                new UmupDbLib.Models.Dictionary(){Id = 1, Name = "Słupkowy"},
-                new UmupDbLib.Models.Dictionary(){Id = 2, Name = "Kołowy"}
+                new WELNORIA.Models.Dictionary(){Id = 1, Name = "Słupkowy"},
+                new WELNORIA.Models.Dictionary(){Id = 2, Name = "Kołowy"}
             };
         }
     }

@@ -10,9 +10,9 @@ using WELNORIA.Service;
 using WELNORIA.Service.WarehouseDocumentOutService;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.Views.Warehouse.DocumentOut;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
-using Machine = UmupDbLib.Models.Machine;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
+using Machine = WELNORIA.Models.Machine;
 
 namespace WELNORIA.ViewModels.Machines.MachineWarehousePartsOutList
 {

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Repairs.Commands
 {

@@ -2,7 +2,7 @@ using WELNORIA.ApplicationHelpers;
 using WELNORIA.ViewModels.Base;
 using System.Linq;
 using System.Windows.Data;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Users.User
 {
@@ -13,9 +13,9 @@ namespace WELNORIA.ViewModels.Users.User
         }
     }
 
-    public class UserModulesAccessPageModel : ModulesAccessPageModel<UmupDbLib.Models.User>
+    public class UserModulesAccessPageModel : ModulesAccessPageModel<WELNORIA.Models.User>
     {
-        public UserModulesAccessPageModel(UmupDbLib.Models.User Item) : base(Item)
+        public UserModulesAccessPageModel(WELNORIA.Models.User Item) : base(Item)
         {
         }
     }

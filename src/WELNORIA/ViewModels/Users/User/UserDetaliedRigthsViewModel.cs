@@ -1,12 +1,12 @@
 using WELNORIA.ViewModels.Base;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 
 namespace WELNORIA.ViewModels.Users.User
 {
-    public class UserDetaliedRigthsViewModel : DetaliedRigthsViewModel<UmupDbLib.Models.User>
+    public class UserDetaliedRigthsViewModel : DetaliedRigthsViewModel<WELNORIA.Models.User>
     {
-        public UserDetaliedRigthsViewModel(UmupDbLib.Models.User user) : base(user)
+        public UserDetaliedRigthsViewModel(WELNORIA.Models.User user) : base(user)
         {
             // Missing warehouse document edit flags default to allowed. The null-to-true change is
             // made on the passed user object itself.

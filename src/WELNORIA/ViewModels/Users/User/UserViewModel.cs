@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.ViewModels.Users.User;
 using WELNORIA.ViewModels.Base;
@@ -16,7 +16,7 @@ namespace WELNORIA.ViewModels.Users.User
     /// Dialog model for one user. Group lookups and reloads go through the context passed in, so
     /// the assigned UserGroup is an entity of that context.
     /// </summary>
-    public class UserViewModel : DialogItemViewModel<UmupDbLib.Models.User>
+    public class UserViewModel : DialogItemViewModel<WELNORIA.Models.User>
     {
         private AppDbContext _dbContext;
         public string Password { get; set; } = "";
@@ -29,7 +29,7 @@ namespace WELNORIA.ViewModels.Users.User
         public ICommand EditUserGroupCommand { get; private set; }
         public bool UserRightsEditable { get; private set; }
 
-        public UserViewModel(UmupDbLib.Models.User SelectedItem, AppDbContext dbContext)
+        public UserViewModel(WELNORIA.Models.User SelectedItem, AppDbContext dbContext)
         {
             this.Item = SelectedItem;
             this.InitCommon(dbContext);
@@ -42,7 +42,7 @@ namespace WELNORIA.ViewModels.Users.User
         /// </summary>
         public UserViewModel(Employee employee, AppDbContext dbContext)
         {
-            var item = new UmupDbLib.Models.User();
+            var item = new WELNORIA.Models.User();
 
             item.Employee = employee;
             item.Login = employee.Surname + employee.Name.Substring(0, 1);

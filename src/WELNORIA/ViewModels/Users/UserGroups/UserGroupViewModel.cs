@@ -5,7 +5,7 @@ using WELNORIA.ApplicationHelpers;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.ViewModels.Users.User;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Users.UserGroups
 {

@@ -4,7 +4,7 @@ using WELNORIA.ViewModels.Base;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Controls;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Users.UserGroups
 {

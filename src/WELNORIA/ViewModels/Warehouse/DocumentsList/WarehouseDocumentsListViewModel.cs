@@ -15,9 +15,9 @@ using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.Views.Warehouse;
 using Mantin.Controls.Wpf.Notification;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
+using WELNORIA.Models.NotMapped;
 
 namespace WELNORIA.ViewModels.Warehouse.DocumentsList
 {
@@ -28,7 +28,7 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
     public class WarehouseDocumentsListViewModel : SectionListViewModel<PartStock>, IKeyboardStrokesListener
     {
         private CollectionView _warehouses;
-        private UmupDbLib.Models.Warehouse _selectedWarehouse;
+        private WELNORIA.Models.Warehouse _selectedWarehouse;
         private PartsFilter _filterMode;
         private Machine _machine;
 
@@ -80,7 +80,7 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
         private int WAREHOUSEID_ALL = -1;
         private int WAREHOUSEID_ALL_GROUPED = -2;
 
-        public WarehouseDocumentsListViewModel(UmupDbLib.Models.Warehouse warehouse)
+        public WarehouseDocumentsListViewModel(WELNORIA.Models.Warehouse warehouse)
         {
             // With no warehouse given, the getter falls back to item 0, the "all" entry. That is
             // why the parameterless constructor shows every warehouse.
@@ -116,11 +116,11 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
             {
                 // Each read rebuilds the list from the database. The two sentinel entries always
                 // come first, then active warehouses sorted by name.
-                var warehouses = new List<UmupDbLib.Models.Warehouse>();
+                var warehouses = new List<WELNORIA.Models.Warehouse>();
                 
-                warehouses.Add(new UmupDbLib.Models.Warehouse { Id = WAREHOUSEID_ALL, Name = "..Wszystkie.." });
-                warehouses.Add(new UmupDbLib.Models.Warehouse { Id = WAREHOUSEID_ALL_GROUPED, Name = "..Wszystko z podziałem na magazyny.." });
-                warehouses.AddRange((new GenericService<UmupDbLib.Models.Warehouse>())
+                warehouses.Add(new WELNORIA.Models.Warehouse { Id = WAREHOUSEID_ALL, Name = "..Wszystkie.." });
+                warehouses.Add(new WELNORIA.Models.Warehouse { Id = WAREHOUSEID_ALL_GROUPED, Name = "..Wszystko z podziałem na magazyny.." });
+                warehouses.AddRange((new GenericService<WELNORIA.Models.Warehouse>())
                     .Get().Where(w => w.IsActive).OrderBy(w => w.Name));
 
                 _warehouses = new CollectionView(warehouses);
@@ -128,14 +128,14 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
             }
         }
 
-        public UmupDbLib.Models.Warehouse SelectedWarehouse
+        public WELNORIA.Models.Warehouse SelectedWarehouse
         {
             get
             {
                 // Fallback is index 0, the WAREHOUSEID_ALL entry.
                 if (_selectedWarehouse == null)
                 {
-                    _selectedWarehouse = (UmupDbLib.Models.Warehouse)Warehouses.GetItemAt(0);
+                    _selectedWarehouse = (WELNORIA.Models.Warehouse)Warehouses.GetItemAt(0);
                 }
                 return _selectedWarehouse;
             }

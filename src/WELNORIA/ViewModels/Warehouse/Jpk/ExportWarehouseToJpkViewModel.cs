@@ -4,12 +4,12 @@ using System.Linq;
 using System.Windows.Input;
 using UmupDbLib.Cache;
 using WELNORIA.Commands;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using Microsoft.Win32;
 using WELNORIA.ApplicationHelpers;
 using WELNORIA.DAL.DataProviders;
-using UmupDbLib.Models.NotMapped;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models.NotMapped;
+using WELNORIA.Models.Enum;
 
 namespace WELNORIA.ViewModels.Warehouse.Jpk
 {
@@ -66,9 +66,9 @@ namespace WELNORIA.ViewModels.Warehouse.Jpk
             }
         }
 
-        public List<UmupDbLib.Models.Warehouse> Warehouses { get; private set; }
+        public List<WELNORIA.Models.Warehouse> Warehouses { get; private set; }
 
-        public UmupDbLib.Models.Warehouse Warehouse { get; set; }
+        public WELNORIA.Models.Warehouse Warehouse { get; set; }
 
         public List<string> PriceTypes { get; set; }
 
@@ -80,7 +80,7 @@ namespace WELNORIA.ViewModels.Warehouse.Jpk
 
         public string FilePath { get; set; }
 
-        public ExportWarehouseToJpkViewModel(AppDbContext dbContext, UmupDbLib.Models.Warehouse selectedWarehouse)
+        public ExportWarehouseToJpkViewModel(AppDbContext dbContext, WELNORIA.Models.Warehouse selectedWarehouse)
         {
             var settings = ApplicationSettingsCache.Settings;
             PriceTypes = new List<string> { "Netto", "Brutto" };

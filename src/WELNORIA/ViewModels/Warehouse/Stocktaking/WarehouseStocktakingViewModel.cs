@@ -7,7 +7,7 @@ using WELNORIA.DAL.DataProviders;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.Views.Warehouse.Stocktaking;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using WELNORIA.Views.Warehouse.Stocktaking.GenerateDocuments;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +15,7 @@ using System.Data.Entity;
 
 namespace WELNORIA.ViewModels.Warehouse.Stocktaking
 {
-    class WarehouseStocktakingViewModel : DialogItemViewModel<UmupDbLib.Models.WarehouseStocktaking>
+    class WarehouseStocktakingViewModel : DialogItemViewModel<WELNORIA.Models.WarehouseStocktaking>
     {
         private readonly AppDbContext _dbContext;
         private readonly ChooseWarehouseCommand _chooseWarehouseCommand;
@@ -33,7 +33,7 @@ namespace WELNORIA.ViewModels.Warehouse.Stocktaking
             get { return _generatedDocumentOut; }
         }
 
-        public WarehouseStocktakingViewModel(AppDbContext dbContext, UmupDbLib.Models.WarehouseStocktaking stocktaking)
+        public WarehouseStocktakingViewModel(AppDbContext dbContext, WELNORIA.Models.WarehouseStocktaking stocktaking)
         {
             _dbContext = dbContext;
             _onFullCheckedCommand = new RelayCommand(OnFullChecked);
@@ -51,7 +51,7 @@ namespace WELNORIA.ViewModels.Warehouse.Stocktaking
         /// <summary>
         /// Re-read by Id so Item refers to a warehouse tracked by this dialog's context.
         /// </summary>
-        private void OnWarehouseChoosen(UmupDbLib.Models.Warehouse warehouse)
+        private void OnWarehouseChoosen(WELNORIA.Models.Warehouse warehouse)
         {
             Item.Warehouse = _dbContext.Warehouse.Find(warehouse.Id);
             RaisePropertyChanged("Item");

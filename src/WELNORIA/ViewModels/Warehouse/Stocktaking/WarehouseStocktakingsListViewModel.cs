@@ -8,14 +8,14 @@ using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Repairs;
 using WELNORIA.Views.Warehouse.Stocktaking;
-using UmupDbLib.Models;
-using UmupDbLib.Models.Enum;
+using WELNORIA.Models;
+using WELNORIA.Models.Enum;
 
 namespace WELNORIA.ViewModels.Warehouse.Stocktaking
 {
-    class WarehouseStocktakingsListViewModel : SectionListViewModel<UmupDbLib.Models.WarehouseStocktaking>
+    class WarehouseStocktakingsListViewModel : SectionListViewModel<WELNORIA.Models.WarehouseStocktaking>
     {
-        private readonly ObservableItemsSource<UmupDbLib.Models.WarehouseStocktaking> _observableItemsSource = new ObservableItemsSource<UmupDbLib.Models.WarehouseStocktaking>();
+        private readonly ObservableItemsSource<WELNORIA.Models.WarehouseStocktaking> _observableItemsSource = new ObservableItemsSource<WELNORIA.Models.WarehouseStocktaking>();
 
         public WarehouseStocktakingsListViewModel()
         {
@@ -28,9 +28,9 @@ namespace WELNORIA.ViewModels.Warehouse.Stocktaking
             // The dialog gets this same context, so the documents it adds when the stocktaking is
             // finished are pending in the context the service was built with.
             var dbContext = AppDbContext.Create();
-            var service = new GenericService<UmupDbLib.Models.WarehouseStocktaking>(dbContext);
+            var service = new GenericService<WELNORIA.Models.WarehouseStocktaking>(dbContext);
 
-            var newItem = new UmupDbLib.Models.WarehouseStocktaking()
+            var newItem = new WELNORIA.Models.WarehouseStocktaking()
             {
                 Date = DateTime.Now,
                 Positions = new List<WarehouseStocktackingPosition>()
@@ -70,7 +70,7 @@ namespace WELNORIA.ViewModels.Warehouse.Stocktaking
                 long editedId = SelectedItem.Id;
 
                 var dbContext = AppDbContext.Create();
-                var service = new GenericService<UmupDbLib.Models.WarehouseStocktaking>(dbContext);
+                var service = new GenericService<WELNORIA.Models.WarehouseStocktaking>(dbContext);
 
                 // Loaded through the dialog's own context, so its changes are tracked by the
                 // context the service was built with.
@@ -102,11 +102,11 @@ namespace WELNORIA.ViewModels.Warehouse.Stocktaking
             if (SelectedItem.Id != 0)
             {
                 var dbContext = AppDbContext.Create();
-                var service = new GenericService<UmupDbLib.Models.WarehouseStocktaking>(dbContext);
+                var service = new GenericService<WELNORIA.Models.WarehouseStocktaking>(dbContext);
 
                 DeleteMultiselectedItems(window, (item) =>
                 {
-                    service.RemoveWithUserChanges((item as UmupDbLib.Models.WarehouseStocktaking).Id);
+                    service.RemoveWithUserChanges((item as WELNORIA.Models.WarehouseStocktaking).Id);
                 }, () =>
                 {
                     _observableItemsSource.RefreshDelete(SelectedItem);
@@ -123,7 +123,7 @@ namespace WELNORIA.ViewModels.Warehouse.Stocktaking
         /// <summary>
         /// Items come from LoadItems through the observable source, not from this method.
         /// </summary>
-        public override List<UmupDbLib.Models.WarehouseStocktaking> GetItems() => null;
+        public override List<WELNORIA.Models.WarehouseStocktaking> GetItems() => null;
 
         public override string ImagePath => null;
 

@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Documents;
 using WELNORIA.Licence;
 using WELNORIA.Printing;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Warehouse.print
 {

@@ -2,15 +2,15 @@ using WELNORIA.ApplicationHelpers;
 using System;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.NotMapped;
 
 namespace WELNORIA.Views.CrashReports.Print
 {
     /// <summary>
     /// ViewModel formularza drukowania Listy Zgłoszenia.
     /// </summary>
-    class PrintCrashReportsListViewModel : UmupDbLib.Models.NotMapped.ObservableObject
+    class PrintCrashReportsListViewModel : WELNORIA.Models.NotMapped.ObservableObject
     {
         /// <summary>
         /// Maszyna dla której drukowane są zgłoszenia.

@@ -6,7 +6,7 @@ using WELNORIA.Views.Generics;
 using System.Dynamic;
 using System.Windows;
 using System.Windows.Data;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Views.ManHours.models
 {
@@ -14,7 +14,7 @@ namespace WELNORIA.Views.ManHours.models
     /// Edit model for one work action; the action-type list is reloaded from the database on every
     /// read of ATypes.
     /// </summary>
-    public class ActionViewModel : DialogItemViewModel<UmupDbLib.Models.Action>
+    public class ActionViewModel : DialogItemViewModel<WELNORIA.Models.Action>
     {
         #region Commands Fields
         System.Windows.Data.CollectionView _atypes;
@@ -24,7 +24,7 @@ namespace WELNORIA.Views.ManHours.models
         System.Windows.Input.ICommand _chooseATypeCommand;
         #endregion
 
-        public ActionViewModel(AppDbContext dbContext, UmupDbLib.Models.Action Action)
+        public ActionViewModel(AppDbContext dbContext, WELNORIA.Models.Action Action)
         {
             _dbContext = dbContext;
             Item = Action;

@@ -5,7 +5,7 @@ using System.Collections.ObjectModel;
 using System.Data;
 using System.Linq;
 using System.Windows;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models.NotMapped;
 
 namespace WELNORIA.Views.ManHours.models
 {

@@ -1,7 +1,7 @@
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.DAL.DbTransactionStrategy;
 using WELNORIA.ViewModels.Repairs;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Views.Review.ReservedParts
 {
@@ -9,9 +9,9 @@ namespace WELNORIA.Views.Review.ReservedParts
     /// Reserved parts list tied to a Review. It gives the base class the review and links reserved
     /// parts to it.
     /// </summary>
-    class ReviewReservedPartsListViewModel : AbstractActivityReservedPartsListViewModel<UmupDbLib.Models.Review>
+    class ReviewReservedPartsListViewModel : AbstractActivityReservedPartsListViewModel<WELNORIA.Models.Review>
     {
-        public ReviewReservedPartsListViewModel(UmupDbLib.Models.Review Item, IDbTransactionStrategy dbTransactionStrategy) : base(Item, dbTransactionStrategy)
+        public ReviewReservedPartsListViewModel(WELNORIA.Models.Review Item, IDbTransactionStrategy dbTransactionStrategy) : base(Item, dbTransactionStrategy)
         {
         }
 
@@ -27,11 +27,11 @@ namespace WELNORIA.Views.Review.ReservedParts
             return dbContext.Reviews.Find(ParentItem.Id).CrashReport ?? ParentItem.CrashReport;
         }
 
-        protected override void ConnectPartToActivity(UmupDbLib.Models.ReservedParts part, GenericActivity activity)
+        protected override void ConnectPartToActivity(WELNORIA.Models.ReservedParts part, GenericActivity activity)
         {
             // The as-cast gives null when the activity is not a Review, which leaves the part
             // without a review.
-            part.Review = activity as UmupDbLib.Models.Review;
+            part.Review = activity as WELNORIA.Models.Review;
         }
 
         protected override void ConnectPartToActivity(RepairUsedParts usedPart, GenericActivity activity)

@@ -5,7 +5,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Views.Users.LogoutAll
 {

@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Threading;
 using WELNORIA.ApplicationHelpers;
 using WELNORIA.DAL.DataProviders;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Views.Users.LogoutAll
 {

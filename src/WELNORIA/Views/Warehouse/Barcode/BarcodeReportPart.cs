@@ -2,7 +2,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Media.Imaging;
 using WELNORIA.Exceptions;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 using Zen.Barcode;
 
 namespace WELNORIA.Views.Warehouse.Barcode

@@ -5,19 +5,19 @@ using WELNORIA.ViewModels.Base;
 using WELNORIA.Views.Warehouse.DocumentInDetailsDialog;
 using System.Collections.Generic;
 using System.Windows;
-using UmupDbLib.Models;
+using WELNORIA.Models;
 
 namespace WELNORIA.Views.Warehouse.DocOutListDialog
 {
     class WarehouseDocumentOutListDialogModel : DialogListViewModel<WarehouseDocumentOut>
     {
-        UmupDbLib.Models.Warehouse _warehouse;
+        WELNORIA.Models.Warehouse _warehouse;
 
         /// <summary>
         /// warehouse may be null. Then the title is generic and the list holds outgoing documents
         /// from every warehouse.
         /// </summary>
-        public WarehouseDocumentOutListDialogModel(AppDbContext dbContext, UmupDbLib.Models.Warehouse warehouse) : base(dbContext)
+        public WarehouseDocumentOutListDialogModel(AppDbContext dbContext, WELNORIA.Models.Warehouse warehouse) : base(dbContext)
         {
             this._warehouse = warehouse;
         }

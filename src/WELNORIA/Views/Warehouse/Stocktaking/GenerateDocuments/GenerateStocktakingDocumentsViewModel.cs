@@ -3,8 +3,8 @@ using WELNORIA.Commands;
 using WELNORIA.DAL.DataProviders;
 using System.Windows;
 using System.Windows.Input;
-using UmupDbLib.Models;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.NotMapped;
 
 namespace WELNORIA.Views.Warehouse.Stocktaking.GenerateDocuments
 {

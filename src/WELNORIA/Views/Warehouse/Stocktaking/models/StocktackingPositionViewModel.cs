@@ -7,8 +7,8 @@ using WELNORIA.ViewModels.Base;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using UmupDbLib.Models;
-using UmupDbLib.Models.NotMapped;
+using WELNORIA.Models;
+using WELNORIA.Models.NotMapped;
 using UmupDbLib.Services.Warehouse;
 
 namespace WELNORIA.Views.Warehouse.Stocktaking.models
@@ -50,7 +50,7 @@ namespace WELNORIA.Views.Warehouse.Stocktaking.models
             this._choosePartCommand = new ChoosePartCommand(
                 this._dbContext,
                 new ChoosePartCommand.OnPartChoosen(this.OnPartChoosen),
-                (UmupDbLib.Models.Warehouse)null,
+                (WELNORIA.Models.Warehouse)null,
                 false
             );
             this._confirmAndOnceAgainCommand = new RelayCommand(this.ConfirmAndOnceAgain);

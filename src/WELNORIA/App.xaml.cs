@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace WELNORIA
+{
+    public partial class App : Application
+    {
+    }
+}
