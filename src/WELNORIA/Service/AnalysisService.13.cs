@@ -1,9 +1,7 @@
-using WELNORIA.Extension;
 using WELNORIA.StatisticModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UmupDbLib.Extensions;
 using WELNORIA.Models;
 
 namespace WELNORIA.Service

@@ -4,7 +4,6 @@ using System.Data.Entity.SqlServer;
 using System.Linq;
 using WELNORIA.StatisticModel;
 using WELNORIA.Models;
-using UmupDbLib.Resources;
 
 namespace WELNORIA.Service
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data.Entity.SqlServer;
 using WELNORIA.Models;
 using WELNORIA.StatisticModel;
-using UmupDbLib.Enums;
 
 namespace WELNORIA.Service
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WELNORIA.ModelsView;
 using WELNORIA.StatisticModel;
 using WELNORIA.Models;
-using WELNORIA.DataGridUt;
-using UmupDbLib.Enums;
 using Xceed.Wpf.DataGrid;
 
 namespace WELNORIA.Service

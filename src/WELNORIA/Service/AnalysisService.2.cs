@@ -4,12 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity.SqlServer;
 using System.Linq;
-using UmupDbLib.Constants.Enums;
 using WELNORIA.Models;
-using WELNORIA.Models.Bigs;
-using WELNORIA.Models.Notem;
-using WELNORIA.Models.ParameterModel;
-using WELNORIA.Models.ViewModel;
 
 namespace WELNORIA.Service
 {

@@ -5,10 +5,7 @@ using System.Data.Entity.SqlServer;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Documents;
-using UmupDbLib.Data;
-using UmupDbLib.Localization;
 using WELNORIA.Models;
-using WELNORIA.Models.Attachment;
 
 namespace WELNORIA.Service
 {

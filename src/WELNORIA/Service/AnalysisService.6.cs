@@ -1,13 +1,10 @@
 namespace WELNORIA.Service
 {
-    using DataAccess;
-    using Helper;
     using Models;
     using System;
     using System.Collections.Generic;
     using System.Data.Entity.SqlServer;
     using System.Linq;
-    using UmupDbLib.Helper;
     using WELNORIA.Models;
 
     public partial class AnalysisService : GenericService<Review>

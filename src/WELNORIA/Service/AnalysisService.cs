@@ -2,8 +2,6 @@ using WELNORIA.StatisticModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WELNORIADAL.Repository;
-using WELNORIA.Configuration;
 using System.Data.Entity.SqlServer;
 using WELNORIA.Models;
 

@@ -1,5 +1,4 @@
 using WELNORIA.ApplicationHelpers;
-using WELNORIA.Based;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
@@ -11,7 +10,6 @@ using System.Data.Entity.Infrastructure;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using UmupDbLib;
 using WELNORIA.Models;
 using WELNORIA.Models.Enum;
 

@@ -6,7 +6,6 @@ using WELNORIA.ApplicationHelpers;
 using WELNORIA.Commands;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Service;
-using WELNORIA.Service.UserService;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.Views.Machines.File;
 using log4net;

@@ -5,7 +5,6 @@ using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.Views.Employees;
 using WELNORIA.Views.Generics;
-using Excel = Microsoft.Office.Interop.Excel;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;

@@ -7,7 +7,6 @@ using WELNORIA.ApplicationHelpers;
 using WELNORIA.Commands;
 using WELNORIA.Models;
 using WELNORIA.Models.Enum;
-using WELNORIA.Service.UserService;
 
 namespace WELNORIA.ViewModels.Employees
 {

@@ -4,7 +4,6 @@ using WELNORIA.Models;
 using WELNORIA.Views;
 using System.Windows;
 using WELNORIA.Service;
-using WELNORIA.BusinessLogic.Validation;
 using Xceed.Wpf.Toolkit;
 
 namespace WELNORIA.ViewModels.Machines

@@ -31,7 +31,6 @@ using WELNORIA.ApplicationHelpers;
 using WELNORIA.ApplicationHelpers.Exceptions;
 using WELNORIA.ApplicationHelpers.UI;
 using WELNORIA.Printing;
-using WELNORIA.Events;
 using Mantin.Controls.Wpf.Notification;
 
 namespace WELNORIA.ViewModels.Machines

@@ -11,7 +11,6 @@ using Xceed.Wpf.DataGrid;
 using WELNORIA.Models;
 using System.Windows.Input;
 using WELNORIA.ApplicationHelpers;
-using UmupDbLib;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Commands;
 

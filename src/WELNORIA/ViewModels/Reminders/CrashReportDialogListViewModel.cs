@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using System.Windows;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.IO;
 using Forms = System.Windows.Forms;
 using Xceed.Wpf.DataGrid;

@@ -1,10 +1,6 @@
 using System.Windows;
 using WELNORIA.Models;
-using WELNORIA.Models.Messaging;
-using WELNORIA.Services;
-using WELNORIA.Services.Service_interface;
 using WELNORIA.ViewModels.Base;
-using WELNORIA.ViewModels.EntityChilds;
 using Microsoft.Win32;
 using WELNORIA.Models;
 

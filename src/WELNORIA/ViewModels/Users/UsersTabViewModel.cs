@@ -1,8 +1,6 @@
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Service;
-using WELNORIA.Service.UserChangesDetector;
 using WELNORIA.ViewModels.Base;
-using WELNORIA.ViewModels.Users.Group;
 using System.Windows;
 using WELNORIA.Models;
 using WELNORIA.Models.Enum;

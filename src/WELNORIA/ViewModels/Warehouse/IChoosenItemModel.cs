@@ -1,4 +1,3 @@
-using UmupDbLib;
 using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Warehouse

@@ -1,5 +1,4 @@
 using WELNORIA.ViewModels.Base;
-using WELNORIA.ViewModels.DocumentRead;
 using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Warehouse

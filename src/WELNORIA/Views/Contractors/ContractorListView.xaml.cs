@@ -6,7 +6,6 @@ using WELNORIA.Models;
 using WELNORIA.ApplicationHelpers;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Media.Animation;
-using WELNORIA.Views.Processes;
 
 using WELNORIA.Views.Machines;
 

@@ -11,7 +11,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using WELNORIA.Models;
-using WELNORIA.Models.Barcode;
 using WELNORIA.Models.Enum;
 
 namespace WELNORIA.Views.CrashReports

@@ -1,4 +1,3 @@
-using WELNORIA.ViewModels.CrashReportViewModels;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,14 +1,9 @@
 using System.Windows.Controls;
 using System.Windows;
 using WELNORIA.Service;
-using WELNORIA.Views.Production;
-using WELNORIA.ViewModels.ManHours;
-using WELNORIA.ViewModels.Production;
-using WELNORIA.Wrappers;
 using WELNORIA.Commands;
 using WELNORIA.Models;
 using System.Data.Entity;
-using WELNORIA.Models.Users;
 
 
 

@@ -2,12 +2,10 @@ using WELNORIA.ApplicationHelpers;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.ViewModels.Users;
 using System.Windows;
-using WELNORIA.Exceptions;
 using WELNORIA.Models;
 using System.Data.Entity.Infrastructure;
 using Xceed.Wpf.DataGrid;
 using System.Transactions;
-using UmupDbLib.Enums;
 
 namespace WELNORIA.Views.Users
 {

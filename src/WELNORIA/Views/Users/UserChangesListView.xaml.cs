@@ -1,15 +1,12 @@
 using WELNORIA.ApplicationHelpers;
 using WELNORIA.DAL.DataProviders;
-using WELNORIA.ViewModels.Workflow;
 using System.Windows;
 using System.Windows.Controls;
-using WELNORIA.Exceptions;
 using System.Data.Entity.Infrastructure;
 using WELNORIA.Models;
 using WELNORIA.ApplicationHelpers.UserInterfaceTables;
 using WELNORIA.DAL.DbTransactionStrategy;
 using WELNORIA.ViewModels.Base;
-using WELNORIA.Authorization;
 
 namespace WELNORIA.Views.Users
 {

@@ -1,6 +1,4 @@
 using WELNORIA.ApplicationHelpers.UserInterfaceTables;
-using WELNORIA.Logic;
-using WELNORIA.Logic.ToasterNotifications;
 using WELNORIA.Models;
 using System.Windows;
 using System.Windows.Controls;

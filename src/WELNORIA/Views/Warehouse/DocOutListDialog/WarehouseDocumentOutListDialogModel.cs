@@ -2,7 +2,6 @@ using WELNORIA.Commands;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
-using WELNORIA.Views.Warehouse.DocumentInDetailsDialog;
 using System.Collections.Generic;
 using System.Windows;
 using WELNORIA.Models;
