@@ -4,7 +4,6 @@ namespace Edm_EntityMappingGeneratedViews
     using System.Data.Entity.Core.Metadata.Edm;
     using System.Data.Entity.Infrastructure.MappingViews;
 
-    [System.CodeDom.Compiler.GeneratedCode("Entity Framework Power Tools", "0.9.0.0")]
     internal sealed partial class ViewsForBaseEntitySets2a70739c88094a56a05d43bb4bd774f72537d2155c60cfe17b6ae0d66073181e : DbMappingViewCache
     {
         public override string MappingHashValue

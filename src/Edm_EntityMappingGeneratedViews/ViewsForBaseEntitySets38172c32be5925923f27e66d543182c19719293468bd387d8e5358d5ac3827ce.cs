@@ -7,7 +7,6 @@ namespace Edm_EntityMappingGeneratedViews
     using System.Data.Entity.Infrastructure;
     using System.Data.Entity.Infrastructure.MappingViews;
     
-    [GeneratedCodeAttribute("Entity Framework Power Tools", "0.9.0.0")]
     internal sealed partial class ViewsForBaseEntitySets38172c32be5925923f27e66d543182c19719293468bd387d8e5358d5ac3827ce : DbMappingViewCache
     {
         public override string MappingHashValue

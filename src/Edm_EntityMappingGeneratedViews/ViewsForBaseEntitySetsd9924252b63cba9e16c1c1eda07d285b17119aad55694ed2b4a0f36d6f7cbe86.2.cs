@@ -33,419 +33,419 @@ namespace Edm_EntityMappingGeneratedViews
             // before a match, not which view is returned.
             if (extentName == "CodeFirstDatabase.Action")
             {
-                return this.GetView0();
+                return GetView0();
             }
             if (extentName == "CodeFirstDatabase.ActionType")
             {
-                return this.GetView1();
+                return GetView1();
             }
             if (extentName == "CodeFirstDatabase.Machine")
             {
-                return this.GetView2();
+                return GetView2();
             }
             if (extentName == "CodeFirstDatabase.Contractor")
             {
-                return this.GetView3();
+                return GetView3();
             }
             if (extentName == "CodeFirstDatabase.PaymentType")
             {
-                return this.GetView4();
+                return GetView4();
             }
             if (extentName == "CodeFirstDatabase.CrashReport")
             {
-                return this.GetView5();
+                return GetView5();
             }
             if (extentName == "CodeFirstDatabase.Employee")
             {
-                return this.GetView6();
+                return GetView6();
             }
             if (extentName == "CodeFirstDatabase.EmployeeDistinct")
             {
-                return this.GetView7();
+                return GetView7();
             }
             if (extentName == "CodeFirstDatabase.EmployeeInspection")
             {
-                return this.GetView8();
+                return GetView8();
             }
             if (extentName == "CodeFirstDatabase.EmployeeMachine")
             {
-                return this.GetView9();
+                return GetView9();
             }
             if (extentName == "CodeFirstDatabase.EmployeeType")
             {
-                return this.GetView10();
+                return GetView10();
             }
             if (extentName == "CodeFirstDatabase.EmploymentType")
             {
-                return this.GetView11();
+                return GetView11();
             }
             if (extentName == "CodeFirstDatabase.EmployeeOrganizationalUnit")
             {
-                return this.GetView12();
+                return GetView12();
             }
             if (extentName == "CodeFirstDatabase.EmployeePosition")
             {
-                return this.GetView13();
+                return GetView13();
             }
             if (extentName == "CodeFirstDatabase.Reminder")
             {
-                return this.GetView14();
+                return GetView14();
             }
             if (extentName == "CodeFirstDatabase.ReminderStatus")
             {
-                return this.GetView15();
+                return GetView15();
             }
             if (extentName == "CodeFirstDatabase.ReminderType")
             {
-                return this.GetView16();
+                return GetView16();
             }
             if (extentName == "CodeFirstDatabase.User")
             {
-                return this.GetView17();
+                return GetView17();
             }
             if (extentName == "CodeFirstDatabase.Currency")
             {
-                return this.GetView18();
+                return GetView18();
             }
             if (extentName == "CodeFirstDatabase.File")
             {
-                return this.GetView19();
+                return GetView19();
             }
             if (extentName == "CodeFirstDatabase.ApplicationSettings")
             {
-                return this.GetView20();
+                return GetView20();
             }
             if (extentName == "CodeFirstDatabase.FreeDay")
             {
-                return this.GetView21();
+                return GetView21();
             }
             if (extentName == "CodeFirstDatabase.MachineToDocument")
             {
-                return this.GetView22();
+                return GetView22();
             }
             if (extentName == "CodeFirstDatabase.MachineToMaintenanceDoc")
             {
-                return this.GetView23();
+                return GetView23();
             }
             if (extentName == "CodeFirstDatabase.Measurement")
             {
-                return this.GetView24();
+                return GetView24();
             }
             if (extentName == "CodeFirstDatabase.Event")
             {
-                return this.GetView25();
+                return GetView25();
             }
             if (extentName == "CodeFirstDatabase.EventType")
             {
-                return this.GetView26();
+                return GetView26();
             }
             if (extentName == "CodeFirstDatabase.EventUsedPart")
             {
-                return this.GetView27();
+                return GetView27();
             }
             if (extentName == "CodeFirstDatabase.WarehousePart")
             {
-                return this.GetView28();
+                return GetView28();
             }
             if (extentName == "CodeFirstDatabase.WarehousePartLocation")
             {
-                return this.GetView29();
+                return GetView29();
             }
             if (extentName == "CodeFirstDatabase.Warehouse")
             {
-                return this.GetView30();
+                return GetView30();
             }
             if (extentName == "CodeFirstDatabase.Repair")
             {
-                return this.GetView31();
+                return GetView31();
             }
             if (extentName == "CodeFirstDatabase.Location")
             {
-                return this.GetView32();
+                return GetView32();
             }
             if (extentName == "CodeFirstDatabase.RepairUsedParts")
             {
-                return this.GetView33();
+                return GetView33();
             }
             if (extentName == "CodeFirstDatabase.WarehouseDocumentOut")
             {
-                return this.GetView34();
+                return GetView34();
             }
             if (extentName == "CodeFirstDatabase.WarehouseCostCentre")
             {
-                return this.GetView35();
+                return GetView35();
             }
             if (extentName == "CodeFirstDatabase.WarehouseDocumentOutPosition")
             {
-                return this.GetView36();
+                return GetView36();
             }
             if (extentName == "CodeFirstDatabase.WarehouseChangeStockReason")
             {
-                return this.GetView37();
+                return GetView37();
             }
             if (extentName == "CodeFirstDatabase.WarehouseDocumentInPosition")
             {
-                return this.GetView38();
+                return GetView38();
             }
             if (extentName == "CodeFirstDatabase.WarehouseDocumentIn")
             {
-                return this.GetView39();
+                return GetView39();
             }
             if (extentName == "CodeFirstDatabase.WarehouseTypeOfInDoc")
             {
-                return this.GetView40();
+                return GetView40();
             }
             if (extentName == "CodeFirstDatabase.VatRate")
             {
-                return this.GetView41();
+                return GetView41();
             }
             if (extentName == "CodeFirstDatabase.WarehouseTypeOfOutDoc")
             {
-                return this.GetView42();
+                return GetView42();
             }
             if (extentName == "CodeFirstDatabase.Review")
             {
-                return this.GetView43();
+                return GetView43();
             }
             if (extentName == "CodeFirstDatabase.Maintenance")
             {
-                return this.GetView44();
+                return GetView44();
             }
             if (extentName == "CodeFirstDatabase.MaintenanceQuestion")
             {
-                return this.GetView45();
+                return GetView45();
             }
             if (extentName == "CodeFirstDatabase.ReservedParts")
             {
-                return this.GetView46();
+                return GetView46();
             }
             if (extentName == "CodeFirstDatabase.ReviewSortOfReview")
             {
-                return this.GetView47();
+                return GetView47();
             }
             if (extentName == "CodeFirstDatabase.ReviewTypeOfReview")
             {
-                return this.GetView48();
+                return GetView48();
             }
             if (extentName == "CodeFirstDatabase.TimeUnit")
             {
-                return this.GetView49();
+                return GetView49();
             }
             if (extentName == "CodeFirstDatabase.ReviewWarranty")
             {
-                return this.GetView50();
+                return GetView50();
             }
             if (extentName == "CodeFirstDatabase.ActivityWorker")
             {
-                return this.GetView51();
+                return GetView51();
             }
             if (extentName == "CodeFirstDatabase.RepairTypeOfDamage")
             {
-                return this.GetView52();
+                return GetView52();
             }
             if (extentName == "CodeFirstDatabase.RepairTypeOfRepair")
             {
-                return this.GetView53();
+                return GetView53();
             }
             if (extentName == "CodeFirstDatabase.WarehouseTypeOfPart")
             {
-                return this.GetView54();
+                return GetView54();
             }
             if (extentName == "CodeFirstDatabase.WarehouseUnit")
             {
-                return this.GetView55();
+                return GetView55();
             }
             if (extentName == "CodeFirstDatabase.MeasurementPoint")
             {
-                return this.GetView56();
+                return GetView56();
             }
             if (extentName == "CodeFirstDatabase.ReportType")
             {
-                return this.GetView57();
+                return GetView57();
             }
             if (extentName == "CodeFirstDatabase.MachineLocation")
             {
-                return this.GetView58();
+                return GetView58();
             }
             if (extentName == "CodeFirstDatabase.MachineCertificate")
             {
-                return this.GetView59();
+                return GetView59();
             }
             if (extentName == "CodeFirstDatabase.MachinesGroup")
             {
-                return this.GetView60();
+                return GetView60();
             }
             if (extentName == "CodeFirstDatabase.MachineSort")
             {
-                return this.GetView61();
+                return GetView61();
             }
             if (extentName == "CodeFirstDatabase.MachineTask")
             {
-                return this.GetView62();
+                return GetView62();
             }
             if (extentName == "CodeFirstDatabase.MachinesType")
             {
-                return this.GetView63();
+                return GetView63();
             }
             if (extentName == "CodeFirstDatabase.ControlListAnswer")
             {
-                return this.GetView64();
+                return GetView64();
             }
             if (extentName == "CodeFirstDatabase.Assortment")
             {
-                return this.GetView65();
+                return GetView65();
             }
             if (extentName == "CodeFirstDatabase.CompanyInfo")
             {
-                return this.GetView66();
+                return GetView66();
             }
             if (extentName == "CodeFirstDatabase.ControlList")
             {
-                return this.GetView67();
+                return GetView67();
             }
             if (extentName == "CodeFirstDatabase.ControlListQuestion")
             {
-                return this.GetView68();
+                return GetView68();
             }
             if (extentName == "CodeFirstDatabase.EmployeeAuthorization")
             {
-                return this.GetView69();
+                return GetView69();
             }
             if (extentName == "CodeFirstDatabase.EmployeeAssortment")
             {
-                return this.GetView70();
+                return GetView70();
             }
             if (extentName == "CodeFirstDatabase.EmployeeTrainingEmployees")
             {
-                return this.GetView71();
+                return GetView71();
             }
             if (extentName == "CodeFirstDatabase.EmployeeTraining")
             {
-                return this.GetView72();
+                return GetView72();
             }
             if (extentName == "CodeFirstDatabase.MachineControlListAnswer")
             {
-                return this.GetView73();
+                return GetView73();
             }
             if (extentName == "CodeFirstDatabase.MachineControlList")
             {
-                return this.GetView74();
+                return GetView74();
             }
             if (extentName == "CodeFirstDatabase.MachineMaintenanceAnswer")
             {
-                return this.GetView75();
+                return GetView75();
             }
             if (extentName == "CodeFirstDatabase.MachineMaintenance")
             {
-                return this.GetView76();
+                return GetView76();
             }
             if (extentName == "CodeFirstDatabase.MachineMaintenancesAssigned")
             {
-                return this.GetView77();
+                return GetView77();
             }
             if (extentName == "CodeFirstDatabase.MachineOrderPosition")
             {
-                return this.GetView78();
+                return GetView78();
             }
             if (extentName == "CodeFirstDatabase.MachineOrders")
             {
-                return this.GetView79();
+                return GetView79();
             }
             if (extentName == "CodeFirstDatabase.WarehouseOrderAcceptance")
             {
-                return this.GetView80();
+                return GetView80();
             }
             if (extentName == "CodeFirstDatabase.WarehouseOrderRealization")
             {
-                return this.GetView81();
+                return GetView81();
             }
             if (extentName == "CodeFirstDatabase.WarehouseOrderStatus")
             {
-                return this.GetView82();
+                return GetView82();
             }
             if (extentName == "CodeFirstDatabase.WarehouseTypeOfOrder")
             {
-                return this.GetView83();
+                return GetView83();
             }
             if (extentName == "CodeFirstDatabase.WarehouseCompletedType")
             {
-                return this.GetView84();
+                return GetView84();
             }
             if (extentName == "CodeFirstDatabase.WarehouseDeliveryCostType")
             {
-                return this.GetView85();
+                return GetView85();
             }
             if (extentName == "CodeFirstDatabase.WarehouseDeliveryType")
             {
-                return this.GetView86();
+                return GetView86();
             }
             if (extentName == "CodeFirstDatabase.MachineToEquipment")
             {
-                return this.GetView87();
+                return GetView87();
             }
             if (extentName == "CodeFirstDatabase.MachineToMachine")
             {
-                return this.GetView88();
+                return GetView88();
             }
             if (extentName == "CodeFirstDatabase.MachineToTool")
             {
-                return this.GetView89();
+                return GetView89();
             }
             if (extentName == "CodeFirstDatabase.ManHour")
             {
-                return this.GetView90();
+                return GetView90();
             }
             if (extentName == "CodeFirstDatabase.UserChanges")
             {
-                return this.GetView91();
+                return GetView91();
             }
             if (extentName == "CodeFirstDatabase.WarehouseEmployee")
             {
-                return this.GetView92();
+                return GetView92();
             }
             if (extentName == "CodeFirstDatabase.WarehouseOrderPosition")
             {
-                return this.GetView93();
+                return GetView93();
             }
             if (extentName == "CodeFirstDatabase.WarehouseOrder")
             {
-                return this.GetView94();
+                return GetView94();
             }
             if (extentName == "CodeFirstDatabase.WarehouseStocktackingPosition")
             {
-                return this.GetView95();
+                return GetView95();
             }
             if (extentName == "CodeFirstDatabase.WarehouseStocktaking")
             {
-                return this.GetView96();
+                return GetView96();
             }
             if (extentName == "CodeFirstDatabase.MachineContractor")
             {
-                return this.GetView97();
+                return GetView97();
             }
             if (extentName == "CodeFirstDatabase.ReminderEmployee")
             {
-                return this.GetView98();
+                return GetView98();
             }
             if (extentName == "CodeFirstDatabase.ReminderMachine")
             {
-                return this.GetView99();
+                return GetView99();
             }
             if (extentName == "CodeFirstDatabase.WarehousePartMachine")
             {
-                return this.GetView100();
+                return GetView100();
             }
             if (extentName == "CodeFirstDatabase.WarehousePartWarehouse")
             {
-                return this.GetView101();
+                return GetView101();
             }
             if (extentName == "CodeFirstDatabase.CrashReportWarehousePart")
             {
-                return this.GetView102();
+                return GetView102();
             }
             if (extentName == "CodeFirstDatabase.CrashReportWarehousePart1")
             {
-                return this.GetView103();
+                return GetView103();
             }
             // Keys starting with "AppDbContext." name the sets of the conceptual model. That
             // covers the entity sets, such as "Actions", and the association sets, whose names
@@ -454,463 +454,463 @@ namespace Edm_EntityMappingGeneratedViews
             // that differs from the store-side table name.
             if (extentName == "AppDbContext.Actions")
             {
-                return this.GetView104();
+                return GetView104();
             }
             // An association set has its own key and its own view, separate from the entity sets
             // at either end. Adding or removing a relationship in the model therefore adds or
             // removes one of these entries.
             if (extentName == "AppDbContext.Action_ActionType")
             {
-                return this.GetView105();
+                return GetView105();
             }
             if (extentName == "AppDbContext.Action_Machine")
             {
-                return this.GetView106();
+                return GetView106();
             }
             if (extentName == "AppDbContext.ActionTypes")
             {
-                return this.GetView107();
+                return GetView107();
             }
             if (extentName == "AppDbContext.Machines")
             {
-                return this.GetView108();
+                return GetView108();
             }
             if (extentName == "AppDbContext.Machine_Image")
             {
-                return this.GetView109();
+                return GetView109();
             }
             if (extentName == "AppDbContext.MachinesGroup_Machines")
             {
-                return this.GetView110();
+                return GetView110();
             }
             if (extentName == "AppDbContext.MachineSort_Machines")
             {
-                return this.GetView111();
+                return GetView111();
             }
             if (extentName == "AppDbContext.MachineTask_Machines")
             {
-                return this.GetView112();
+                return GetView112();
             }
             if (extentName == "AppDbContext.MachinesType_Machines")
             {
-                return this.GetView113();
+                return GetView113();
             }
             if (extentName == "AppDbContext.Machine_Manufacturer")
             {
-                return this.GetView114();
+                return GetView114();
             }
             if (extentName == "AppDbContext.Contractors")
             {
-                return this.GetView115();
+                return GetView115();
             }
             if (extentName == "AppDbContext.Contractor_PaymentType")
             {
-                return this.GetView116();
+                return GetView116();
             }
             if (extentName == "AppDbContext.PaymentTypes")
             {
-                return this.GetView117();
+                return GetView117();
             }
             if (extentName == "AppDbContext.CrashReports")
             {
-                return this.GetView118();
+                return GetView118();
             }
             if (extentName == "AppDbContext.CrashReport_ApproverOfWork")
             {
-                return this.GetView119();
+                return GetView119();
             }
             if (extentName == "AppDbContext.CrashReport_Claimant")
             {
-                return this.GetView120();
+                return GetView120();
             }
             if (extentName == "AppDbContext.CrashReport_Contractor")
             {
-                return this.GetView121();
+                return GetView121();
             }
             if (extentName == "AppDbContext.CrashReport_Currency")
             {
-                return this.GetView122();
+                return GetView122();
             }
             if (extentName == "AppDbContext.CrashReport_EmployeeI")
             {
-                return this.GetView123();
+                return GetView123();
             }
             if (extentName == "AppDbContext.CrashReport_EmployeeII")
             {
-                return this.GetView124();
+                return GetView124();
             }
             if (extentName == "AppDbContext.CrashReport_EmployeeIII")
             {
-                return this.GetView125();
+                return GetView125();
             }
             if (extentName == "AppDbContext.CrashReport_Location")
             {
-                return this.GetView126();
+                return GetView126();
             }
             if (extentName == "AppDbContext.CrashReport_Machine")
             {
-                return this.GetView127();
+                return GetView127();
             }
             if (extentName == "AppDbContext.CrashReport_ReceiverOfReport")
             {
-                return this.GetView128();
+                return GetView128();
             }
             if (extentName == "AppDbContext.CrashReport_ReceiverOfWork")
             {
-                return this.GetView129();
+                return GetView129();
             }
             if (extentName == "AppDbContext.CrashReport_ReportType")
             {
-                return this.GetView130();
+                return GetView130();
             }
             if (extentName == "AppDbContext.CrashReport_TypeOfDamage")
             {
-                return this.GetView131();
+                return GetView131();
             }
             if (extentName == "AppDbContext.Employees")
             {
-                return this.GetView132();
+                return GetView132();
             }
             if (extentName == "AppDbContext.Employee_Distinct")
             {
-                return this.GetView133();
+                return GetView133();
             }
             if (extentName == "AppDbContext.Employee_EmployeeType")
             {
-                return this.GetView134();
+                return GetView134();
             }
             if (extentName == "AppDbContext.Employee_EmploymentType")
             {
-                return this.GetView135();
+                return GetView135();
             }
             if (extentName == "AppDbContext.Employee_OrganizationUnit")
             {
-                return this.GetView136();
+                return GetView136();
             }
             if (extentName == "AppDbContext.Employee_Position")
             {
-                return this.GetView137();
+                return GetView137();
             }
             if (extentName == "AppDbContext.Employee_User")
             {
-                return this.GetView138();
+                return GetView138();
             }
             if (extentName == "AppDbContext.EmployeeDistinct")
             {
-                return this.GetView139();
+                return GetView139();
             }
             if (extentName == "AppDbContext.EmployeeInspections")
             {
-                return this.GetView140();
+                return GetView140();
             }
             if (extentName == "AppDbContext.EmployeeInspection_Employee")
             {
-                return this.GetView141();
+                return GetView141();
             }
             if (extentName == "AppDbContext.EmployeesMachines")
             {
-                return this.GetView142();
+                return GetView142();
             }
             if (extentName == "AppDbContext.EmployeeMachine_Employee")
             {
-                return this.GetView143();
+                return GetView143();
             }
             if (extentName == "AppDbContext.EmployeeMachine_Machine")
             {
-                return this.GetView144();
+                return GetView144();
             }
             if (extentName == "AppDbContext.EmployeeTypes")
             {
-                return this.GetView145();
+                return GetView145();
             }
             if (extentName == "AppDbContext.EmploymentTypes")
             {
-                return this.GetView146();
+                return GetView146();
             }
             if (extentName == "AppDbContext.EmployeeOrganizationalUnits")
             {
-                return this.GetView147();
+                return GetView147();
             }
             if (extentName == "AppDbContext.EmployeePositions")
             {
-                return this.GetView148();
+                return GetView148();
             }
             // The conceptual set is named "Remindes" while the store table key is "Reminder". Only
             // the exact string below matches, so the two names must not be aligned by hand on one
             // side alone.
             if (extentName == "AppDbContext.Remindes")
             {
-                return this.GetView149();
+                return GetView149();
             }
             if (extentName == "AppDbContext.Reminder_ConfirmingEmployee")
             {
-                return this.GetView150();
+                return GetView150();
             }
             if (extentName == "AppDbContext.Reminder_IssuingEmployee")
             {
-                return this.GetView151();
+                return GetView151();
             }
             if (extentName == "AppDbContext.Reminder_Machine")
             {
-                return this.GetView152();
+                return GetView152();
             }
             if (extentName == "AppDbContext.Reminder_RecivingEmployee")
             {
-                return this.GetView153();
+                return GetView153();
             }
             if (extentName == "AppDbContext.Reminder_RelatedEmployee")
             {
-                return this.GetView154();
+                return GetView154();
             }
             if (extentName == "AppDbContext.Reminder_ReminderStatus")
             {
-                return this.GetView155();
+                return GetView155();
             }
             if (extentName == "AppDbContext.Reminder_ReminderType")
             {
-                return this.GetView156();
+                return GetView156();
             }
             if (extentName == "AppDbContext.ReminderStatus")
             {
-                return this.GetView157();
+                return GetView157();
             }
             if (extentName == "AppDbContext.ReminderTypes")
             {
-                return this.GetView158();
+                return GetView158();
             }
             if (extentName == "AppDbContext.Users")
             {
-                return this.GetView159();
+                return GetView159();
             }
             if (extentName == "AppDbContext.Currencies")
             {
-                return this.GetView160();
+                return GetView160();
             }
             if (extentName == "AppDbContext.Files")
             {
-                return this.GetView161();
+                return GetView161();
             }
             if (extentName == "AppDbContext.Measurement_Attachments")
             {
-                return this.GetView162();
+                return GetView162();
             }
             if (extentName == "AppDbContext.Repair_Files")
             {
-                return this.GetView163();
+                return GetView163();
             }
             if (extentName == "AppDbContext.Review_Files")
             {
-                return this.GetView164();
+                return GetView164();
             }
             if (extentName == "AppDbContext.File_User")
             {
-                return this.GetView165();
+                return GetView165();
             }
             if (extentName == "AppDbContext.CrashReport_Images")
             {
-                return this.GetView166();
+                return GetView166();
             }
             if (extentName == "AppDbContext.MachineControlList_Files")
             {
-                return this.GetView167();
+                return GetView167();
             }
             if (extentName == "AppDbContext.MachineMaintenance_Files")
             {
-                return this.GetView168();
+                return GetView168();
             }
             if (extentName == "AppDbContext.ApplicationSettings")
             {
-                return this.GetView169();
+                return GetView169();
             }
             if (extentName == "AppDbContext.ApplicationSettings_Image")
             {
-                return this.GetView170();
+                return GetView170();
             }
             if (extentName == "AppDbContext.FreeDays")
             {
-                return this.GetView171();
+                return GetView171();
             }
             if (extentName == "AppDbContext.FreeDay_Setting")
             {
-                return this.GetView172();
+                return GetView172();
             }
             if (extentName == "AppDbContext.MachineToDocuments")
             {
-                return this.GetView173();
+                return GetView173();
             }
             if (extentName == "AppDbContext.MachineToDocument_Document")
             {
-                return this.GetView174();
+                return GetView174();
             }
             if (extentName == "AppDbContext.MachineToDocument_Machine")
             {
-                return this.GetView175();
+                return GetView175();
             }
             if (extentName == "AppDbContext.MachineToMaintenanceDoc")
             {
-                return this.GetView176();
+                return GetView176();
             }
             if (extentName == "AppDbContext.MachineToMaintenanceDoc_Document")
             {
-                return this.GetView177();
+                return GetView177();
             }
             if (extentName == "AppDbContext.MachineToMaintenanceDoc_Machine")
             {
-                return this.GetView178();
+                return GetView178();
             }
             if (extentName == "AppDbContext.Measurements")
             {
-                return this.GetView179();
+                return GetView179();
             }
             if (extentName == "AppDbContext.Measurement_Event")
             {
-                return this.GetView180();
+                return GetView180();
             }
             if (extentName == "AppDbContext.Measurement_Machine")
             {
-                return this.GetView181();
+                return GetView181();
             }
             if (extentName == "AppDbContext.Measurement_MeasurementPoint")
             {
-                return this.GetView182();
+                return GetView182();
             }
             if (extentName == "AppDbContext.Measurement_WarehouseUnit")
             {
-                return this.GetView183();
+                return GetView183();
             }
             if (extentName == "AppDbContext.Events")
             {
-                return this.GetView184();
+                return GetView184();
             }
             if (extentName == "AppDbContext.Event_Claimant")
             {
-                return this.GetView185();
+                return GetView185();
             }
             if (extentName == "AppDbContext.Event_ConfirmingEmployee")
             {
-                return this.GetView186();
+                return GetView186();
             }
             if (extentName == "AppDbContext.Event_Contractor")
             {
-                return this.GetView187();
+                return GetView187();
             }
             if (extentName == "AppDbContext.Event_EventType")
             {
-                return this.GetView188();
+                return GetView188();
             }
             if (extentName == "AppDbContext.Event_Machine")
             {
-                return this.GetView189();
+                return GetView189();
             }
             if (extentName == "AppDbContext.Event_RecivingEmployee")
             {
-                return this.GetView190();
+                return GetView190();
             }
             if (extentName == "AppDbContext.EventTypes")
             {
-                return this.GetView191();
+                return GetView191();
             }
             if (extentName == "AppDbContext.EventUsedParts")
             {
-                return this.GetView192();
+                return GetView192();
             }
             if (extentName == "AppDbContext.EventUsedPart_Event")
             {
-                return this.GetView193();
+                return GetView193();
             }
             if (extentName == "AppDbContext.EventUsedPart_Part")
             {
-                return this.GetView194();
+                return GetView194();
             }
             if (extentName == "AppDbContext.WarehouseParts")
             {
-                return this.GetView195();
+                return GetView195();
             }
             if (extentName == "AppDbContext.WarehousePart_Image")
             {
-                return this.GetView196();
+                return GetView196();
             }
             if (extentName == "AppDbContext.WarehousePart_Producer")
             {
-                return this.GetView197();
+                return GetView197();
             }
             if (extentName == "AppDbContext.WarehousePart_Supplier")
             {
-                return this.GetView198();
+                return GetView198();
             }
             if (extentName == "AppDbContext.WarehousePart_TypeOfPart")
             {
-                return this.GetView199();
+                return GetView199();
             }
             if (extentName == "AppDbContext.WarehousePart_Unit")
             {
-                return this.GetView200();
+                return GetView200();
             }
             if (extentName == "AppDbContext.WarehousePartLocations")
             {
-                return this.GetView201();
+                return GetView201();
             }
             if (extentName == "AppDbContext.WarehousePartLocation_Part")
             {
-                return this.GetView202();
+                return GetView202();
             }
             if (extentName == "AppDbContext.WarehousePartLocation_Warehouse")
             {
-                return this.GetView203();
+                return GetView203();
             }
             if (extentName == "AppDbContext.Warehouse")
             {
-                return this.GetView204();
+                return GetView204();
             }
             // The set name is compared literally as "Rapairs"; a set named any other way falls
             // through to the null return at the end.
             if (extentName == "AppDbContext.Rapairs")
             {
-                return this.GetView205();
+                return GetView205();
             }
             if (extentName == "AppDbContext.Repair_ApproverOfWork")
             {
-                return this.GetView206();
+                return GetView206();
             }
             if (extentName == "AppDbContext.Repair_Claimant")
             {
-                return this.GetView207();
+                return GetView207();
             }
             if (extentName == "AppDbContext.Repair_Contractor")
             {
-                return this.GetView208();
+                return GetView208();
             }
             if (extentName == "AppDbContext.Repair_CrashReport")
             {
-                return this.GetView209();
+                return GetView209();
             }
             if (extentName == "AppDbContext.Repair_Currency")
             {
-                return this.GetView210();
+                return GetView210();
             }
             if (extentName == "AppDbContext.Repair_Location")
             {
-                return this.GetView211();
+                return GetView211();
             }
             if (extentName == "AppDbContext.Repair_Machine")
             {
-                return this.GetView212();
+                return GetView212();
             }
             if (extentName == "AppDbContext.Repair_ReceiverOfWork")
             {
-                return this.GetView213();
+                return GetView213();
             }
             if (extentName == "AppDbContext.Repair_TypeOfDamage")
             {
-                return this.GetView214();
+                return GetView214();
             }
             if (extentName == "AppDbContext.Repair_TypeOfRepair")
             {
-                return this.GetView215();
+                return GetView215();
             }
             if (extentName == "AppDbContext.WarehousePart_Repairs")
             {
-                return this.GetView216();
+                return GetView216();
             }
             // "Locations1" and "Locations" further down are two different conceptual sets with
             // separate views, GetView217 and GetView298. Dropping the numeric suffix here would
@@ -918,882 +918,882 @@ namespace Edm_EntityMappingGeneratedViews
             // both keys are kept as they stand.
             if (extentName == "AppDbContext.Locations1")
             {
-                return this.GetView217();
+                return GetView217();
             }
             if (extentName == "AppDbContext.RepairUsedParts")
             {
-                return this.GetView218();
+                return GetView218();
             }
             if (extentName == "AppDbContext.RepairUsedParts_DocumentOut")
             {
-                return this.GetView219();
+                return GetView219();
             }
             if (extentName == "AppDbContext.RepairUsedParts_Employee")
             {
-                return this.GetView220();
+                return GetView220();
             }
             if (extentName == "AppDbContext.RepairUsedParts_Part")
             {
-                return this.GetView221();
+                return GetView221();
             }
             if (extentName == "AppDbContext.RepairUsedParts_Repair")
             {
-                return this.GetView222();
+                return GetView222();
             }
             if (extentName == "AppDbContext.Review_Parts")
             {
-                return this.GetView223();
+                return GetView223();
             }
             if (extentName == "AppDbContext.RepairUsedParts_Warehouse")
             {
-                return this.GetView224();
+                return GetView224();
             }
             if (extentName == "AppDbContext.CrashReport_Parts")
             {
-                return this.GetView225();
+                return GetView225();
             }
             if (extentName == "AppDbContext.WarehouseDocumentsOut")
             {
-                return this.GetView226();
+                return GetView226();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOut_CentreOfCosts")
             {
-                return this.GetView227();
+                return GetView227();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOut_DestinationWarehouse")
             {
-                return this.GetView228();
+                return GetView228();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOut_IssuingDocumentPerson")
             {
-                return this.GetView229();
+                return GetView229();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOut_ReceivingPartPerson")
             {
-                return this.GetView230();
+                return GetView230();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOut_SourceWarehouse")
             {
-                return this.GetView231();
+                return GetView231();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOut_WarehouseTypeOfOutDoc")
             {
-                return this.GetView232();
+                return GetView232();
             }
             if (extentName == "AppDbContext.WarehouseCostCentres")
             {
-                return this.GetView233();
+                return GetView233();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOutPositions")
             {
-                return this.GetView234();
+                return GetView234();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOutPosition_ChangeStockReason")
             {
-                return this.GetView235();
+                return GetView235();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOutPosition_Employee")
             {
-                return this.GetView236();
+                return GetView236();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOutPosition_Machine")
             {
-                return this.GetView237();
+                return GetView237();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOutPosition_Part")
             {
-                return this.GetView238();
+                return GetView238();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOutPosition_Rapair")
             {
-                return this.GetView239();
+                return GetView239();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOutPosition_RepairReviewUsedPart")
             {
-                return this.GetView240();
+                return GetView240();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOutPosition_Warehouse")
             {
-                return this.GetView241();
+                return GetView241();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOutPosition_WarehouseDocumentInPosition")
             {
-                return this.GetView242();
+                return GetView242();
             }
             if (extentName == "AppDbContext.WarehouseDocumentOutPosition_WarehouseDocumentOut")
             {
-                return this.GetView243();
+                return GetView243();
             }
             if (extentName == "AppDbContext.WarehouseChangeStockReason")
             {
-                return this.GetView244();
+                return GetView244();
             }
             if (extentName == "AppDbContext.WarehouseDocumentInPositions")
             {
-                return this.GetView245();
+                return GetView245();
             }
             if (extentName == "AppDbContext.WarehouseDocumentIn_StocksToAdd")
             {
-                return this.GetView246();
+                return GetView246();
             }
             if (extentName == "AppDbContext.WarehouseDocumentInPosition_Machine")
             {
-                return this.GetView247();
+                return GetView247();
             }
             if (extentName == "AppDbContext.WarehouseDocumentInPosition_Part")
             {
-                return this.GetView248();
+                return GetView248();
             }
             if (extentName == "AppDbContext.WarehouseDocumentInPosition_VatRate")
             {
-                return this.GetView249();
+                return GetView249();
             }
             if (extentName == "AppDbContext.WarehouseDocumentInPosition_Warehouse")
             {
-                return this.GetView250();
+                return GetView250();
             }
             if (extentName == "AppDbContext.WarehouseDocumentsIn")
             {
-                return this.GetView251();
+                return GetView251();
             }
             if (extentName == "AppDbContext.WarehouseDocumentIn_Contractor")
             {
-                return this.GetView252();
+                return GetView252();
             }
             if (extentName == "AppDbContext.WarehouseDocumentIn_ReceivingEmployee")
             {
-                return this.GetView253();
+                return GetView253();
             }
             if (extentName == "AppDbContext.WarehouseDocumentIn_Warehouse")
             {
-                return this.GetView254();
+                return GetView254();
             }
             if (extentName == "AppDbContext.WarehouseDocumentIn_WarehouseTypeOfInDoc")
             {
-                return this.GetView255();
+                return GetView255();
             }
             if (extentName == "AppDbContext.WarehouseTypeOfInDocs")
             {
-                return this.GetView256();
+                return GetView256();
             }
             if (extentName == "AppDbContext.VatRates")
             {
-                return this.GetView257();
+                return GetView257();
             }
             if (extentName == "AppDbContext.WarehouseTypeOfOutDocs")
             {
-                return this.GetView258();
+                return GetView258();
             }
             if (extentName == "AppDbContext.Reviews")
             {
-                return this.GetView259();
+                return GetView259();
             }
             if (extentName == "AppDbContext.Review_ApproverOfWork")
             {
-                return this.GetView260();
+                return GetView260();
             }
             if (extentName == "AppDbContext.Review_Claimant")
             {
-                return this.GetView261();
+                return GetView261();
             }
             if (extentName == "AppDbContext.Review_Contractor")
             {
-                return this.GetView262();
+                return GetView262();
             }
             if (extentName == "AppDbContext.Review_CrashReport")
             {
-                return this.GetView263();
+                return GetView263();
             }
             if (extentName == "AppDbContext.Review_Currency")
             {
-                return this.GetView264();
+                return GetView264();
             }
             if (extentName == "AppDbContext.Review_Location")
             {
-                return this.GetView265();
+                return GetView265();
             }
             if (extentName == "AppDbContext.Review_Machine")
             {
-                return this.GetView266();
+                return GetView266();
             }
             if (extentName == "AppDbContext.Review_Maintenance")
             {
-                return this.GetView267();
+                return GetView267();
             }
             if (extentName == "AppDbContext.Review_ReceiverOfWork")
             {
-                return this.GetView268();
+                return GetView268();
             }
             if (extentName == "AppDbContext.Review_SortOfReview")
             {
-                return this.GetView269();
+                return GetView269();
             }
             if (extentName == "AppDbContext.Review_TypeOfReview")
             {
-                return this.GetView270();
+                return GetView270();
             }
             if (extentName == "AppDbContext.Review_TypeOfWarranty")
             {
-                return this.GetView271();
+                return GetView271();
             }
             // The conceptual set name "Maintenences" differs in spelling from the store key
             // "CodeFirstDatabase.Maintenance". Each side is matched only against its own exact
             // string.
             if (extentName == "AppDbContext.Maintenences")
             {
-                return this.GetView272();
+                return GetView272();
             }
             if (extentName == "AppDbContext.MaintenanceQuestions")
             {
-                return this.GetView273();
+                return GetView273();
             }
             if (extentName == "AppDbContext.MaintenanceQuestion_Maintenance")
             {
-                return this.GetView274();
+                return GetView274();
             }
             if (extentName == "AppDbContext.ReservedParts")
             {
-                return this.GetView275();
+                return GetView275();
             }
             if (extentName == "AppDbContext.ReservedParts_Employee")
             {
-                return this.GetView276();
+                return GetView276();
             }
             if (extentName == "AppDbContext.ReservedParts_Part")
             {
-                return this.GetView277();
+                return GetView277();
             }
             if (extentName == "AppDbContext.ReservedParts_Repair")
             {
-                return this.GetView278();
+                return GetView278();
             }
             if (extentName == "AppDbContext.ReservedParts_Review")
             {
-                return this.GetView279();
+                return GetView279();
             }
             if (extentName == "AppDbContext.ReservedParts_Warehouse")
             {
-                return this.GetView280();
+                return GetView280();
             }
             if (extentName == "AppDbContext.CrashReport_ReservedParts")
             {
-                return this.GetView281();
+                return GetView281();
             }
             if (extentName == "AppDbContext.ReviewSortOfReviews")
             {
-                return this.GetView282();
+                return GetView282();
             }
             if (extentName == "AppDbContext.ReviewTypeOfReviews")
             {
-                return this.GetView283();
+                return GetView283();
             }
             if (extentName == "AppDbContext.ReviewTypeOfReview_TimeUnit")
             {
-                return this.GetView284();
+                return GetView284();
             }
             if (extentName == "AppDbContext.TimeUnits")
             {
-                return this.GetView285();
+                return GetView285();
             }
             if (extentName == "AppDbContext.ReviewWarranties")
             {
-                return this.GetView286();
+                return GetView286();
             }
             if (extentName == "AppDbContext.ActivityWorkers")
             {
-                return this.GetView287();
+                return GetView287();
             }
             if (extentName == "AppDbContext.ActivityWorker_Employee")
             {
-                return this.GetView288();
+                return GetView288();
             }
             if (extentName == "AppDbContext.Review_WorkersDb")
             {
-                return this.GetView289();
+                return GetView289();
             }
             if (extentName == "AppDbContext.Repair_WorkersDb")
             {
-                return this.GetView290();
+                return GetView290();
             }
             if (extentName == "AppDbContext.CrashReport_WorkersDb")
             {
-                return this.GetView291();
+                return GetView291();
             }
             if (extentName == "AppDbContext.RepairTypeOfDamages")
             {
-                return this.GetView292();
+                return GetView292();
             }
             if (extentName == "AppDbContext.RepairTypeOfRepairs")
             {
-                return this.GetView293();
+                return GetView293();
             }
             if (extentName == "AppDbContext.WarehouseTypeOfParts")
             {
-                return this.GetView294();
+                return GetView294();
             }
             if (extentName == "AppDbContext.WarehouseUnits")
             {
-                return this.GetView295();
+                return GetView295();
             }
             if (extentName == "AppDbContext.MeasurementPoints")
             {
-                return this.GetView296();
+                return GetView296();
             }
             if (extentName == "AppDbContext.ReportTypes")
             {
-                return this.GetView297();
+                return GetView297();
             }
             if (extentName == "AppDbContext.Locations")
             {
-                return this.GetView298();
+                return GetView298();
             }
             if (extentName == "AppDbContext.MachineLocation_Location")
             {
-                return this.GetView299();
+                return GetView299();
             }
             if (extentName == "AppDbContext.MachineLocation_Machine")
             {
-                return this.GetView300();
+                return GetView300();
             }
             if (extentName == "AppDbContext.MachineCertificates")
             {
-                return this.GetView301();
+                return GetView301();
             }
             if (extentName == "AppDbContext.MachineCertificate_Machine")
             {
-                return this.GetView302();
+                return GetView302();
             }
             if (extentName == "AppDbContext.MachinesGroups")
             {
-                return this.GetView303();
+                return GetView303();
             }
             if (extentName == "AppDbContext.MachinesSorts")
             {
-                return this.GetView304();
+                return GetView304();
             }
             if (extentName == "AppDbContext.MachinesTasks")
             {
-                return this.GetView305();
+                return GetView305();
             }
             if (extentName == "AppDbContext.MachinesTypes")
             {
-                return this.GetView306();
+                return GetView306();
             }
             if (extentName == "AppDbContext.Answers")
             {
-                return this.GetView307();
+                return GetView307();
             }
             if (extentName == "AppDbContext.Assortments")
             {
-                return this.GetView308();
+                return GetView308();
             }
             if (extentName == "AppDbContext.Assortment_DefaultUnit")
             {
-                return this.GetView309();
+                return GetView309();
             }
             if (extentName == "AppDbContext.CompanyInfoes")
             {
-                return this.GetView310();
+                return GetView310();
             }
             if (extentName == "AppDbContext.ControlLists")
             {
-                return this.GetView311();
+                return GetView311();
             }
             if (extentName == "AppDbContext.Questions")
             {
-                return this.GetView312();
+                return GetView312();
             }
             if (extentName == "AppDbContext.ControlListQuestion_List")
             {
-                return this.GetView313();
+                return GetView313();
             }
             if (extentName == "AppDbContext.EmployeeAuthorizations")
             {
-                return this.GetView314();
+                return GetView314();
             }
             if (extentName == "AppDbContext.EmployeeAuthorization_Employee")
             {
-                return this.GetView315();
+                return GetView315();
             }
             if (extentName == "AppDbContext.EmployeesAssortments")
             {
-                return this.GetView316();
+                return GetView316();
             }
             if (extentName == "AppDbContext.EmployeeAssortment_AssignedTo")
             {
-                return this.GetView317();
+                return GetView317();
             }
             if (extentName == "AppDbContext.EmployeeAssortment_Assortment")
             {
-                return this.GetView318();
+                return GetView318();
             }
             if (extentName == "AppDbContext.EmployeeAssortment_ReleasedBy")
             {
-                return this.GetView319();
+                return GetView319();
             }
             if (extentName == "AppDbContext.EmployeeAssortment_Unit")
             {
-                return this.GetView320();
+                return GetView320();
             }
             // The same set name exists under "CodeFirstDatabase." above, where it leads to
             // GetView71. With this prefix it leads to GetView321.
             if (extentName == "AppDbContext.EmployeeTrainingEmployees")
             {
-                return this.GetView321();
+                return GetView321();
             }
             if (extentName == "AppDbContext.EmployeeTrainingEmployees_Employee")
             {
-                return this.GetView322();
+                return GetView322();
             }
             if (extentName == "AppDbContext.EmployeeTrainingEmployees_Training")
             {
-                return this.GetView323();
+                return GetView323();
             }
             if (extentName == "AppDbContext.EmployeeTrainings")
             {
-                return this.GetView324();
+                return GetView324();
             }
             if (extentName == "AppDbContext.EmployeeTraining_Reminder")
             {
-                return this.GetView325();
+                return GetView325();
             }
             if (extentName == "AppDbContext.MachineControlListAnswers")
             {
-                return this.GetView326();
+                return GetView326();
             }
             if (extentName == "AppDbContext.MachineControlListAnswer_Answer")
             {
-                return this.GetView327();
+                return GetView327();
             }
             if (extentName == "AppDbContext.MachineControlList_Answers")
             {
-                return this.GetView328();
+                return GetView328();
             }
             if (extentName == "AppDbContext.MachineControlListAnswer_Question")
             {
-                return this.GetView329();
+                return GetView329();
             }
             if (extentName == "AppDbContext.MachineControlLists")
             {
-                return this.GetView330();
+                return GetView330();
             }
             if (extentName == "AppDbContext.MachineControlList_ControlList")
             {
-                return this.GetView331();
+                return GetView331();
             }
             if (extentName == "AppDbContext.MachineControlList_Employee")
             {
-                return this.GetView332();
+                return GetView332();
             }
             if (extentName == "AppDbContext.MachineControlList_Machine")
             {
-                return this.GetView333();
+                return GetView333();
             }
             if (extentName == "AppDbContext.MachineMaintenanceAnswers")
             {
-                return this.GetView334();
+                return GetView334();
             }
             if (extentName == "AppDbContext.MachineMaintenanceAnswer_Answer")
             {
-                return this.GetView335();
+                return GetView335();
             }
             if (extentName == "AppDbContext.MachineMaintenance_Answers")
             {
-                return this.GetView336();
+                return GetView336();
             }
             if (extentName == "AppDbContext.MachineMaintenanceAnswer_MaintenanceQuestion")
             {
-                return this.GetView337();
+                return GetView337();
             }
             if (extentName == "AppDbContext.MachineMaintenanceAnswer_Question")
             {
-                return this.GetView338();
+                return GetView338();
             }
             if (extentName == "AppDbContext.MachineMaintenances")
             {
-                return this.GetView339();
+                return GetView339();
             }
             if (extentName == "AppDbContext.MachineMaintenance_Employee")
             {
-                return this.GetView340();
+                return GetView340();
             }
             if (extentName == "AppDbContext.MachineMaintenance_Machine")
             {
-                return this.GetView341();
+                return GetView341();
             }
             if (extentName == "AppDbContext.MachineMaintenance_Maintenance")
             {
-                return this.GetView342();
+                return GetView342();
             }
             if (extentName == "AppDbContext.MachineMaintenancesAssigned")
             {
-                return this.GetView343();
+                return GetView343();
             }
             if (extentName == "AppDbContext.MachineMaintenancesAssigned_Machine")
             {
-                return this.GetView344();
+                return GetView344();
             }
             if (extentName == "AppDbContext.MachineMaintenancesAssigned_Maintenance")
             {
-                return this.GetView345();
+                return GetView345();
             }
             if (extentName == "AppDbContext.MachineOrderPositions")
             {
-                return this.GetView346();
+                return GetView346();
             }
             if (extentName == "AppDbContext.MachineOrderPosition_Contractor")
             {
-                return this.GetView347();
+                return GetView347();
             }
             if (extentName == "AppDbContext.MachineOrders_Positions")
             {
-                return this.GetView348();
+                return GetView348();
             }
             if (extentName == "AppDbContext.MachineOrderPosition_VatRate")
             {
-                return this.GetView349();
+                return GetView349();
             }
             if (extentName == "AppDbContext.MachineOrders")
             {
-                return this.GetView350();
+                return GetView350();
             }
             // The double underscore is part of the set name and must be kept; a single underscore
             // would not match.
             if (extentName == "AppDbContext.MachineOrders__vatRate")
             {
-                return this.GetView351();
+                return GetView351();
             }
             if (extentName == "AppDbContext.MachineOrders_AcceptanceF")
             {
-                return this.GetView352();
+                return GetView352();
             }
             if (extentName == "AppDbContext.MachineOrders_AcceptanceFEmployee")
             {
-                return this.GetView353();
+                return GetView353();
             }
             if (extentName == "AppDbContext.MachineOrders_AcceptanceT")
             {
-                return this.GetView354();
+                return GetView354();
             }
             if (extentName == "AppDbContext.MachineOrders_AcceptanceTEmployee")
             {
-                return this.GetView355();
+                return GetView355();
             }
             if (extentName == "AppDbContext.MachineOrders_CompanyInfo")
             {
-                return this.GetView356();
+                return GetView356();
             }
             if (extentName == "AppDbContext.MachineOrders_Currency")
             {
-                return this.GetView357();
+                return GetView357();
             }
             if (extentName == "AppDbContext.MachineOrders_IssuingEmployee")
             {
-                return this.GetView358();
+                return GetView358();
             }
             if (extentName == "AppDbContext.MachineOrders_Machine")
             {
-                return this.GetView359();
+                return GetView359();
             }
             if (extentName == "AppDbContext.MachineOrders_MachineGroup")
             {
-                return this.GetView360();
+                return GetView360();
             }
             if (extentName == "AppDbContext.MachineOrders_Mandatory")
             {
-                return this.GetView361();
+                return GetView361();
             }
             if (extentName == "AppDbContext.MachineOrders_PaymentType")
             {
-                return this.GetView362();
+                return GetView362();
             }
             if (extentName == "AppDbContext.MachineOrders_RealisationEmployee")
             {
-                return this.GetView363();
+                return GetView363();
             }
             if (extentName == "AppDbContext.MachineOrders_Realization")
             {
-                return this.GetView364();
+                return GetView364();
             }
             if (extentName == "AppDbContext.MachineOrders_Status")
             {
-                return this.GetView365();
+                return GetView365();
             }
             if (extentName == "AppDbContext.MachineOrders_TypeOfOrder")
             {
-                return this.GetView366();
+                return GetView366();
             }
             if (extentName == "AppDbContext.MachineOrders_WarehouseCompletedType")
             {
-                return this.GetView367();
+                return GetView367();
             }
             if (extentName == "AppDbContext.MachineOrders_WarehouseDeliveryCostType")
             {
-                return this.GetView368();
+                return GetView368();
             }
             if (extentName == "AppDbContext.MachineOrders_WarehouseDeliveryType")
             {
-                return this.GetView369();
+                return GetView369();
             }
             if (extentName == "AppDbContext.WarehouseOrderAcceptances")
             {
-                return this.GetView370();
+                return GetView370();
             }
             if (extentName == "AppDbContext.WarehouseOrderRealizations")
             {
-                return this.GetView371();
+                return GetView371();
             }
             if (extentName == "AppDbContext.WarehouseOrderStatus")
             {
-                return this.GetView372();
+                return GetView372();
             }
             if (extentName == "AppDbContext.WarehouseTypeOfOrders")
             {
-                return this.GetView373();
+                return GetView373();
             }
             if (extentName == "AppDbContext.WarehouseCompletedTypes")
             {
-                return this.GetView374();
+                return GetView374();
             }
             if (extentName == "AppDbContext.WarehouseDeliveryCostTypes")
             {
-                return this.GetView375();
+                return GetView375();
             }
             if (extentName == "AppDbContext.WarehouseDeliveryTypes")
             {
-                return this.GetView376();
+                return GetView376();
             }
             if (extentName == "AppDbContext.MachineToEquipment")
             {
-                return this.GetView377();
+                return GetView377();
             }
             if (extentName == "AppDbContext.MachineToEquipment_Equipment")
             {
-                return this.GetView378();
+                return GetView378();
             }
             if (extentName == "AppDbContext.MachineToEquipment_Machine")
             {
-                return this.GetView379();
+                return GetView379();
             }
             if (extentName == "AppDbContext.MachineToMachine")
             {
-                return this.GetView380();
+                return GetView380();
             }
             if (extentName == "AppDbContext.MachineToMachine_Machine")
             {
-                return this.GetView381();
+                return GetView381();
             }
             if (extentName == "AppDbContext.MachineToMachine_RelatedMachine")
             {
-                return this.GetView382();
+                return GetView382();
             }
             if (extentName == "AppDbContext.MachineToTool")
             {
-                return this.GetView383();
+                return GetView383();
             }
             if (extentName == "AppDbContext.MachineToTool_Machine")
             {
-                return this.GetView384();
+                return GetView384();
             }
             if (extentName == "AppDbContext.MachineToTool_Tool")
             {
-                return this.GetView385();
+                return GetView385();
             }
             if (extentName == "AppDbContext.ManHours")
             {
-                return this.GetView386();
+                return GetView386();
             }
             if (extentName == "AppDbContext.ManHour_Employee")
             {
-                return this.GetView387();
+                return GetView387();
             }
             if (extentName == "AppDbContext.ManHour_Machine")
             {
-                return this.GetView388();
+                return GetView388();
             }
             if (extentName == "AppDbContext.UserChanges")
             {
-                return this.GetView389();
+                return GetView389();
             }
             if (extentName == "AppDbContext.UserChanges_User")
             {
-                return this.GetView390();
+                return GetView390();
             }
             if (extentName == "AppDbContext.WarehouseEmployees")
             {
-                return this.GetView391();
+                return GetView391();
             }
             if (extentName == "AppDbContext.WarehouseEmployee_Employee")
             {
-                return this.GetView392();
+                return GetView392();
             }
             if (extentName == "AppDbContext.WarehouseEmployee_Warehouse")
             {
-                return this.GetView393();
+                return GetView393();
             }
             if (extentName == "AppDbContext.WarehouseOrderPositions")
             {
-                return this.GetView394();
+                return GetView394();
             }
             if (extentName == "AppDbContext.WarehouseOrder_WarehouseOrderPositions")
             {
-                return this.GetView395();
+                return GetView395();
             }
             if (extentName == "AppDbContext.WarehouseOrderPosition_Part")
             {
-                return this.GetView396();
+                return GetView396();
             }
             if (extentName == "AppDbContext.WarehouseOrderPosition_VatRate")
             {
-                return this.GetView397();
+                return GetView397();
             }
             if (extentName == "AppDbContext.WarehouseOrders")
             {
-                return this.GetView398();
+                return GetView398();
             }
             // The double underscore here is likewise part of the literal set name.
             if (extentName == "AppDbContext.WarehouseOrder__vatRate")
             {
-                return this.GetView399();
+                return GetView399();
             }
             if (extentName == "AppDbContext.WarehouseOrder_AcceptanceF")
             {
-                return this.GetView400();
+                return GetView400();
             }
             if (extentName == "AppDbContext.WarehouseOrder_AcceptanceT")
             {
-                return this.GetView401();
+                return GetView401();
             }
             if (extentName == "AppDbContext.WarehouseOrder_Currency")
             {
-                return this.GetView402();
+                return GetView402();
             }
             if (extentName == "AppDbContext.WarehouseOrder_IssuingEmployee")
             {
-                return this.GetView403();
+                return GetView403();
             }
             if (extentName == "AppDbContext.WarehouseOrder_Machine")
             {
-                return this.GetView404();
+                return GetView404();
             }
             if (extentName == "AppDbContext.WarehouseOrder_MachineGroup")
             {
-                return this.GetView405();
+                return GetView405();
             }
             if (extentName == "AppDbContext.WarehouseOrder_PaymentType")
             {
-                return this.GetView406();
+                return GetView406();
             }
             if (extentName == "AppDbContext.WarehouseOrder_Realization")
             {
-                return this.GetView407();
+                return GetView407();
             }
             if (extentName == "AppDbContext.WarehouseOrder_Status")
             {
-                return this.GetView408();
+                return GetView408();
             }
             if (extentName == "AppDbContext.WarehouseOrder_TypeOfOrder")
             {
-                return this.GetView409();
+                return GetView409();
             }
             if (extentName == "AppDbContext.WarehouseOrder_WarehouseCompletedType")
             {
-                return this.GetView410();
+                return GetView410();
             }
             if (extentName == "AppDbContext.WarehouseOrder_WarehouseDeliveryCostType")
             {
-                return this.GetView411();
+                return GetView411();
             }
             if (extentName == "AppDbContext.WarehouseOrder_WarehouseDeliveryType")
             {
-                return this.GetView412();
+                return GetView412();
             }
             if (extentName == "AppDbContext.WarehouseStocktackingPositions")
             {
-                return this.GetView413();
+                return GetView413();
             }
             if (extentName == "AppDbContext.WarehouseStocktackingPosition_Part")
             {
-                return this.GetView414();
+                return GetView414();
             }
             if (extentName == "AppDbContext.WarehouseStocktaking_Positions")
             {
-                return this.GetView415();
+                return GetView415();
             }
             if (extentName == "AppDbContext.WarehouseStocktakings")
             {
-                return this.GetView416();
+                return GetView416();
             }
             if (extentName == "AppDbContext.WarehouseStocktaking_Warehouse")
             {
-                return this.GetView417();
+                return GetView417();
             }
             if (extentName == "AppDbContext.WarehouseStocktaking_WarehouseDocumentIn")
             {
-                return this.GetView418();
+                return GetView418();
             }
             if (extentName == "AppDbContext.WarehouseStocktaking_WarehouseDocumentOut")
             {
-                return this.GetView419();
+                return GetView419();
             }
             if (extentName == "AppDbContext.Machine_Contractors")
             {
-                return this.GetView420();
+                return GetView420();
             }
             if (extentName == "AppDbContext.Reminder_Employees")
             {
-                return this.GetView421();
+                return GetView421();
             }
             if (extentName == "AppDbContext.Reminder_Machines")
             {
-                return this.GetView422();
+                return GetView422();
             }
             if (extentName == "AppDbContext.WarehousePart_Machines")
             {
-                return this.GetView423();
+                return GetView423();
             }
             if (extentName == "AppDbContext.WarehousePart_WithdrawedInWarehouses")
             {
-                return this.GetView424();
+                return GetView424();
             }
             if (extentName == "AppDbContext.CrashReport_PartsReplaced")
             {
-                return this.GetView425();
+                return GetView425();
             }
             if (extentName == "AppDbContext.CrashReport_RecommendedParts")
             {
-                return this.GetView426();
+                return GetView426();
             }
             // Store-side and conceptual keys are mixed from here on rather than grouped by
             // container. Since every key is unique, a set's position in this list has no effect on
             // which view is returned.
             if (extentName == "CodeFirstDatabase.CrashReportDamageDesc")
             {
-                return this.GetView427();
+                return GetView427();
             }
             // The conceptual set name equals the store table name here, and the container prefix
             // alone separates GetView427 from GetView428.
             if (extentName == "AppDbContext.CrashReportDamageDesc")
             {
-                return this.GetView428();
+                return GetView428();
             }
             if (extentName == "CodeFirstDatabase.ControlListQuestionDict")
             {
-                return this.GetView429();
+                return GetView429();
             }
             // The conceptual set "QuestionsDict" pairs with the store table
             // "ControlListQuestionDict" above. The names differ, so each needs its own exact key.
             if (extentName == "AppDbContext.QuestionsDict")
             {
-                return this.GetView430();
+                return GetView430();
             }
             if (extentName == "CodeFirstDatabase.RepairCalcMethod")
             {
-                return this.GetView431();
+                return GetView431();
             }
             if (extentName == "AppDbContext.RepairCalcMethods")
             {
-                return this.GetView432();
+                return GetView432();
             }
             // Null is returned for any name not listed above, including every set of a container
             // other than the two prefixes used here. Set names that differ only in letter case

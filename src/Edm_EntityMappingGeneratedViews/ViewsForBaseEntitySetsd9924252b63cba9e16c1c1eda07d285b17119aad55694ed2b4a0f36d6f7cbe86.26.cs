@@ -3,7 +3,6 @@ namespace Edm_EntityMappingGeneratedViews
     using System.Data.Entity.Core.Metadata.Edm;
     using System.Data.Entity.Infrastructure.Design;
     using System.Data.Entity.Infrastructure.MappingViews;
-    using System.Data.Entity.Infrastructure.MappingViews.Internal;
     using System.Reflection;
     
     ///<summary>Implements a mapping view cache.DbMappingViewCaches contain pre-generated views for efficient initialization of new contexts.</summary>

@@ -5,7 +5,6 @@ namespace Edm_EntityMappingGeneratedViews
     using System.CodeDom.Compiler;
     using System.Data.Entity.Infrastructure.MappingViews;
     
-    [GeneratedCodeAttribute("Entity Framework Power Tools", "0.9.0.0")]
     internal sealed partial class ViewsForBaseEntitySetsed19336abdda504460d90f9b10b230125be70f67dcfa671c343d5e421ab320c3 : DbMappingViewCache
     {
         public override string MappingHashValue

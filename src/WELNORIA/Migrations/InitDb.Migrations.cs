@@ -5,6 +5,11 @@ namespace WELNORIA.Migrations
     
     public sealed partial class InitDb : DbMigration, IMigrationMetadata
     {
+        public override void Up()
+        {
+            // The first schema's creation is lost (README, "Migrations").
+        }
+
         /// <summary>
         /// Undoes the initial schema in three passes: every foreign key, then every index, then
         /// every table. Entity Framework calls this when the database is migrated to a target
