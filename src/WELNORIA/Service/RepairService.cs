@@ -7,7 +7,7 @@ using System.Data.Entity;
 using System.Linq;
 using WELNORIA.Models;
 using WELNORIA.Models.Enum;
-using UmupDbLib.Cache;
+using WELNORIA.ApplicationHelpers.Cache;
 using static WELNORIA.Models.Enum.EnumTypes;
 
 namespace WELNORIA.Service

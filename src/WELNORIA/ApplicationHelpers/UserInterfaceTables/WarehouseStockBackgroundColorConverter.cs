@@ -2,7 +2,7 @@ using ExcelDataReader.Log;
 using WELNORIA.ApplicationHelpers.UserInterfaceTables.Reviews;
 using System;
 using System.Globalization;
-using UmupDbLib.Cache;
+using WELNORIA.ApplicationHelpers.Cache;
 using WELNORIA.Models;
 using WELNORIA.Models.NotMapped;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
-using UmupDbLib.Cache;
+using WELNORIA.ApplicationHelpers.Cache;
 using WELNORIA.Commands;
 using WELNORIA.Models;
 using Microsoft.Win32;
