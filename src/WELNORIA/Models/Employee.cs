@@ -3,11 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using DocumentFormat.OpenXml.Bibliography;
 using WELNORIA.ApplicationHelpers;
-using WELNORIA.Models.ViewModel;
 using WELNORIA.Service;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows;
 using System.Windows.Controls;
 

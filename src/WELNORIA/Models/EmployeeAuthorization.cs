@@ -1,7 +1,5 @@
 using System;
 using System.Data.Entity;
-using WELNORIA.Models.ViewModel;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace WELNORIA.Models
 {

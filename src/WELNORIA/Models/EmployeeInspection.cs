@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
-using WELNORIA.Models.ViewModel;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace WELNORIA.Models
 {

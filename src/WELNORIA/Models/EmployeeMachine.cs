@@ -1,6 +1,4 @@
 using System.Data.Entity;
-using WELNORIA.Models.ViewModel;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace WELNORIA.Models
 {

@@ -1,4 +1,3 @@
-using WELNORIA.Models.ViewModel;
 using System;
 using System.Configuration;
 using System.Windows;

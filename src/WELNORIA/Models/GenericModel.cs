@@ -1,13 +1,13 @@
 using System;
 using System.ComponentModel;
-using System.ComponentModel.DataAnnotations.Schema;
 
 namespace WELNORIA.Models
 {
     /// <summary>
-    /// Base of every model: the key and property-change notification. Not an entity itself.
+    /// Base of every model: the key and property-change notification. Not an entity itself: no
+    /// DbSet or navigation names it, and no attribute marks it (NotMapped is inherited and would
+    /// hide every model from the context).
     /// </summary>
-    [NotMapped]
     public class GenericModel : INotifyPropertyChanged
     {
         public long Id { get; set; }

@@ -1,4 +1,3 @@
-using WELNORIA.Models.ViewModel;
 
 namespace WELNORIA.Models
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WELNORIA.Models.ViewModel;
 using WELNORIA.Service;
 
 namespace WELNORIA.Models

@@ -1,6 +1,6 @@
 namespace WELNORIA.Models
 {
-    using WELNORIA.Service.Enum;
+    using WELNORIA.Models.Enum;
     using System;
 
     /// <summary>
@@ -8,7 +8,7 @@ namespace WELNORIA.Models
     /// </summary>
     public class UserChanges : GenericModel
     {
-        public UserChanges(User user, EnumType.Operations operationType, EnumType.Modules module, GenericModel model, DateTime? eventDate, string objectName)
+        public UserChanges(User user, EnumTypes.Operations operationType, EnumTypes.Modules module, GenericModel model, DateTime? eventDate = null, string objectName = null)
         {
             this.User = user;
             this.OperationType = operationType.ToString();

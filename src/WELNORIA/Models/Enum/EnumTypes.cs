@@ -23,5 +23,9 @@ namespace WELNORIA.Models.Enum
 
 
         public enum EncriptionTypes { brak, SSLv3, TLSv1 }
+
+        public enum Operations { CREATE, NEW, EDIT, Edit, UPDATE, Update, REMOVE, Modyfikacja, Usuniecie }
+
+        public enum Modules { USER, EMPLOYEES, WarehouseParts, WarehouseStocktaking, CrashReport, Naprawy, Przeglady }
     }
 }

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using WELNORIA.Service;
 using System.Data.Entity;
 using WELNORIA.Models.Machines;
-using WELNORIA.ViewModels.Machines.Maintenances;
 
 namespace WELNORIA.Models.Machines
 {

@@ -46,7 +46,7 @@ namespace WELNORIA.ViewModels.Warehouse
                 var dbContext = AppDbContext.Create();
                 var service = new WarehouseService(dbContext);
                 var item = service.CreateDocumentOut();
-                var VM = new WarehouseDocumentOutViewModel(dbContext, item, WELNORIA.Models.NotMapped.EditMode.NewEntity);
+                var VM = new WarehouseDocumentOutViewModel(dbContext, item, WELNORIA.ViewModels.EditMode.NewEntity);
                 var dw = new WarehouseDocumentOutView
                 {
                     DataContext = VM
@@ -79,7 +79,7 @@ namespace WELNORIA.ViewModels.Warehouse
                 // Snapshot of the original positions, taken before the dialog can change
                 // StocksToRemove. UpdateDocumentOut gets it together with the edited document.
                 var PositionsToDelete = new List<WarehouseDocumentOutPosition>(item.StocksToRemove);
-                var VM = new WarehouseDocumentOutViewModel(dbContext, item, WELNORIA.Models.NotMapped.EditMode.EditExistingEntity);
+                var VM = new WarehouseDocumentOutViewModel(dbContext, item, WELNORIA.ViewModels.EditMode.EditExistingEntity);
                 // Without that right the dialog opens as a preview, and PreviewButtonClicked
                 // starts in the same state.
                 VM.IsPreview = !AccessRightsService.HasWarehouseRights(AccessRightTypes.EditWarehouseDocIn);

@@ -69,7 +69,7 @@ namespace WELNORIA.ViewModels.Warehouse
                 // callback and no scrolling to the row.
                 var item = dbContext.WarehouseDocumentsOut.Include("StocksToRemove").FirstOrDefault(d => d.Id == SelectedItem.Id);
                 var PositionsToDelete = new System.Collections.Generic.List<WarehouseDocumentOutPosition>(item.StocksToRemove);
-                var VM = new WarehouseDocumentOutViewModel(dbContext, item, WELNORIA.Models.NotMapped.EditMode.EditExistingEntity);
+                var VM = new WarehouseDocumentOutViewModel(dbContext, item, WELNORIA.ViewModels.EditMode.EditExistingEntity);
                 VM.IsPreview = !AccessRightsService.HasWarehouseRights(AccessRightTypes.EditWarehouseDocIn);
                 VM.PreviewButtonClicked = VM.IsPreview;
                 var dw = new WarehouseDocumentOutView

@@ -33,7 +33,7 @@ namespace WELNORIA.Views.Warehouse.Stocktaking.models
             get
             {
                 // Every mode other than New gets the edit label.
-                if (_editMode == EditMode.New)
+                if (_editMode == EditMode.NewEntity)
                 {
                     return "Zapisz i dodaj następną";
                 }
