@@ -1,28 +1,7 @@
-using WELNORIA.ApplicationHelpers.ApplicationDbContext;
-using WELNORIA.ApplicationHelpers.Enums.EnumHelpers;
-using WELNORIA.ApplicationHelpers.Generals;
-using WELNORIA.ApplicationHelpers.Helpers.Calculations;
-using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers;
-using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.DbHelpers;
-using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.FileOperations;
-using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Repairs;
-using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.UiHelpers;
-using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Validations;
-using WELNORIA.ApplicationHelpers.Helpers.CommonHelpers.Wod;
-using WELNORIA.ApplicationHelpers.Helpers.DialogHelpers;
-using WELNORIA.ApplicationHelpers.Helpers.Ef.Views;
-using WELNORIA.ApplicationHelpers.Helpers.FileOperations;
-using WELNORIA.ApplicationHelpers.Helpers.FileOperations.Enums;
-using WELNORIA.ApplicationHelpers.MachineOperations;
-using WELNORIA.ApplicationHelpers.QueryHelpers;
-using WELNORIA.Views.FileUpload;
-using WELNORIA.Views.OtherUserControls;
-using UmupDbLib;
 using WELNORIA.Models;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using Xceed.Wpf.DataGrid.Views;
 
 
 namespace WELNORIA.ApplicationHelpers.UserInterfaceTables

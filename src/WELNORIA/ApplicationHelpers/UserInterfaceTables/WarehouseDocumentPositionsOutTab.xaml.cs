@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using WELNORIA.DAL.DataProviders;
-using WELNORIA.Service;
-using UmupDbLib;
 using WELNORIA.Models;
 
 namespace WELNORIA.ApplicationHelpers.UserInterfaceTables

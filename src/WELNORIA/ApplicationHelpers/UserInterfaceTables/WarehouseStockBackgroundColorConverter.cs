@@ -1,4 +1,3 @@
-using ExcelDataReader.Log;
 using WELNORIA.ApplicationHelpers.UserInterfaceTables.Reviews;
 using System;
 using System.Globalization;
