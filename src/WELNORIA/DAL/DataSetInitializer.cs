@@ -5,6 +5,7 @@ namespace WELNORIA.DAL
     using System.Data.Entity.Migrations;
     using System.Linq;
     using WELNORIA.DAL.DataProviders;
+    using WELNORIA.Models;
 
     /// <summary>
     /// Migration configuration for AppDbContext whose Seed fills the dictionary tables and the two
@@ -21,6 +22,7 @@ namespace WELNORIA.DAL
             // The context key is stored with each row of the migrations history table. Changing it
             // makes existing migrations look unapplied for this context.
             ContextKey = "WELNORIA.DAL.AppDbContext";
+            MigrationsNamespace = "WELNORIA.Migrations";
         }
 
         /// <summary>
@@ -33,72 +35,6 @@ namespace WELNORIA.DAL
             // AddOrUpdate matches on Name alone. Renaming a seeded row creates a new row on the
             // next run, and the old one stays. Any other value here overwrites whatever a user
             // stored in that row.
-            context.WarehousePartsFlow.AddOrUpdate(wPF => wPF.Name, new WarehousePartsFlow
-            {
-                Name = "Wchodzący",
-                Clasification = "Wchodzący",
-                NegationOf_IncomingWarehousePartsFlow_Name = null ?? "",
-                NegationOf_OutgoingWarehousePartsFlow_Name = null ?? ""
-            });
-            context.WarehousePartsFlow.AddOrUpdate(wPF => wPF.Name, new WarehousePartsFlow
-            {
-                Name = "Wychodzący",
-                Clasification = "Wychodzący",
-                NegationOf_IncomingWarehousePartsFlow_Name = null ?? "",
-                NegationOf_OutgoingWarehousePartsFlow_Name = null ?? ""
-            });
-            // Saving per group keeps a failure tied to the group that caused it. Later lookups
-            // also see rows already in the database.
-            context.SaveChanges();
-            context.WarehouseDocumentFlow.AddOrUpdate(wPF => wPF.Name, new WarehouseDocumentFlow
-            {
-                Name = "Wchodzący",
-                Clasification = "Wchodzący",
-                NegationOf_IncomingWarehouseDocumentFlow_Name = null ?? "",
-                NegationOf_OutgoingWarehouseDocumentFlow_Name = null ?? ""
-            });
-            context.WarehouseDocumentFlow.AddOrUpdate(wPF => wPF.Name, new WarehouseDocumentFlow
-            {
-                Name = "Wychodzący",
-                Clasification = "Wychodzący",
-                NegationOf_IncomingWarehouseDocumentFlow_Name = null ?? "",
-                NegationOf_OutgoingWarehouseDocumentFlow_Name = null ?? ""
-            });
-            context.SaveChanges();
-            // The three transactions form a table where each name may point to its opposite.
-            // "Nieznana" has none, so it gets an empty string.
-            context.Transactions.AddOrUpdate(wPF => wPF.Name, new Transaction
-            {
-                Name = "Nieznana",
-                Description = null,
-                NegationOf_Transaction_Name = null ?? ""
-            });
-            // "Spisanie" and "Przyjęcie towaru" name each other as negation. The link is by name
-            // only, so renaming one means changing the other's negation value too.
-            context.Transactions.AddOrUpdate(wPF => wPF.Name, new Transaction
-            {
-                Name = "Spisanie",
-                Description = null,
-                NegationOf_Transaction_Name = null ?? "Przyjęcie towaru"
-            });
-            context.Transactions.AddOrUpdate(wPF => wPF.Name, new Transaction
-            {
-                Name = "Przyjęcie towaru",
-                Description = null,
-                NegationOf_Transaction_Name = null ?? "Spisanie"
-            });
-            context.SaveChanges();
-            context.JobType.AddOrUpdate(wPF => wPF.Name, new JobType
-            {
-                Name = "Przegląd",
-                Description = null
-            });
-            context.JobType.AddOrUpdate(wPF => wPF.Name, new JobType
-            {
-                Name = "Naprawa",
-                Description = null
-            });
-            context.SaveChanges();
             context.ReviewSortOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewSortOfReview
             {
                 Name = "SmW",
@@ -145,7 +81,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)151,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "Nieznany",
+                Colour = 0,
                 Name = null ?? "Nieznany",
                 Description = null ?? "Nieznany",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("rok")).FirstOrDefault()
@@ -154,7 +90,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)151,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "ROZSZ. I",
                 Description = null ?? "ROZSZ. I",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -163,7 +99,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)12,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "W. Swi",
                 Description = null ?? "WYMAGANY PO ŚWIĘCIE",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -172,7 +108,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)24,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "OZ",
                 Description = null ?? "OKRESOWY ZALECANY W PROD",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -181,7 +117,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)24,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "BS",
                 Description = null ?? "BIO DER 1.22",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -190,7 +126,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)151,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "Kont",
                 Description = null ?? "KONTROLNY",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -199,7 +135,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)151,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "PR",
                 Description = null ?? "PRZEDINSTALACYJNY",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -208,7 +144,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)12,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "Roczny",
                 Description = null ?? "Roczny",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -217,7 +153,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)12,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "PK Pakt",
                 Description = null ?? "Pakiet Konserwacyjny",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -226,7 +162,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)24,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "PG",
                 Description = null ?? "gwarancyjny",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -235,7 +171,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)12,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "PPO",
                 Description = null ?? "POGWARANCYJNY przed PG",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -244,7 +180,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)12,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "I PG",
                 Description = null ?? "IV PO PG",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -253,7 +189,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)12,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "II PG",
                 Description = null ?? "II PO PG",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -262,7 +198,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)12,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "III PG",
                 Description = null ?? "III PO PG",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
@@ -271,7 +207,7 @@ namespace WELNORIA.DAL
             {
                 DefaultSpan = (short)12,
                 DefaultRepeatsAmount = 12,
-                Colour = null ?? "",
+                Colour = 0,
                 Name = null ?? "POGw.",
                 Description = null ?? "POGwarancyjny",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()

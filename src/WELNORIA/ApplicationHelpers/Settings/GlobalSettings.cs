@@ -9,8 +9,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows;
 using System.Xml.Serialization;
-using UmupDbLib.Helpers;
-using UmupDbLib.Settings;
 
 namespace WELNORIA.ApplicationHelpers.Settings
 {
@@ -87,7 +85,7 @@ namespace WELNORIA.ApplicationHelpers.Settings
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("Wystąpił błąd podczas zapisu ustawień lokalnej bazy demo:\n" + ex.Message, "Tworzenie bazy danych", MessageBoxButton.OK, MessageBoxImage.Error);
+                    ShowError("Wystąpił błąd podczas zapisu ustawień lokalnej bazy demo:\n" + ex.Message, "Tworzenie bazy danych");
                 }
 
             }
@@ -113,11 +111,16 @@ namespace WELNORIA.ApplicationHelpers.Settings
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Wystąpił błąd podczas próby odczytu pliku " + filePath + "\n" + ex.Message, "Odczyt ustawień bazy danych", MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError("Wystąpił błąd podczas próby odczytu pliku " + filePath + "\n" + ex.Message, "Odczyt ustawień bazy danych");
             }
             // An empty or unreadable file gives false, and Init then falls through to the next
             // source.
             return DatabaseSettings != null && DatabaseSettings.Count > 0;
+        }
+
+        private static void ShowError(string message, string caption)
+        {
+            MessageBox.Show(message, caption, MessageBoxButton.OK, MessageBoxImage.Error);
         }
 
         public void Save()
@@ -162,7 +165,7 @@ namespace WELNORIA.ApplicationHelpers.Settings
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show("Wystąpił błąd podczas zapisu zmigrowanych ustawień bazy danych:\n" + ex.Message, "Migracja ustawień bazy danych", MessageBoxButton.OK, MessageBoxImage.Error);
+                        ShowError("Wystąpił błąd podczas zapisu zmigrowanych ustawień bazy danych:\n" + ex.Message, "Migracja ustawień bazy danych");
                     }
                 }
             }
@@ -183,8 +186,8 @@ namespace WELNORIA.ApplicationHelpers.Settings
                 {
                     string passwordPlain = LocalMachineDecrypter.DecryptUsingLocalMachineKey(Properties.Settings.Default.PasswordEnc);
                     // Moves the password from machine-key encryption to the format used by
-                    // EncrypterDecrypter.
-                    passwordEncrypted = EncrypterDecrypter.Encrypt(passwordPlain);
+                    // PasswordEncrypter.
+                    passwordEncrypted = PasswordEncrypter.Encrypt(passwordPlain);
                 }
                 catch (System.Security.Cryptography.CryptographicException ex)
                 {
