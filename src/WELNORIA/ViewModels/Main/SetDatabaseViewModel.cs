@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Input;
@@ -54,11 +53,11 @@ namespace WELNORIA.ViewModels.Main
             // Defaults are applied first, so any field the stored string does not set keeps its
             // default value.
             SetDefaults();
-            if (GlobalSettings.Instance != null && !string.IsNullOrEmpty(GlobalSettings.Instance.DbConnectionString))
+            if (GlobalSettings.Instance != null && !string.IsNullOrEmpty(GlobalSettings.Instance.CurrentDatabase?.ConnectionString))
             {
-                EnableAutomigrations = Settings.Default.EnableDbAutomigrations;
+                EnableAutomigrations = Properties.Settings.Default.EnableDbAutomigrations;
 
-                var connectionString = new SqlConnectionStringBuilder(GlobalSettings.Instance.DbConnectionString);
+                var connectionString = new SqlConnectionStringBuilder(GlobalSettings.Instance.CurrentDatabase.ConnectionString);
                 // A data source containing "(LocalDB)" is treated as a file-based database;
                 // server, catalog and credential fields then keep their defaults.
                 if (connectionString.DataSource.Contains("(LocalDB)"))
@@ -84,7 +83,7 @@ namespace WELNORIA.ViewModels.Main
                     User = connectionString.UserID;
                     // The password is kept only in encrypted form, taken from the global settings
                     // rather than from the connection string.
-                    _encryptedPassword = GlobalSettings.Instance.PasswordEncrypted;
+                    _encryptedPassword = GlobalSettings.Instance.CurrentDatabase.EncryptedPassword;
                 }
             }
         }
@@ -289,14 +288,15 @@ namespace WELNORIA.ViewModels.Main
             // Only the settings for the selected driver are used; the fields of the other mode are
             // ignored.
             string connectionString = Driver == DriverType.LocalDb ? BuildSqlLocalDBConnString() : BuildSqlServerConnString();
-            Settings.Default.EnableDbAutomigrations = EnableAutomigrations;
+            Properties.Settings.Default.EnableDbAutomigrations = EnableAutomigrations;
             // The automigration flag is saved even if saving the global settings then fails.
-            Settings.Default.Save();
-            GlobalSettings.Instance.DbConnectionString = connectionString;
+            Properties.Settings.Default.Save();
+            GlobalSettings.Instance.CurrentDatabase.ConnectionString = connectionString;
             // The encrypted password is stored beside the connection string, since the string
             // itself never contains it.
-            GlobalSettings.Instance.PasswordEncrypted = _encryptedPassword;
-            return GlobalSettings.Instance.Save();
+            GlobalSettings.Instance.CurrentDatabase.EncryptedPassword = _encryptedPassword;
+            GlobalSettings.Instance.Save();
+            return true;
         }
         
         private string BuildSqlServerConnString()
