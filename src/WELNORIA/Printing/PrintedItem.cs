@@ -7,7 +7,7 @@ using Xceed.Wpf.DataGrid;
 
 namespace WELNORIA.Printing
 {
-	public class ListToPrintModel : ObservableObject
+	public class PrintedItem : ObservableObject
 	{
 		private bool _checked;
 		private DataGridControl _dataGridItems;
