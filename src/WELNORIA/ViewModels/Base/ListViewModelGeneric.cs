@@ -25,6 +25,7 @@ namespace WELNORIA.ViewModels.Base
         private T _selectedItem;
         private ICommand _confirmCommand;
         private ICommand _cancelCommand;
+        private ICommand _windowLoadedCommand;
 
         public List<T> Items
         {
@@ -95,6 +96,14 @@ namespace WELNORIA.ViewModels.Base
             get { return _cancelCommand ?? (_cancelCommand = new CancelCommand()); }
         }
 
+        /// <summary>
+        /// Run by the list's view when loaded (parameter: the view), to hand its grid over.
+        /// </summary>
+        public ICommand WindowLoadedCommand
+        {
+            get { return _windowLoadedCommand ?? (_windowLoadedCommand = new RelayCommand(p => WindowLoaded((DependencyObject)p))); }
+        }
+
         public abstract List<T> GetItems();
 
         public ObservableCollection<T> GetObservableItems()
@@ -121,6 +130,14 @@ namespace WELNORIA.ViewModels.Base
                 _items = GetItems();
             }
             base.RaisePropertyChanged(propertyName);
+        }
+
+        /// <summary>
+        /// Finds the list's grid (named "DataGrid") once the view is loaded.
+        /// </summary>
+        protected virtual void WindowLoaded(DependencyObject view)
+        {
+            DataGrid = TreeHelper.TraverseVisualTree<DataGridControl>(view, "DataGrid");
         }
 
         protected bool VerifyRights(object parent, AccessRightTypes type)

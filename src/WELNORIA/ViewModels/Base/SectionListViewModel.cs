@@ -28,7 +28,6 @@ namespace WELNORIA.ViewModels.Base
         private ICommand _editCommand;
         private ICommand _previewCommand;
         private ICommand _deleteCommand;
-        private ICommand _windowLoadedCommand;
         private ICommand _exportToExcelCommand;
         private ICommand _printCommand;
         private ICommand _printSelectedCommand;
@@ -101,11 +100,6 @@ namespace WELNORIA.ViewModels.Base
             get { return _deleteCommand ?? (_deleteCommand = new RelayCommand(p => { if (IsItemSelected && VerifyRights(p, AccessRightTypes.Usuwanie)) Delete(p as TabControl); })); }
         }
 
-        public ICommand WindowLoadedCommand
-        {
-            get { return _windowLoadedCommand ?? (_windowLoadedCommand = new RelayCommand(p => WindowLoaded((DependencyObject)p))); }
-        }
-
         public ICommand ExportToExcelCommand
         {
             get { return _exportToExcelCommand ?? (_exportToExcelCommand = new RelayCommand(p => RunExportToExcel((DependencyObject)p))); }
@@ -146,14 +140,6 @@ namespace WELNORIA.ViewModels.Base
         public override void RefreshTab(GenericModel obj)
         {
             LoadItems();
-        }
-
-        /// <summary>
-        /// Finds the list's grid (named "DataGrid") once the view is loaded.
-        /// </summary>
-        protected virtual void WindowLoaded(DependencyObject view)
-        {
-            DataGrid = TreeHelper.TraverseVisualTree<DataGridControl>(view, "DataGrid");
         }
 
         public void RunExportToExcel(DependencyObject view)
