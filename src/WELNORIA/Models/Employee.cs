@@ -131,6 +131,11 @@ namespace WELNORIA.Models
             }
         }
 
+        public string GetDisplayName()
+        {
+            return GetConcatName;
+        }
+
         
         public DateTime? EmploymentDate
         {

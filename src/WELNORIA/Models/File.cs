@@ -17,6 +17,7 @@ namespace WELNORIA.Models
         public virtual FileContent FileContent { get; set; }
         public string Location { get; set; }
         public virtual User User { get; set; }
+        public virtual Employee Employee { get; set; }
         public string Name { get; set; }
 
         public virtual Repair Repair { get; set; }

@@ -6,10 +6,6 @@ using System.Linq;
 
 namespace WELNORIA.Models
 {
-    /// <summary>
-    /// Mapped to the "Revision" table, not "Review".
-    /// </summary>
-    [Table("Revision")]
     public class Review : GenericActivity
     {
         public bool IsAllowedToUseMachine { get; set; }

@@ -67,7 +67,7 @@ namespace WELNORIA.Service
         {
             // Next number is the highest existing number plus one; with no repairs Max yields
             // null, so numbering starts at 1 (highest 41 gives 42).
-            item.Number = DbContext.Rapairs.Max(r => r.Number) + 1 ?? 1;
+            item.Number = (DbContext.Rapairs.Max(r => (int?)r.Number) + 1) ?? 1;
             // Runs before the save so the copied dates and approver on the crash report are saved
             // with the repair.
             SetCrashReportState(item);

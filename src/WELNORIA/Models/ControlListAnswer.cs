@@ -1,0 +1,7 @@
+namespace WELNORIA.Models
+{
+    public class ControlListAnswer : GenericModel
+    {
+        public string AnswerContent { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WELNORIA.Models
+{
+    public class MediaType : Dictionary
+    {
+        public virtual WarehouseUnit Unit { get; set; }
+    }
+}
