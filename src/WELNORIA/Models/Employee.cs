@@ -5,8 +5,6 @@ using System.Data.Entity;
 using System.Linq;
 using WELNORIA.ApplicationHelpers;
 using WELNORIA.Service;
-using System.Windows;
-using System.Windows.Controls;
 
 namespace WELNORIA.Models
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Configuration;
-using System.Windows;
-using System.Windows.Controls;
 using System.Security;
 
 namespace WELNORIA.Models
