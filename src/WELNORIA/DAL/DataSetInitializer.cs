@@ -275,7 +275,7 @@ namespace WELNORIA.DAL
             context.Users.AddOrUpdate(wPF => wPF.Login, new User
             {
                 Login = "serwisant",
-                Password = "serwisant",
+                Password = ApplicationHelpers.PasswordHash.CreateHash("serwisant"),
                 SMTP = null ?? "smtp.gmail.com",
                 EmailAddress = null ?? "service.desk@mail.example",
                 Encription = null ?? "TSL",
@@ -287,7 +287,7 @@ namespace WELNORIA.DAL
             context.Users.AddOrUpdate(wPF => wPF.Login, new User
             {
                 Login = "admin",
-                Password = "admin",
+                Password = ApplicationHelpers.PasswordHash.CreateHash("admin"),
                 SMTP = null ?? "smtp.gmail.com",
                 EmailAddress = null ?? "service.desk@mail.example",
                 Encription = null ?? "TSL",
