@@ -105,15 +105,20 @@ namespace WELNORIA.Models
         public virtual List<MachineToMaintenanceDoc> MaintenaceDocs { get; set; }
         public virtual List<EmployeeMachine> EmployeeMachines { get; set; }
 
+        private Location _location;
+
         /// <summary>
-        /// Where the machine stands now: a location whose period covers today, else its fixed
-        /// location; null when it has neither.
+        /// The location MachineService set for a day; unset, where the machine stands now: a
+        /// location whose period covers today, else its fixed location; null when it has neither.
         /// </summary>
         [NotMapped]
         public Location Location
         {
+            set { _location = value; }
             get
             {
+                if (_location != null)
+                    return _location;
                 if (Locations == null)
                     return null;
                 var now = DateTime.Now;

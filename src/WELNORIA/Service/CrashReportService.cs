@@ -3,9 +3,12 @@ using WELNORIA.ApplicationHelpers.UserInterfaceTables.Reviews;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Models;
 using WELNORIA.Models.Enum;
+using WELNORIA.ViewModels.Email;
+using WELNORIA.Views.Email;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Transactions;
 
 namespace WELNORIA.Service
@@ -15,7 +18,7 @@ namespace WELNORIA.Service
     /// and refreshes the cache of machines with open reports, so those stay in step with the stored
     /// reports.
     /// </summary>
-    public class CrashReportService : GenericService<CrashReport>
+    public partial class CrashReportService : GenericService<CrashReport>
     {
         private ReminderService reminderService;
 
@@ -46,6 +49,9 @@ namespace WELNORIA.Service
                 Claimant = LoggedEmployeeHelper.GetLoggedEmployee(this._dbContext),
                 DateOfMachineStop = new DateTime?(DateTime.Now)
             };
+            // The report date starts equal to the machine-stop time, so both hold the same instant
+            // until the user edits one.
+            crashReport.ReportDate = crashReport.DateOfMachineStop;
             return crashReport;
         }
 
@@ -68,13 +74,59 @@ namespace WELNORIA.Service
 
         public CrashReport Update(CrashReport t)
         {
-            // Saves whatever is pending in the shared context, which is why t is not passed; the
-            // reminder is updated afterwards.
-            SaveWithUserChanges(null);
+            SaveWithUserChanges(t, EnumTypes.Modules.CrashReport, EnumTypes.Operations.Edit);
             reminderService.Update(t);
+            // After the report is saved, linked repairs and reviews inherit its completion data,
+            // and all of them are stored in one SaveChanges.
+            SetRepairReviewState(t);
             MachinesWithOpenedCrashReportsCache.Refresh();
             // Reloads the report by id so the caller gets the stored state.
             return Get(t.Id);
+        }
+
+        private void SetRepairReviewState(CrashReport crashReport)
+        {
+            crashReport.Repairs.ForEach(r => SetRepairReviewState(crashReport, r));
+            crashReport.Reviews.ForEach(r => SetRepairReviewState(crashReport, r));
+
+            _dbContext.SaveChanges();
+        }
+
+        /// <summary>
+        /// Copies done date, confirmation date and approver from the report only into fields the
+        /// activity has empty. Values already set on the activity are never overwritten.
+        /// </summary>
+        private void SetRepairReviewState(CrashReport crashReport, GenericActivity activity)
+        {
+            var saveReminder = false;
+            if (!activity.DateOfDone.HasValue)
+            {
+                activity.DateOfDone = crashReport.DateOfDone;
+                saveReminder = true;
+            }
+
+            if (!activity.DateOfConfirmation.HasValue)
+            {
+                activity.DateOfConfirmation = crashReport.DateOfConfirmation;
+                saveReminder = true;
+            }
+
+            if (activity.ApproverOfWork == null)
+            {
+                activity.ApproverOfWork = crashReport.ApproverOfWork;
+                saveReminder = true;
+            }
+
+            // The reminder is refreshed only when at least one field was copied. An activity that
+            // is neither a Repair nor a Review gets the fields but no reminder update.
+            if (saveReminder)
+            {
+                if (activity is Repair)
+                    reminderService.Update((Repair)activity);
+
+                if (activity is Review)
+                    reminderService.Update((Review)activity);
+            }
         }
 
         public void Remove( CrashReport t)
@@ -138,6 +190,81 @@ namespace WELNORIA.Service
                 expression = LinqUtility.And<CrashReport>(expression, item2);
             }
             return Repository.Context.CrashReports.Where<CrashReport>(expression).ToList<CrashReport>();
+        }
+
+        public static void SendAsEmail(CrashReport crashReport)
+        {
+            EmailViewModel viewModel = new EmailViewModel();
+            EmailView view = new EmailView();
+            view.DataContext = viewModel;
+            viewModel.Item = new Email()
+            {
+                Subject = "Wiadomość wysłana z programu Użytkowanie Maszyn i Urządzeń w Przedsiębiorstwie",
+                Content = CreateMessage(crashReport)
+            };
+            App.MyShowDialog(view);
+        }
+
+        /// <summary>
+        /// Every label line is always written. A missing related object leaves its value blank
+        /// instead of dropping the line.
+        /// </summary>
+        private static string CreateMessage(CrashReport crashReport)
+        {
+            var message = new StringBuilder();            
+            message.Append("Wiadomość utworzona przez: ");
+            if (AppSettings.User.Employee != null)
+            {
+                message.Append(AppSettings.User.Employee.GetConcatName);
+            }
+            message.Append(Environment.NewLine);
+            message.Append("Zgłoszenie: ");
+            if (crashReport.ReportType != null)
+            {                
+                message.Append(crashReport.ReportType.Name);
+            }            
+            message.Append(Environment.NewLine);
+            message.Append("Data zgłoszenia: ");
+            // A report date without a value appends nothing after the label.
+            message.Append(crashReport.ReportDate);            
+            message.Append(Environment.NewLine);
+            message.Append("Numer zgłoszenia: ");
+            message.Append(crashReport.Number);
+            message.Append(Environment.NewLine);
+            message.Append("Zgłaszający: ");
+            if (crashReport.Claimant != null)
+            {
+                message.Append(crashReport.Claimant.GetConcatName);
+            }
+            message.Append(Environment.NewLine);
+            message.Append("Zatwierdzający: ");
+            if (crashReport.ApproverOfWork != null)
+            {
+                message.Append(crashReport.ApproverOfWork.GetConcatName);
+            }
+            message.Append(Environment.NewLine);
+            message.Append("Kod urządzenia: ");
+            if (crashReport.Machine != null)
+            {
+                message.Append(crashReport.Machine.Code);
+            }
+            message.Append(Environment.NewLine);
+            message.Append("Nazwa urządzenia: ");
+            if (crashReport.Machine != null)
+            {
+                message.Append(crashReport.Machine.Name);
+            }
+            message.Append(Environment.NewLine);
+            message.Append("Lokalizacja: ");
+            if (crashReport.Location != null)
+            {
+                message.Append(crashReport.Location.Name);
+            }
+            message.Append(Environment.NewLine);
+            message.Append("Opis zgłoszenia: ");
+            message.Append(crashReport.DamageDesc);
+            message.Append(Environment.NewLine);
+            return message.ToString();
         }
     }
 }
