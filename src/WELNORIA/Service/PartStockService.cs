@@ -3,7 +3,6 @@ using WELNORIA.DAL.DataProviders;
 using WELNORIA.ViewModels.Warehouse.DocumentsList;
 using WELNORIA.Models;
 using WELNORIA.Models.NotMapped;
-using UmupDbLib.Services.Warehouse;
 
 namespace WELNORIA.Service
 {

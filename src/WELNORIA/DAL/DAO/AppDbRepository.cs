@@ -10,7 +10,6 @@ using WELNORIA.StatisticModel;
 using WELNORIA.ViewModels.Warehouse.DocumentsList;
 using WELNORIA.Models;
 using WELNORIA.Models.NotMapped;
-using UmupDbLib.Services.Warehouse;
 
 namespace WELNORIA.DAL.DAO
 {

@@ -9,7 +9,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using WELNORIA.Models;
 using WELNORIA.Models.NotMapped;
-using UmupDbLib.Services.Warehouse;
+using WELNORIA.Service;
 
 namespace WELNORIA.Views.Warehouse.Stocktaking.models
 {
