@@ -8,6 +8,7 @@ namespace SqlServerOnSqlite
     /// <summary>
     /// Rewrites each command before it runs: ISNULL(a, b) becomes IFNULL(a, b) (ISNULL is an operator
     /// word in SQLite), and the schema prefix dbo. / [dbo]. goes, since a SQLite file has one schema.
+    /// Its results come through SqlServerDataReader.
     /// </summary>
     public class SqlServerDialect : IDbCommandInterceptor
     {
@@ -40,6 +41,10 @@ namespace SqlServerOnSqlite
 
         public void ReaderExecuted(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext)
         {
+            if (interceptionContext.Result != null)
+            {
+                interceptionContext.Result = new SqlServerDataReader(interceptionContext.Result);
+            }
         }
 
         public void ScalarExecuted(DbCommand command, DbCommandInterceptionContext<object> interceptionContext)

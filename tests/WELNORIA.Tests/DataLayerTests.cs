@@ -4,6 +4,7 @@ using WELNORIA.ApplicationHelpers.Settings;
 using WELNORIA.DAL.DAO;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Models;
+using WELNORIA.ViewModels.Warehouse.DocumentsList;
 using Xunit;
 
 namespace WELNORIA.Tests
@@ -55,7 +56,9 @@ namespace WELNORIA.Tests
 
             using (var context = AppDbContext.Create())
             {
-                Assert.Equal(6.5m, new AppDbRepository<WarehousePart>(context).GetPartStock(part.Id));
+                var repository = new AppDbRepository<WarehousePart>(context);
+                Assert.Equal(6.5m, repository.GetPartStock(part.Id));
+                Assert.Equal(6.5m, repository.GetStockSum(PartsFilter.All, null).Single(stock => stock.Id == part.Id).Stock);
             }
         }
 
