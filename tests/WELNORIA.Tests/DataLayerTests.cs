@@ -63,6 +63,29 @@ namespace WELNORIA.Tests
         }
 
         [DatabaseFact]
+        public void RefreshEntity_UndoesWhatAFailedSaveLeft()
+        {
+            using (var context = AppDbContext.Create())
+            {
+                context.Warehouse.Add(new Warehouse { Name = "Główny" });
+                context.SaveChanges();
+            }
+
+            using (var context = AppDbContext.Create())
+            {
+                var edited = context.Warehouse.Single();
+                edited.Name = "Zmieniony";
+                var added = context.Warehouse.Add(new Warehouse { Name = "Nowy" });
+
+                context.RefreshEntity(new List<GenericModel> { edited, added });
+
+                Assert.Equal("Główny", edited.Name);
+                Assert.Equal(System.Data.Entity.EntityState.Detached, context.Entry(added).State);
+                Assert.False(context.ChangeTracker.HasChanges());
+            }
+        }
+
+        [DatabaseFact]
         public void TheContextConnectsWithTheCurrentDatabasesPasswordDecrypted()
         {
             GlobalSettings.Instance.CurrentDatabase.EncryptedPassword = PasswordEncrypter.Encrypt("tajne");
