@@ -163,7 +163,7 @@ namespace WELNORIA.ViewModels.Base
         /// Asks once for all selected rows, then removes them one by one and runs afterAll. The nouns
         /// are the accusative singular and the plurals for 2-4 and for 5 and more.
         /// </summary>
-        public void DeleteMultiselectedItems(DependencyObject parent, Action<object> removeOne, Action afterAll, string noun, string nounFew, string nounMany)
+        public void DeleteMultiselectedItems(DependencyObject parent, Action<object> removeOne, System.Action afterAll, string noun, string nounFew, string nounMany)
         {
             var selected = GetSelectedItems(parent);
             if (selected.Count == 0)
@@ -212,7 +212,7 @@ namespace WELNORIA.ViewModels.Base
         /// </summary>
         public void EnsureVisibledWithDelay(T item)
         {
-            Dispatcher.CurrentDispatcher.BeginInvoke(new Action(() => EnsureVisibled(item)), DispatcherPriority.ContextIdle);
+            Dispatcher.CurrentDispatcher.BeginInvoke(new System.Action(() => EnsureVisibled(item)), DispatcherPriority.ContextIdle);
         }
     }
 }

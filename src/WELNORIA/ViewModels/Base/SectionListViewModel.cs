@@ -206,7 +206,7 @@ namespace WELNORIA.ViewModels.Base
         /// </summary>
         public void EnsureItemVisibledWithDelay(long id)
         {
-            Dispatcher.CurrentDispatcher.BeginInvoke(new Action(() => EnsureVisibled(_items?.FirstOrDefault(i => i.Id == id))), DispatcherPriority.ContextIdle);
+            Dispatcher.CurrentDispatcher.BeginInvoke(new System.Action(() => EnsureVisibled(_items?.FirstOrDefault(i => i.Id == id))), DispatcherPriority.ContextIdle);
         }
 
         /// <summary>
