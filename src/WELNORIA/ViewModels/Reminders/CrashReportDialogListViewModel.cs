@@ -14,7 +14,6 @@ using System.Windows;
 using System.IO;
 using Forms = System.Windows.Forms;
 using Xceed.Wpf.DataGrid;
-using Xceed.Wpf.DataGrid.Printing;
 using System.Windows.Controls;
 
 
