@@ -16,7 +16,11 @@ namespace WELNORIA.Service
     {
         public static int GetMachinesRights() => Right(u => u.Machines, g => g.Machines);
 
+        public static int GetEmployeesRights() => Right(u => u.Employees, g => g.Employees);
+
         public static int GetReviewsRights() => Right(u => u.Reviews, g => g.Reviews);
+
+        public static int GetCrashReportsRights() => Right(u => u.Iccidents, g => g.Iccidents);
 
         public static int GetWarehousesRights() => Right(u => u.Warehouse, g => g.Warehouse);
 
@@ -28,13 +32,13 @@ namespace WELNORIA.Service
 
         public static bool HasReviewsRights(AccessRightTypes type) => Allows(GetReviewsRights(), type);
 
-        public static bool HasCrashReportsRights(AccessRightTypes type) => Allows(Right(u => u.Iccidents, g => g.Iccidents), type);
+        public static bool HasCrashReportsRights(AccessRightTypes type) => Allows(GetCrashReportsRights(), type);
 
         public static bool HasWarehouseRights(AccessRightTypes type) => Allows(GetWarehousesRights(), type);
 
         public static bool VerifyMachinesRights(object parent, AccessRightTypes type) => Verify(parent, HasMachineRights(type), "Maszyny");
 
-        public static bool VerifyEmployeesRights(object parent, AccessRightTypes type) => Verify(parent, Allows(Right(u => u.Employees, g => g.Employees), type), "Pracownicy");
+        public static bool VerifyEmployeesRights(object parent, AccessRightTypes type) => Verify(parent, Allows(GetEmployeesRights(), type), "Pracownicy");
 
         public static bool VerifyRepairsRights(object parent, AccessRightTypes type) => Verify(parent, HasRepairsRights(type), "Naprawy");
 
@@ -64,6 +68,8 @@ namespace WELNORIA.Service
         public static bool DateEditionInIccidents() => Right(u => u.DateEditionInIccidents, g => g.DateEditionInIccidents);
 
         public static bool AccessToAllMachines() => Right(u => u.AccessToAllMachines, g => g.AccessToAllMachines);
+
+        public static bool ShowHourlyCostOfEmp() => Right(u => u.ShowHourlyCostOfEmp, g => g.ShowHourlyCostOfEmp);
 
         private static T Right<T>(Func<User, T> own, Func<UserGroup, T> group)
         {

@@ -44,7 +44,7 @@ namespace WELNORIA.ViewModels.Employees
             SetTabs();
             ActiveTab = Tabs[0];
 
-            SetPermissions(AppSettings.User.Employees);
+            SetPermissions(AccessRightsService.GetEmployeesRights());
         }
 
         /// <summary>

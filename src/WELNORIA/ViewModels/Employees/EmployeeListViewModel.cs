@@ -39,7 +39,7 @@ namespace WELNORIA.ViewModels.Employees
             SetTabs();            
             ActiveTab = Tabs[0];
 
-            SetPermissions(AppSettings.User.Employees);
+            SetPermissions(AccessRightsService.GetEmployeesRights());
         }
 
         public override void Add(TabControl tabControl)

@@ -49,7 +49,7 @@ namespace WELNORIA.ViewModels.Reminders
         {
             _dbContext = WELNORIA.DAL.DataProviders.AppDbContext.Create();
             AreFiltersVisible = true;
-            SetPermissions(AppSettings.User.Iccidents);
+            SetPermissions(AccessRightsService.GetCrashReportsRights());
             this.showCrashReportsForToday = limitReportsToToday;
         }
 
@@ -96,7 +96,7 @@ namespace WELNORIA.ViewModels.Reminders
             DataGrid = TreeHelper.TraverseVisualTree<DataGridControl>(userControl, "DataGrid");
             // The hourly cost column is removed unless the user may see employee hourly costs or
             // is an administrator.
-            if (AppSettings.User.ShowHourlyCostOfEmp == false && AppSettings.User.IsAdmin == false)
+            if (AccessRightsService.ShowHourlyCostOfEmp() == false && AppSettings.User.IsAdmin == false)
             {
                 var Columnc = DataGrid.Columns.Where(x => x.FieldName.Equals("Hourly")).FirstOrDefault();
                 if (Columnc != null)
@@ -184,7 +184,7 @@ namespace WELNORIA.ViewModels.Reminders
             // SelectedItem.
             WELNORIA.DAL.DataProviders.AppDbContext dbContext1 = WELNORIA.DAL.DataProviders.AppDbContext.Create();
             CrashReportService service = new CrashReportService(dbContext1);
-            var admininstratorInIccidents = AppSettings.User.DateEditionInIccidents;
+            var admininstratorInIccidents = AccessRightsService.DateEditionInIccidents();
             var crashReport = service.Get(SelectedItem.Id);
             // The third argument comes from the user's date-edition setting for incidents, whereas
             // Add always passes true.
