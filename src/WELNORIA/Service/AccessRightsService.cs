@@ -26,6 +26,8 @@ namespace WELNORIA.Service
 
         public static int GetWarehouseStocktakingRights() => Right(u => u.Inventory, g => g.Inventory);
 
+        public static int GetModuleRights(Func<UserRights, int> module) => Right(module, module);
+
         public static bool HasMachineRights(AccessRightTypes type) => Allows(GetMachinesRights(), type);
 
         public static bool HasRepairsRights(AccessRightTypes type) => Allows(Right(u => u.Repairs, g => g.Repairs), type);

@@ -1,3 +1,5 @@
+using System.Windows;
+
 namespace WELNORIA.Views.Users.ChangePassword
 {
     /// <summary>
@@ -11,6 +13,16 @@ namespace WELNORIA.Views.Users.ChangePassword
         public ChangePasswordView()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Password boxes do not bind; both texts are handed to the view model as they change.
+        /// </summary>
+        private void OnPasswordChanged(object sender, RoutedEventArgs e)
+        {
+            var viewModel = (ChangePasswordViewModel)DataContext;
+            viewModel.Password1 = Password1Box.Password;
+            viewModel.Password2 = Password2Box.Password;
         }
     }
 }

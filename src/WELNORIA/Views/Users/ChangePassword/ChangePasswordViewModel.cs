@@ -8,8 +8,8 @@ namespace WELNORIA.Views.Users.ChangePassword
 {
     public class ChangePasswordViewModel : ViewModelGeneric
     {
-        public string Password1 { get; set; }
-        public string Password2 { get; set; }
+        public string Password1 { get; set; } = "";
+        public string Password2 { get; set; } = "";
 
         public ICommand ConfirmCommand { get; set; }
         public ICommand CancelCommand { get; set; }
@@ -26,11 +26,27 @@ namespace WELNORIA.Views.Users.ChangePassword
         }
 
         /// <summary>
-        /// Checks run in order and only the first failure is shown: the passwords must match, have
-        /// at least 8 characters and differ from the stored hash. On success ForceChangePassword is
-        /// cleared and the dialog closes with true.
+        /// Only the first failure is shown; on success the dialog closes with true.
         /// </summary>
         private void Confirm(Window window)
+        {
+            string error = ChangePassword();
+            if (error == null)
+            {
+                window.DialogResult = true;
+            }
+            else
+            {
+                MessageBox.Show(window, error, "Zmień hasło", MessageBoxButton.OK, MessageBoxImage.Warning);
+            }
+        }
+
+        /// <summary>
+        /// Checks run in order and only the first failure is returned: the passwords must match, have
+        /// at least 8 characters and differ from the stored hash. On success ForceChangePassword is
+        /// cleared and null is returned.
+        /// </summary>
+        public string ChangePassword()
         {
             using (var dbContext = AppDbContext.Create())
             {
@@ -57,13 +73,8 @@ namespace WELNORIA.Views.Users.ChangePassword
                     user.Password = PasswordHash.CreateHash(Password1);
                     user.ForceChangePassword = false;
                     dbContext.SaveChanges();
-                    window.DialogResult = true;
                 }
-                else
-                {
-                    MessageBox.Show(window, error, "Zmień hasło", MessageBoxButton.OK, MessageBoxImage.Warning);
-
-                }
+                return error;
             }
         }
     }

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Input;
+using WELNORIA.ApplicationHelpers;
+using WELNORIA.Models.Enum;
+using WELNORIA.Service;
+using WELNORIA.ViewModels.Base;
+
+namespace WELNORIA.ViewModels.Main
+{
+    /// <summary>
+    /// One module of the main window: its title, the logged user's right level in it and how its
+    /// section is made.
+    /// </summary>
+    public class MainModule
+    {
+        public string Title { get; set; }
+        public int Rights { get; set; }
+        public Func<object> CreateSection { get; set; }
+        public object Section { get; set; }
+    }
+
+    /// <summary>
+    /// The main window: the modules the logged user may open and the sections opened from them.
+    /// </summary>
+    public class MainViewModel : ViewModelGeneric
+    {
+        private object _activeSection;
+
+        public List<MainModule> Modules { get; private set; }
+
+        public ObservableCollection<object> Sections { get; } = new ObservableCollection<object>();
+
+        public object ActiveSection
+        {
+            get { return _activeSection; }
+            set
+            {
+                _activeSection = value;
+                RaisePropertyChanged("ActiveSection");
+            }
+        }
+
+        public ICommand OpenModuleCommand { get; private set; }
+
+        public MainViewModel()
+        {
+            Modules = CreateModules().Where(m => m.CreateSection != null && m.Rights > (int)AccessRightTypes.Brak).ToList();
+            OpenModuleCommand = new RelayCommand(p => Open((MainModule)p));
+        }
+
+        /// <summary>
+        /// Every module, each with the right that shows it. A module whose section has no view model
+        /// yet has no CreateSection and is not shown.
+        /// </summary>
+        private static IEnumerable<MainModule> CreateModules()
+        {
+            return new List<MainModule>
+            {
+                Module("Maszyny", AccessRightsService.GetMachinesRights(), null), // new MachineListViewModel()
+                Module("Przeglądy", AccessRightsService.GetReviewsRights(), null), // new ReviewListViewModel()
+                Module("Zgłoszenia", AccessRightsService.GetModuleRights(r => r.Iccidents), null), // new CrashReportDialogListViewModel()
+                Module("Pracownicy", AccessRightsService.GetModuleRights(r => r.Employees), null), // new EmployeeListViewModel()
+                Module("Magazyn", AccessRightsService.GetWarehousesRights(), null), // new WarehouseDocumentsListViewModel() (parts, PZ/WZ documents)
+                Module("Zamówienia", AccessRightsService.GetModuleRights(r => r.Orders), null), // no section view model yet
+                Module("Inwentaryzacje", AccessRightsService.GetWarehouseStocktakingRights(), null), // new WarehouseStocktakingsListViewModel()
+                Module("Analiza", AccessRightsService.GetModuleRights(r => r.Analysis), null), // SettingsViewModel with the chart view models
+                Module("Kontrahenci", AccessRightsService.GetModuleRights(r => r.Contractors), null), // ContractorListViewModel
+                Module("Roboczogodziny", AccessRightsService.GetModuleRights(r => r.HoursRegisters), null), // no section view model yet
+                Module("Użytkownicy", AccessRightsService.GetModuleRights(r => r.UsersModule), null), // new UsersTabViewModel()
+                Module("Ustawienia", AccessRightsService.GetModuleRights(r => r.Settings), null), // CompalySettingsViewModel and the other settings tabs
+            };
+        }
+
+        private static MainModule Module(string title, int rights, Func<object> createSection)
+        {
+            return new MainModule { Title = title, Rights = rights, CreateSection = createSection };
+        }
+
+        /// <summary>
+        /// A module's section is made on first opening and shown again afterwards.
+        /// </summary>
+        public void Open(MainModule module)
+        {
+            if (module.Section == null)
+            {
+                module.Section = module.CreateSection();
+                Sections.Add(module.Section);
+            }
+            ActiveSection = module.Section;
+        }
+    }
+}
