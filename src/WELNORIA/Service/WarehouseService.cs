@@ -183,9 +183,11 @@ namespace WELNORIA.Service
             var documents = new List<WarehouseDocumentOut>();
             foreach (var usedPart in repair.Parts.ToList())
             {
+                // Read first: loading the document sets the used part's flag, which otherwise
+                // stays unset for a part loaded from the database.
+                var document = usedPart.DocumentOut;
                 if (usedPart.ShouldGenerateDocOut)
                 {
-                    var document = usedPart.DocumentOut;
                     if (document == null)
                     {
                         document = repair.Parts.Select(p => p.DocumentOut).FirstOrDefault(d => d != null && d.SourceWarehouse == usedPart.Warehouse)
@@ -207,9 +209,8 @@ namespace WELNORIA.Service
                         documents.Add(document);
                     }
                 }
-                else if (usedPart.DocumentOut != null)
+                else if (document != null)
                 {
-                    var document = usedPart.DocumentOut;
                     document.StocksToRemove.Where(p => p.RepairReviewUsedPart == usedPart).ToList().ForEach(p => RemovePosition(document, p));
                     usedPart.DocumentOut = null;
                     if (document.StocksToRemove.Count == 0)
