@@ -61,8 +61,8 @@ namespace WELNORIA.ViewModels.Main
             {
                 Module("Maszyny", AccessRightsService.GetMachinesRights(), null), // new MachineListViewModel()
                 Module("Przeglądy", AccessRightsService.GetReviewsRights(), null), // new ReviewListViewModel()
-                Module("Zgłoszenia", AccessRightsService.GetModuleRights(r => r.Iccidents), null), // new CrashReportDialogListViewModel()
-                Module("Pracownicy", AccessRightsService.GetModuleRights(r => r.Employees), null), // new EmployeeListViewModel()
+                Module("Zgłoszenia", AccessRightsService.GetCrashReportsRights(), null), // new CrashReportDialogListViewModel()
+                Module("Pracownicy", AccessRightsService.GetEmployeesRights(), null), // new EmployeeListViewModel()
                 Module("Magazyn", AccessRightsService.GetWarehousesRights(), null), // new WarehouseDocumentsListViewModel() (parts, PZ/WZ documents)
                 Module("Zamówienia", AccessRightsService.GetModuleRights(r => r.Orders), null), // no section view model yet
                 Module("Inwentaryzacje", AccessRightsService.GetWarehouseStocktakingRights(), null), // new WarehouseStocktakingsListViewModel()
