@@ -54,6 +54,8 @@ namespace WELNORIA.Service
 
         public static bool VerifyWarehouseRights(object parent, AccessRightTypes type) => Verify(parent, HasWarehouseRights(type), "Magazyn");
 
+        public static bool VerifyContractorsRights(object parent, AccessRightTypes type) => Verify(parent, Allows(GetModuleRights(r => r.Contractors), type), "Kontrahenci");
+
         public static bool VerifyWarehouseStocktakingRights(object parent, AccessRightTypes type) => Verify(parent, Allows(GetWarehouseStocktakingRights(), type), "Inwentaryzacje");
 
         /// <summary>
