@@ -9,15 +9,20 @@ namespace WELNORIA.ViewModels.Warehouse
 {
     /// <summary>
     /// The warehouse parts in a picker dialog (WarehousePartDialogListView), by code; the caller
-    /// reads SelectedPart once the dialog is confirmed.
+    /// reads SelectedPart once the dialog is confirmed. With a warehouse given, the parts that came
+    /// into it (and with includeNonWarehouseParts every other part too).
     /// </summary>
     public class WarehousePartDialogListViewModel : ListViewModelGeneric<WarehousePart>
     {
         private readonly AppDbContext _dbContext;
+        private readonly WELNORIA.Models.Warehouse _warehouse;
+        private readonly bool _includeNonWarehouseParts;
 
-        public WarehousePartDialogListViewModel(AppDbContext dbContext)
+        public WarehousePartDialogListViewModel(AppDbContext dbContext, WELNORIA.Models.Warehouse warehouse = null, bool includeNonWarehouseParts = true)
         {
             _dbContext = dbContext;
+            _warehouse = warehouse;
+            _includeNonWarehouseParts = includeNonWarehouseParts;
         }
 
         public WarehousePart SelectedPart
@@ -32,6 +37,10 @@ namespace WELNORIA.ViewModels.Warehouse
 
         public override List<WarehousePart> GetItems()
         {
+            if (_warehouse != null)
+            {
+                return LibWarehousePartService.GetPartsWithStock(_dbContext, _warehouse.Id, _includeNonWarehouseParts).OrderBy(p => p.PartCode).ToList<WarehousePart>();
+            }
             return new GenericService<WarehousePart>(_dbContext).Get().OrderBy(p => p.PartCode).ToList();
         }
     }
