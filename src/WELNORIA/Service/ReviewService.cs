@@ -94,6 +94,52 @@ namespace WELNORIA.ViewModels.Repairs
             return reminderService.Add(item);
         }
 
+        /// <summary>
+        /// Stores a review confirmed in its dialog. Confirmed as a cycle, it is followed by the
+        /// further reviews of the cycle (Amount in all), each planned a period (NumberOfUnits of the
+        /// unit) after the one before and copying what the cycle settings say.
+        /// </summary>
+        public Reminder AddNewReview(Review review, ReviewViewModel viewModel)
+        {
+            var reminder = Add(review);
+            var cycle = viewModel.CycleSettings;
+            if (cycle != null)
+            {
+                var first = review.PlannedDateOfReview.Value;
+                for (int i = 1; i < cycle.Item.Amount; i++)
+                {
+                    var next = new Review(review)
+                    {
+                        Claimant = review.Claimant,
+                        LastChanges = DateTime.Now,
+                        WorkersDb = new List<ActivityWorker>(),
+                        PlannedDateOfReview = AddPeriods(first, cycle.Item.ReviewPeriodUnit.Id, cycle.Item.NumberOfUnits * i),
+                        SortOfReview = cycle.CopySortOfReview ? review.SortOfReview : null,
+                        CousesOfRepairDesc = cycle.CopyCouses ? review.CousesOfRepairDesc : null,
+                        Recommendations = cycle.CopyRecommendations ? review.Recommendations : null,
+                        RequiredRepairs = cycle.CopyRequiredRepairs ? review.RequiredRepairs : null
+                    };
+                    Add(next);
+                }
+            }
+            return reminder;
+        }
+
+        private static DateTime AddPeriods(DateTime date, long unit, int count)
+        {
+            switch (unit)
+            {
+                case Models.Enum.DictionaryTypes.IntervalDay:
+                    return date.AddDays(count);
+                case Models.Enum.DictionaryTypes.IntervalWeek:
+                    return date.AddDays(7 * count);
+                case Models.Enum.DictionaryTypes.IntervalYear:
+                    return date.AddYears(count);
+                default:
+                    return date.AddMonths(count);
+            }
+        }
+
         public new void Update(Review item)
         {
             item.LastChanges = DateTime.Now;

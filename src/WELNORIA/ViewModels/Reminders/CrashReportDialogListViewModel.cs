@@ -4,7 +4,7 @@ using WELNORIA.Models;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Email;
-using WELNORIA.Views.Reminders;
+using WELNORIA.Views.CrashReports;
 using WELNORIA.Views.Email;
 using System;
 using System.Collections.Generic;
@@ -167,7 +167,7 @@ namespace WELNORIA.ViewModels.Reminders
             // saving the report attaches that employee rather than a copy from another context.
             item.Claimant = LoggedEmployeeHelper.GetLoggedEmployee(dbContext1);
 
-            CrashRaportViewModel crashRaportViewModel = new CrashRaportViewModel(dbContext1, item, true);
+            CrashRaportViewModel crashRaportViewModel = new CrashRaportViewModel(dbContext1, item, true, true);
 
             CrashRaportView detailsView = new CrashRaportView { DataContext = crashRaportViewModel };
             if (App.MyShowDialog(detailsView))
@@ -175,6 +175,9 @@ namespace WELNORIA.ViewModels.Reminders
                 WaitCursor.Show();
                 service.Add(crashRaportViewModel.Item);
                 RaisePropertyChanged("Items");
+                // The repair or review asked for in the dialog needs the report's stored Id.
+                if (crashRaportViewModel.CreateOrOpenRepairOrReviewClicked)
+                    crashRaportViewModel.CreateOrOpenRepairOrReview(window.FindParentWindow());
             }
         }
 
@@ -188,7 +191,7 @@ namespace WELNORIA.ViewModels.Reminders
             var crashReport = service.Get(SelectedItem.Id);
             // The third argument comes from the user's date-edition setting for incidents, whereas
             // Add always passes true.
-            CrashRaportViewModel crashRaportViewModel = new CrashRaportViewModel(dbContext1, crashReport, admininstratorInIccidents);
+            CrashRaportViewModel crashRaportViewModel = new CrashRaportViewModel(dbContext1, crashReport, admininstratorInIccidents, AccessRightsService.HasCrashReportsRights(WELNORIA.Models.Enum.AccessRightTypes.Save));
 
             CrashRaportView detailsView = new CrashRaportView { DataContext = crashRaportViewModel };
             if (App.MyShowDialog(detailsView))
@@ -196,6 +199,8 @@ namespace WELNORIA.ViewModels.Reminders
                 WaitCursor.Show();
                 service.Update(crashRaportViewModel.Item);
                 RaisePropertyChanged("Items");
+                if (crashRaportViewModel.CreateOrOpenRepairOrReviewClicked)
+                    crashRaportViewModel.CreateOrOpenRepairOrReview(window.FindParentWindow());
             }
         }
 

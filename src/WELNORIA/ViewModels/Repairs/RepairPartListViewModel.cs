@@ -53,7 +53,7 @@ namespace WELNORIA.ViewModels.Repairs
 
             RepairUsedParts newItem = new RepairUsedParts();
             RepairPartView view = new RepairPartView();
-            RepairPartViewModel viewModel = new RepairPartViewModel(newItem,Parts);
+            RepairPartViewModel viewModel = new RepairPartViewModel(newItem,Parts, dbContext);
             view.Owner = window;
             view.DataContext = viewModel;
 

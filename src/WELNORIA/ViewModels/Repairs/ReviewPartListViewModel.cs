@@ -39,9 +39,12 @@ namespace WELNORIA.ViewModels.Repairs
          GenericService<RepairUsedParts> GenericService = new GenericService<RepairUsedParts>();
 
 
-        public ReviewPartListViewModel(Review Item)
+        AppDbContext dbContext;
+
+        public ReviewPartListViewModel(AppDbContext dbContext, Review Item)
         {
             this.ParentItem = Item;
+            this.dbContext = dbContext;
         }
 
 
@@ -50,7 +53,7 @@ namespace WELNORIA.ViewModels.Repairs
 
             RepairUsedParts newItem = new RepairUsedParts();
             RepairPartView view = new RepairPartView();
-            RepairPartViewModel viewModel = new RepairPartViewModel(newItem, Parts);
+            RepairPartViewModel viewModel = new RepairPartViewModel(newItem, Parts, dbContext);
             view.Owner = window;
             view.DataContext = viewModel;
 
@@ -73,7 +76,7 @@ namespace WELNORIA.ViewModels.Repairs
             // place whether or not the dialog is confirmed.
             newItem = this.SelectedItem;
             RepairPartView view = new RepairPartView();
-            RepairPartViewModel viewModel = new RepairPartViewModel(newItem, Parts);
+            RepairPartViewModel viewModel = new RepairPartViewModel(newItem, Parts, dbContext);
             view.Owner = window;
             view.DataContext = viewModel;
 

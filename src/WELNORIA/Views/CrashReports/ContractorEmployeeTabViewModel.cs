@@ -27,11 +27,18 @@ namespace WELNORIA.Views.CrashReports
         }
         public ObservableCollection<WarehousePart> Items
         {
-            // Each read wraps PartsReplaced in a new collection, so edits to the returned
-            // collection do not reach the report. Changes go through ParentItem.PartsReplaced,
-            // followed by a notification on "Items".
-            get { return new ObservableCollection<WarehousePart>(ParentItem.PartsReplaced); }
-            set { ParentItem.PartsReplaced = value.ToList(); }
+            // Each read wraps Parts in a new collection, so edits to the returned collection do
+            // not reach the report. Changes go through Parts, followed by a notification on
+            // "Items".
+            get { return new ObservableCollection<WarehousePart>(Parts); }
+        }
+
+        /// <summary>
+        /// The report's list this tab edits: the parts the contractor replaced.
+        /// </summary>
+        protected virtual List<WarehousePart> Parts
+        {
+            get { return ParentItem.PartsReplaced; }
         }
         public WarehousePart SelectedItem
         {
@@ -81,7 +88,7 @@ namespace WELNORIA.Views.CrashReports
             // is shown for it.
             if (SelectedItem.Id != 0 && App.MyShowDialog(view))
             {
-                ParentItem.PartsReplaced.Remove(SelectedItem);
+                Parts.Remove(SelectedItem);
                 RaisePropertyChanged("Items");
             }
         }
@@ -96,7 +103,7 @@ namespace WELNORIA.Views.CrashReports
             {
                 // A part is added only when the picker is confirmed. The notifications are raised
                 // in either case.
-                ParentItem.PartsReplaced.Add(vm.SelectedPart);
+                Parts.Add(vm.SelectedPart);
             }
             RaisePropertyChanged("ParentItem");
             RaisePropertyChanged("Items");

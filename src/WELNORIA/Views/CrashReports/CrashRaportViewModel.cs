@@ -137,7 +137,7 @@ namespace WELNORIA.Views.CrashReports
                 var dbContext = AppDbContext.Create();
                 var service = new RepairService(dbContext);
 
-                Repair item = service.Create(Item);
+                WELNORIA.Models.Repair item = service.Create(Item);
                 var vm = new RepairViewModel(dbContext, item);
 
                 var view = new RepairView { DataContext = vm };
@@ -157,7 +157,7 @@ namespace WELNORIA.Views.CrashReports
             }
         }
 
-        private void OpenRepair(Repair src)
+        private void OpenRepair(WELNORIA.Models.Repair src)
         {
             if (AccessRightsService.VerifyRepairsRights(null, AccessRightTypes.Add))
             {
@@ -165,7 +165,7 @@ namespace WELNORIA.Views.CrashReports
                 var service = new RepairService(dbContext);
                 // The repair is loaded again by Id in a fresh context, so the dialog edits an
                 // entity tracked by that context.
-                Repair item = dbContext.Rapairs.Find(src.Id);
+                WELNORIA.Models.Repair item = dbContext.Rapairs.Find(src.Id);
                 var vm = new RepairViewModel(dbContext, item);
                 var view = new RepairView { DataContext = vm };
 
@@ -191,7 +191,7 @@ namespace WELNORIA.Views.CrashReports
                 var dbContext = AppDbContext.Create();
                 var service = new ReviewService(dbContext);
 
-                Review item = service.Create(Item);
+                WELNORIA.Models.Review item = service.Create(Item);
                 var vm = new ReviewViewModel(dbContext, item);
 
                 var view = new ReviewView { DataContext = vm };
@@ -208,13 +208,13 @@ namespace WELNORIA.Views.CrashReports
             }
         }
 
-        private void OpenReview(Review src)
+        private void OpenReview(WELNORIA.Models.Review src)
         {
             if (AccessRightsService.VerifyReviewsRights(null, AccessRightTypes.Edit))
             {
                 var dbContext = AppDbContext.Create();
                 var service = new ReviewService(dbContext);
-                Review item = dbContext.Reviews.Find(src.Id);
+                WELNORIA.Models.Review item = dbContext.Reviews.Find(src.Id);
                 var vm = new ReviewViewModel(dbContext, item);
                 var view = new ReviewView { DataContext = vm };
 

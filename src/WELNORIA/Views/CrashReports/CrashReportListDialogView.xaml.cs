@@ -1,4 +1,5 @@
 using System.Windows;
+using WELNORIA.ViewModels.Reminders;
 
 namespace WELNORIA.Views.CrashReports
 {
@@ -14,6 +15,8 @@ namespace WELNORIA.Views.CrashReports
         {
             // Loads the XAML layout, where this window is named Form.
             InitializeComponent();
+            // Once shown, the list takes its grid from this window.
+            Loaded += (sender, e) => (DataContext as CrashReportDialogListViewModel)?.WindowLoadedCommand.Execute(this);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace WELNORIA.Views.Review.ReservedParts
 
         protected override CrashReport GetCrashReport(AppDbContext dbContext)
         {
-            return dbContext.Reviews.Find(ParentItem.Id).CrashReport ?? ParentItem.CrashReport;
+            return dbContext.Reviews.Find(ParentItem.Id)?.CrashReport ?? ParentItem.CrashReport;
         }
 
         protected override void ConnectPartToActivity(WELNORIA.Models.ReservedParts part, GenericActivity activity)
@@ -36,12 +36,12 @@ namespace WELNORIA.Views.Review.ReservedParts
 
         protected override void ConnectPartToActivity(RepairUsedParts usedPart, GenericActivity activity)
         {
-            usedPart.Repair = activity as Repair;
+            usedPart.Review = activity as WELNORIA.Models.Review;
         }
 
         protected override void ConnectDocumentPositionToActivity(WarehouseDocumentOutPosition pos, GenericActivity activity)
         {
-            pos.Rapair = activity as Repair;
+            pos.Rapair = activity as WELNORIA.Models.Repair;
         }
     }
 }
