@@ -4,6 +4,7 @@ using WELNORIA.DAL.DataProviders;
 using WELNORIA.ViewModels.Machines.Maintenances;
 using WELNORIA.Views.Machines;
 using WELNORIA.Models;
+using WELNORIA.Models.Machines;
 
 namespace WELNORIA.Service
 {
