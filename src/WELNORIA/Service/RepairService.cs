@@ -153,7 +153,7 @@ namespace WELNORIA.Service
             }
 
             var item = Repository.Context.Rapairs.Include(x => x.Machine).Where(c => c.Id == t.Id).FirstOrDefault();
-            var userChanges = new UserChanges(LoggedEmployeeHelper.GetLoggedUser(_dbContext), Operations.Usuniecie, Modules.Przeglady, item);
+            var userChanges = new UserChanges(LoggedEmployeeHelper.GetLoggedUser(_dbContext), Operations.Usuniecie, Modules.Naprawy, item);
             ucService.Add(userChanges);
             reminderService.Remove(t);
             using (var db = AppDbContext.Create())
