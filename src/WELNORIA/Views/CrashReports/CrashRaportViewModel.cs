@@ -98,7 +98,7 @@ namespace WELNORIA.Views.CrashReports
             // The review branch is chosen by matching the Id of the dictionary entry with this
             // name. Any other type leads to a repair. ReportType is non-null here because
             // validation passed before the flag was set.
-            if (Item.ReportType.Id == service.GetItem("Zgłoszenie przeglądu/kontroli").Id)
+            if (Item.ReportType.Id == service.GetItem("Zgłoszenie przeglądu/kontroli")?.Id)
             {
                 if (Item.Reviews.Count == 0)
                 {
