@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using WELNORIA.ViewModels.Base;
-using WELNORIA.Views.Synchronization;
 using WELNORIA.Service;
 using System.Windows;
 using System.Windows.Threading;
@@ -33,8 +32,8 @@ namespace WELNORIA.ViewModels.Media
         private bool _local;
 
         /// <summary>
-        /// IsGlobal and IsLocal share one flag, but each setter raises only its own change
-        /// notification.
+        /// IsGlobal and IsLocal share one flag, so each setter announces both and the apply-to
+        /// panels that depend on it.
         /// </summary>
         public bool IsGlobal {
             get
@@ -43,7 +42,7 @@ namespace WELNORIA.ViewModels.Media
             }
             set {
                 _local = !value;
-                RaisePropertyChanged("IsGlobal");
+                RaiseScopeChanged();
             }
         }
 
@@ -55,8 +54,17 @@ namespace WELNORIA.ViewModels.Media
             }
             set {
                 _local = value;
-                RaisePropertyChanged("IsLocal");
+                RaiseScopeChanged();
             }
+        }
+
+        private void RaiseScopeChanged()
+        {
+            RaisePropertyChanged("IsGlobal");
+            RaisePropertyChanged("IsLocal");
+            RaisePropertyChanged("ApplyToReviewVisibled");
+            RaisePropertyChanged("ApplyToRepairVisibled");
+            RaisePropertyChanged("ApplyToDescriptionVisibled");
         }
         public List<string> ApplyToList { get; private set; }
 
@@ -90,7 +98,7 @@ namespace WELNORIA.ViewModels.Media
                 CalculateUsedAmount();
             });
 
-            ChooseMachineCommand = new ChooseMachineCommand(DbContext, new AbstractChooseCommand<Machine>.OnChoosen(OnMachineChoosen));
+            ChooseMachineCommand = new ChooseMachineCommand(DbContext, new ChooseCommandBase<Machine>.OnChoosen(OnMachineChoosen));
             ChooseApplyToCommand = new RelayCommand(p => { 
                 ChooseApplyTo(p as Window);
             });
