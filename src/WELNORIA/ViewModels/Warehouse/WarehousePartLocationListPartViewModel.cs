@@ -9,11 +9,11 @@ using WELNORIA.Views.Warehouse;
 
 namespace WELNORIA.ViewModels.Warehouse
 {
-    class WarehousePartLocationListPartViewModel : TabListViewModel<WarehousePart, WarehousePartLocation>
+    public class WarehousePartLocationListPartViewModel : TabListViewModel<GenericWarehousePart, WarehousePartLocation>
     {
         private WarehouseService Service = new WarehouseService();
 
-        public WarehousePartLocationListPartViewModel(WarehousePart SelectedItem)
+        public WarehousePartLocationListPartViewModel(GenericWarehousePart SelectedItem)
         {
             this.ParentItem = SelectedItem;
         }

@@ -40,9 +40,9 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
             get { return _filterMode; }
             set
             {
-                // NotSet is ignored, so the previous filter stays in force and the list is not
+                // Nothing is ignored, so the previous filter stays in force and the list is not
                 // refreshed.
-                if (value != PartsFilter.NotSet)
+                if (value != PartsFilter.Nothing)
                 {
                     _filterMode = value;
                     this.RefreshItems();
@@ -199,7 +199,7 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
             this.Tabs.Add(new WarehouseStockInAnotherViewModel(this.SelectedItem));
             this.Tabs.Add(new WarehouseInOutDocumentViewModel(this.SelectedItem,this.SelectedWarehouse));
             this.Tabs.Add(new WarehouseInOutDocumentAllViewModel());
-            this.Tabs.Add(new WarehousePartLocationListViewModel(this.SelectedItem));
+            this.Tabs.Add(new WarehousePartLocationListPartViewModel(this.SelectedItem));
             // The first tab, incoming documents, is the one shown initially.
             this.ActiveTab = this.Tabs[0];
         }

@@ -89,6 +89,7 @@ namespace WELNORIA.ViewModels.Warehouse.Jpk
             StartAt = DateTime.Today.AddMonths(-12);
             EndAt = DateTime.Today;
             Currency = "PLN";
+            KodUrzedu = settings.TaxOfficeCode;
             // An empty country setting falls back to "PL".
             KodKraju = string.IsNullOrEmpty(settings.Country) ? "PL" : settings.Country;
             if (!string.IsNullOrEmpty(settings.StreetAndNumber))
@@ -117,8 +118,8 @@ namespace WELNORIA.ViewModels.Warehouse.Jpk
 
         /// <summary>
         /// Splits e.g. "Lipowa 8 m 3" into Ulica "Lipowa", NrDomu "8", NrLokalu "3". The first
-        /// digit starts the building number. The first separator after it starts the local number.
-        /// Later characters, separators included, go to the local number as they are. Text with no
+        /// digit after the street's name starts the building number ("3 Maja 5" is Ulica "3 Maja").
+        /// The first separator after it starts the local number. Later characters, separators included, go to the local number as they are. Text with no
         /// digit goes entirely into Ulica.
         /// </summary>
         private void ParseStreetAndNumber(string streetAndNumber)
@@ -132,7 +133,7 @@ namespace WELNORIA.ViewModels.Warehouse.Jpk
                 switch (parsePhase)
                 {
                     case ParsePhase.Street:
-                        if (IsDigit(c))
+                        if (IsDigit(c) && street.Trim() != "")
                         {
                             buildingNr += c;
                             parsePhase = ParsePhase.BuildingNr;

@@ -130,7 +130,7 @@ namespace WELNORIA.ViewModels.Warehouse.Stocktaking
         protected override void LoadItems()
         {
             WaitCursor.Show();
-            base.ObservableItems = _observableItemsSource.Query(null);
+            base.ObservableItems = _observableItemsSource.Query(filter: null);
         }
     }
 }

@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace WELNORIA.Views.Warehouse.Stocktaking
+{
+    /// <summary>
+    /// The stocktakings (WarehouseStocktakingsListViewModel).
+    /// </summary>
+    public partial class WarehouseStocktakingsListView : UserControl
+    {
+        public WarehouseStocktakingsListView()
+        {
+            InitializeComponent();
+        }
+    }
+}
