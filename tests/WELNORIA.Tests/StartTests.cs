@@ -1,3 +1,4 @@
+using System.Linq;
 using WELNORIA.ApplicationHelpers;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Models;
@@ -100,6 +101,27 @@ namespace WELNORIA.Tests
                 Assert.False(saved.ForceChangePassword);
                 Assert.True(PasswordHash.ValidatePassword("NoweHaslo1", saved.Password));
             }
+        }
+    }
+
+    /// <summary>
+    /// In the database collection because it sets the logged user, as the start tests do.
+    /// </summary>
+    [Collection("Database")]
+    public class MainWindowTests
+    {
+        [Fact]
+        public void MainWindow_ShowsTheModulesTheUsersGroupAllows()
+        {
+            AppSettings.User = new User
+            {
+                Reviews = 400,
+                UserGroup = new UserGroup { Reviews = 0, Iccidents = 100, Contractors = 0 }
+            };
+
+            var titles = new MainViewModel().Modules.Select(m => m.Title).ToList();
+
+            Assert.Equal(new[] { "Zgłoszenia" }, titles);
         }
     }
 }

@@ -7,6 +7,9 @@ using WELNORIA.ApplicationHelpers;
 using WELNORIA.Models.Enum;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
+using WELNORIA.ViewModels.Contractors;
+using WELNORIA.ViewModels.Reminders;
+using WELNORIA.ViewModels.Repairs;
 
 namespace WELNORIA.ViewModels.Main
 {
@@ -60,14 +63,14 @@ namespace WELNORIA.ViewModels.Main
             return new List<MainModule>
             {
                 Module("Maszyny", AccessRightsService.GetMachinesRights(), null), // new MachineListViewModel()
-                Module("Przeglądy", AccessRightsService.GetReviewsRights(), null), // new ReviewListViewModel()
-                Module("Zgłoszenia", AccessRightsService.GetCrashReportsRights(), null), // new CrashReportDialogListViewModel()
+                Module("Przeglądy", AccessRightsService.GetReviewsRights(), () => new ReviewListViewModel()),
+                Module("Zgłoszenia", AccessRightsService.GetCrashReportsRights(), () => new CrashReportDialogListViewModel(false)),
                 Module("Pracownicy", AccessRightsService.GetEmployeesRights(), null), // new EmployeeListViewModel()
                 Module("Magazyn", AccessRightsService.GetWarehousesRights(), null), // new WarehouseDocumentsListViewModel() (parts, PZ/WZ documents)
                 Module("Zamówienia", AccessRightsService.GetModuleRights(r => r.Orders), null), // no section view model yet
                 Module("Inwentaryzacje", AccessRightsService.GetWarehouseStocktakingRights(), null), // new WarehouseStocktakingsListViewModel()
-                Module("Analiza", AccessRightsService.GetModuleRights(r => r.Analysis), null), // SettingsViewModel with the chart view models
-                Module("Kontrahenci", AccessRightsService.GetModuleRights(r => r.Contractors), null), // ContractorListViewModel
+                Module("Analiza", AccessRightsService.GetModuleRights(r => r.Analysis), null), // SettingsViewModel with the chart view models (these don't build yet)
+                Module("Kontrahenci", AccessRightsService.GetModuleRights(r => r.Contractors), () => new ContractorListViewModel()),
                 Module("Roboczogodziny", AccessRightsService.GetModuleRights(r => r.HoursRegisters), null), // no section view model yet
                 Module("Użytkownicy", AccessRightsService.GetModuleRights(r => r.UsersModule), null), // new UsersTabViewModel()
                 Module("Ustawienia", AccessRightsService.GetModuleRights(r => r.Settings), null), // CompalySettingsViewModel and the other settings tabs
