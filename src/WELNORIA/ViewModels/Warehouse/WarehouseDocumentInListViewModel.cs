@@ -64,8 +64,8 @@ namespace WELNORIA.ViewModels.Warehouse {
                 AppDbContext dbContext = AppDbContext.Create();
                 WarehouseService service = new WarehouseService(dbContext);
                 WarehouseDocumentIn item = service.GetInDocument(SelectedItem.Id);
-                // Users without the WAREHOUSE_V right get the dialog in read-only preview mode.
-                var docInViewModel = new WarehouseDocumentInViewModel(dbContext, item){  IsPreview = !AccessRightsService.HasWarehouseRights(AccessRightTypes.WAREHOUSE_V)};
+                // Users without the edit right get the dialog in read-only preview mode.
+                var docInViewModel = new WarehouseDocumentInViewModel(dbContext, item){  IsPreview = !AccessRightsService.HasWarehouseRights(AccessRightTypes.EditWarehouseDocIn)};
                 docInViewModel.PreviewButtonClicked = docInViewModel.IsPreview;
                 var dialog = new WarehouseDocumentInView();
                 dialog.DataContext = docInViewModel;

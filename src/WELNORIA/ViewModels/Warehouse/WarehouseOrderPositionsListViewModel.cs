@@ -136,11 +136,15 @@ namespace WELNORIA.ViewModels.Warehouse
 
         public override void Delete(Window window)
         {
+            if (!IsItemSelected)
+            {
+                return;
+            }
             GenericDeleteConfirmView view = new GenericDeleteConfirmView();
             view.DataContext = new DeleteConfirmViewModel(int.Parse(SelectedItem.Id.ToString()), "");
             view.Owner = window;
 
-            if (IsItemSelected && App.MyShowDialog(view))
+            if (App.MyShowDialog(view))
             {
                 // The line is removed from the order's collection, then CalculateValues recomputes
                 // the totals without it.

@@ -13,6 +13,7 @@ using WELNORIA.DAL.DataProviders;
 using WELNORIA.Properties;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
+using WELNORIA.ViewModels.Warehouse.Jpk;
 using WELNORIA.Views.Warehouse;
 using Mantin.Controls.Wpf.Notification;
 using WELNORIA.Models;
@@ -55,6 +56,11 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
         public ICommand WithdrawPartCommand
         {
             get { return _withdrawPartCommand; }
+        }
+
+        public ICommand ExportToJpkCommand
+        {
+            get { return _exportToJpkCommand ?? (_exportToJpkCommand = new RelayCommand(ExportToJpk)); }
         }
 
         public Machine Machine
@@ -263,6 +269,23 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
         public override string ImagePath
         {
             get { return @"..\..\Icons\menu\09 maszyny.bmp"; }
+        }
+
+        private ICommand _exportToJpkCommand;
+
+        /// <summary>
+        /// The JPK_MAG file of the selected warehouse (of the first one when all are shown), written
+        /// to the file the dialog names.
+        /// </summary>
+        private void ExportToJpk(object parent)
+        {
+            var dbContext = AppDbContext.Create();
+            var viewModel = new ExportWarehouseToJpkViewModel(dbContext, SelectedWarehouse.Id > 0 ? SelectedWarehouse : null);
+            if (App.MyShowDialog(new ExportWarehouseToJpkView { DataContext = viewModel, Owner = parent.FindParentWindow() }))
+            {
+                WaitCursor.Show();
+                new JpkMagWriter(dbContext).Write(viewModel);
+            }
         }
 
         private readonly ICommand _withdrawPartCommand;

@@ -158,7 +158,7 @@ namespace WELNORIA.ViewModels.Warehouse.Stocktaking
             return allowGenerating;
         }
 
-        private bool GenerateDocuments(GenerateStocktakingDocumentsViewModel model)
+        internal bool GenerateDocuments(GenerateStocktakingDocumentsViewModel model)
         {
             WaitCursor.Show();
 
@@ -258,9 +258,10 @@ namespace WELNORIA.ViewModels.Warehouse.Stocktaking
             // Difference is negative here, so -5 becomes 5 units to remove.
             decimal stockToRemove = -src.Difference.Value;
 
-            // Oldest receipts with stock left are used first; needing 5 with receipts of 2 and 4
-            // left gives out positions of 2 and 3.
-            foreach (var p in _dbContext.WarehouseDocumentInPositions.Where(p => p.Part.Id == src.Part.Id && p.LeftStock > 0).OrderBy(p => p.DocumentIn.Date))
+            // Oldest receipts of the stocktaking's warehouse with stock left are used first; needing
+            // 5 with receipts of 2 and 4 left gives out positions of 2 and 3, and leaves them 0 and 1.
+            var warehouseId = src.Stocktaking.Warehouse.Id;
+            foreach (var p in _dbContext.WarehouseDocumentInPositions.Where(p => p.Part.Id == src.Part.Id && p.Warehouse.Id == warehouseId && p.LeftStock > 0).OrderBy(p => p.DocumentIn.Date))
             {
                 if (stockToRemove <= 0)
                     break;
@@ -276,6 +277,7 @@ namespace WELNORIA.ViewModels.Warehouse.Stocktaking
                 };
 
                 outPositions.Add(outPosition);
+                p.LeftStock -= toRemove;
                 stockToRemove -= toRemove;
             }
 
