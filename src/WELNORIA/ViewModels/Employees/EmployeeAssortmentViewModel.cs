@@ -94,7 +94,7 @@ namespace WELNORIA.ViewModels.Employees
 
         private void ChooseUnit()
         {
-            var vm = new TwoElementsDialogListViewModel<WarehouseUnit>("Lista jednostek", "Dodawanie jednostki", "Edycja jednostki", "Jednostka", "Opis");
+            var vm = new TwoElementsDialogListViewModel<WarehouseUnit>(AppDbContext.Instance, "Lista jednostek", "Dodawanie jednostki", "Edycja jednostki", "Jednostka", "Opis");
             var dialogWindow = new TwoElementsItemListView
             {
                 DataContext = vm

@@ -102,9 +102,13 @@ namespace WELNORIA.ViewModels.Employees
                             ReminderService reminderService = new ReminderService();
                             // Reminders tied to this authorization, by related id and type, are
                             // removed before the authorization itself.
-                            foreach (Reminder reminder in reminderService.QueryWithList(x => x.IdRelatedObject == SelectedItem.Id && x.ReminderType.Id == reminderType.Id))
+                            // Without that reminder type there are no such reminders to remove.
+                            if (reminderType != null)
                             {
-                                reminderService.Remove(reminder);
+                                foreach (Reminder reminder in reminderService.QueryWithList(x => x.IdRelatedObject == SelectedItem.Id && x.ReminderType.Id == reminderType.Id))
+                                {
+                                    reminderService.Remove(reminder);
+                                }
                             }
 
                             service.Remove(cont.EmployeeAuthorizations.Find(SelectedItem.Id));

@@ -14,6 +14,7 @@ namespace WELNORIA.ViewModels.Employees
 
         public EmployeeAuthorizationViewModel(Employee employee)
         {
+            Item = new EmployeeAuthorization();
             Item.Employee = employee;
         }
         public EmployeeAuthorizationViewModel(EmployeeAuthorization employeeAuth)

@@ -55,7 +55,7 @@ namespace WELNORIA.ViewModels.Employees
             var dialogWindow = new DistinctView();
 
             // The region is reloaded in a new context, so the dialog edits a tracked copy rather
-            // than the list row. Items is refreshed only when the dialog is confirmed.
+            // than the list row. It is saved and Items refreshed only when the dialog is confirmed.
             var vm = new EmployeeDistinctViewModel(context.EmployeeDistinct.Find(SelectedItem.Id));
             dialogWindow.Owner = window;
             dialogWindow.DataContext = vm;
@@ -65,6 +65,7 @@ namespace WELNORIA.ViewModels.Employees
 
             if (App.MyShowDialog(dialogWindow))
             {
+                context.SaveChanges();
                 RaisePropertyChanged("Items");
             }
         }

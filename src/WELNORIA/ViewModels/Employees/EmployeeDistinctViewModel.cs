@@ -16,7 +16,7 @@ namespace WELNORIA.ViewModels.Employees
 
         public EmployeeDistinctViewModel()
         {
-
+            Item = new EmployeeDistinct();
         }
         public EmployeeDistinctViewModel(EmployeeDistinct selectedItem)
         {

@@ -10,17 +10,18 @@ namespace WELNORIA.ViewModels.Settings
 {
     public class CompanyLogoViewModel : DialogItemTabViewModel<ApplicationSettings>
     {
-        FileService service = new FileService(AppDbContext.Instance);
+        FileService service;
 
         /// <summary>
-        /// The logo is reloaded by its Id before ParentItem is set. ParentItem must be set before
-        /// GetFile, because GetFile reads it.
+        /// The logo is reloaded by its Id, in the settings' own context, before ParentItem is set.
+        /// ParentItem must be set before GetFile, because GetFile reads it.
         /// </summary>
-        public CompanyLogoViewModel(ApplicationSettings obj)
+        public CompanyLogoViewModel(ApplicationSettings obj, AppDbContext dbContext)
         {
+            service = new FileService(dbContext);
             if (obj.Image != null)
             {
-                obj.Image = new GenericService<WELNORIA.Models.File>().Get(Convert.ToInt64(obj.Image.Id));
+                obj.Image = new GenericService<WELNORIA.Models.File>(dbContext).Get(Convert.ToInt64(obj.Image.Id));
             }
             ParentItem = obj;
             Image = GetFile();
@@ -54,13 +55,17 @@ namespace WELNORIA.ViewModels.Settings
             }
         }
         /// <summary>
-        /// The saved file is attached to the settings, and then Image is refreshed from it.
+        /// The chosen file is attached to the settings, stored when they are saved, and then Image
+        /// is refreshed from it. A cancelled choice keeps the logo.
         /// </summary>
         protected void SaveFile()
         {
-            WELNORIA.Models.File file = service.SaveFile();
-            ParentItem.Image = file;
-            Image = GetFile();
+            WELNORIA.Models.File file = service.CreateImageFileNoSave();
+            if (file != null)
+            {
+                ParentItem.Image = file;
+                Image = GetFile();
+            }
         }
 
         private ICommand _deleteFileCommand;
@@ -84,6 +89,7 @@ namespace WELNORIA.ViewModels.Settings
             if (ParentItem.Image != null)
             {
                 ParentItem.Image = null;
+                Image = null;
             }
         }
         /// <summary>
@@ -93,7 +99,7 @@ namespace WELNORIA.ViewModels.Settings
         {
             if (ParentItem.Image != null)
             {
-                return service.GetFile(Convert.ToInt64(ParentItem.Image.Id));
+                return FileService.SaveInAttachmentsCache(ParentItem.Image);
             }
             return null;
         }

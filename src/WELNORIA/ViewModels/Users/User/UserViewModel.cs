@@ -48,6 +48,8 @@ namespace WELNORIA.ViewModels.Users.User
             item.Login = employee.Surname + employee.Name.Substring(0, 1);
 
             this.Item = item;
+            // A new login gets its password in the dialog, or it could never log in.
+            this.IsChangePasChecked = true;
             this.InitCommon(dbContext);
             SetTabs();
         }    

@@ -41,7 +41,7 @@ namespace WELNORIA.ViewModels.Users.UserGroups
                 {
                     dbContext.SaveChanges();
                     RaisePropertyChanged(nameof(Items));
-                    EnsureItemVisibledWithDelay(SelectedItem.Id);
+                    EnsureItemVisibledWithDelay(group.Id);
                 }
             }
         }
@@ -73,7 +73,7 @@ namespace WELNORIA.ViewModels.Users.UserGroups
                         {
                             dbContext.SaveChanges();
                             RaisePropertyChanged(nameof(Items));
-                            EnsureItemVisibledWithDelay(SelectedItem.Id);
+                            EnsureItemVisibledWithDelay(clone.Id);
                         }
                     }
                 }

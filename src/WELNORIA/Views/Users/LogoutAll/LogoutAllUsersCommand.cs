@@ -15,15 +15,24 @@ namespace WELNORIA.Views.Users.LogoutAll
         /// </summary>
         public void Execute(object parameter)
         {
-            if (!AppSettings.User.IsAdmin)
+            string refusal = Refusal();
+            if (refusal != null)
             {
-                MessageBox.Show("Tylko administrator może wylogować użytkowników", "Wyloguj");
+                MessageBox.Show(refusal, "Wyloguj");
                 return;
             }
             var viewModel = new LogoutAllUsersViewModel();
 
             var window = new LogoutAllUsersView() { DataContext = viewModel };
             App.MyShowDialog(window);
+        }
+
+        /// <summary>
+        /// Why the logged user may not log the others out; null for an administrator.
+        /// </summary>
+        public static string Refusal()
+        {
+            return AppSettings.User.IsAdmin ? null : "Tylko administrator może wylogować użytkowników";
         }
 
         public bool CanExecute(object parameter)

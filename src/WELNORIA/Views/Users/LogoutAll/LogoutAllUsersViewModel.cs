@@ -47,6 +47,26 @@ namespace WELNORIA.Views.Users.LogoutAll
 
         public override void Confirm(Window window)
         {
+            string error = BlockRun();
+            if (error == null)
+            {
+                // The message adds 60 seconds to the delay, so a delay of 60 is shown as at most
+                // 120 seconds.
+                MessageBox.Show($"Użytkownicy zostaną wylogowani z UMUP po maksymalnie {Item.BlockRunDelaySeconds + 60} sekudnach",
+                    "Wyloguj", MessageBoxButton.OK, MessageBoxImage.Information);
+                base.Confirm(window);
+            }
+            else
+            {
+                MessageBox.Show(window, error, "Wyloguj", MessageBoxButton.OK, MessageBoxImage.Warning);
+            }
+        }
+
+        /// <summary>
+        /// Saves the block when it ends at most 2 hours ahead; otherwise returns why not.
+        /// </summary>
+        public string BlockRun()
+        {
             string error = null;
 
             if (!Item.BlockRunUmupUntil.HasValue)
@@ -61,16 +81,8 @@ namespace WELNORIA.Views.Users.LogoutAll
             if (error == null)
             {
                 _dbContext.SaveChanges();
-                // The message adds 60 seconds to the delay, so a delay of 60 is shown as at most
-                // 120 seconds.
-                MessageBox.Show($"Użytkownicy zostaną wylogowani z UMUP po maksymalnie {Item.BlockRunDelaySeconds + 60} sekudnach",
-                    "Wyloguj", MessageBoxButton.OK, MessageBoxImage.Information);
-                base.Confirm(window);
             }
-            else
-            {
-                MessageBox.Show(window, error, "Wyloguj", MessageBoxButton.OK, MessageBoxImage.Warning);
-            }
+            return error;
         }
 
         private void CancelBlockRun(Window window)

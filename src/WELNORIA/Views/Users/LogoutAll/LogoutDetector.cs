@@ -31,8 +31,7 @@ namespace WELNORIA.Views.Users.LogoutAll
 
         public void DetectLogout(ApplicationSettings settings)
         {
-            if (settings.BlockRunUmupUntil.HasValue && DateTime.Now < settings.BlockRunUmupUntil.Value
-                && _logoutPhase == LogoutPhase.None && !adminForcedLogin)
+            if (IsLogoutDue(settings))
             {
                 _logoutPhase = LogoutPhase.DelayInProgress;
                 // A missing delay, or one below 1, becomes 1 second.
@@ -43,6 +42,16 @@ namespace WELNORIA.Views.Users.LogoutAll
                 }
                 Logout(settings.BlockRunUmupUntil.Value, delay);
             }
+        }
+
+        /// <summary>
+        /// A block still running starts the countdown, once, unless an administrator started the
+        /// program despite it.
+        /// </summary>
+        public bool IsLogoutDue(ApplicationSettings settings)
+        {
+            return settings.BlockRunUmupUntil.HasValue && DateTime.Now < settings.BlockRunUmupUntil.Value
+                && _logoutPhase == LogoutPhase.None && !adminForcedLogin;
         }
 
         private void Logout(DateTime blockRunUntil, int delaySeconds)
