@@ -15,6 +15,7 @@ namespace WELNORIA.Models
             Locations = new List<MachineLocation>();
             MaintenaceDocs = new List<MachineToMaintenanceDoc>();
             EmployeeMachines = new List<EmployeeMachine>();
+            Contractors = new List<Contractor>();
         }
 
         /// <summary>
@@ -104,6 +105,7 @@ namespace WELNORIA.Models
         public virtual List<MachineLocation> Locations { get; set; }
         public virtual List<MachineToMaintenanceDoc> MaintenaceDocs { get; set; }
         public virtual List<EmployeeMachine> EmployeeMachines { get; set; }
+        public virtual List<Contractor> Contractors { get; set; }
 
         private Location _location;
 

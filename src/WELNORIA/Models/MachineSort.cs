@@ -1,14 +1,14 @@
 namespace WELNORIA.Models
 {
     /// <summary>
-    /// Kind of a register entry. The static entries carry only the seeded names, by which the
-    /// cache finds the stored rows.
+    /// Kind of a register entry. The constants are the seeded names, by which the cache finds the
+    /// stored rows.
     /// </summary>
     public class MachineSort : Dictionary
     {
-        public static readonly MachineSort Machine = new MachineSort { Name = "Maszyna" };
-        public static readonly MachineSort Tools = new MachineSort { Name = "Narzędzia" };
-        public static readonly MachineSort Equipment = new MachineSort { Name = "Osprzęt" };
-        public static readonly MachineSort Device = new MachineSort { Name = "Urządzenie" };
+        public const string Machine = "Maszyna";
+        public const string Tools = "Narzędzia";
+        public const string Equipment = "Osprzęt";
+        public const string Device = "Urządzenie";
     }
 }

@@ -326,7 +326,7 @@ namespace WELNORIA.Models
             var fd = printSrv.PrintMaintenanceToFlowDoc(Item, Remarks);
             var rtfSrv = new RTFService();
             var path = rtfSrv.ConvertToRtf(fd);
-            var proc = System.Diagnostics.Process.Start(path);
+            var proc = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(path) { UseShellExecute = true });
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System.Windows.Controls;
 using WELNORIA.ApplicationHelpers;
+using WELNORIA.Models;
 using WELNORIA.ViewModels.Machines;
 using WELNORIA.Views.Machines;
 
@@ -32,6 +33,14 @@ namespace WELNORIA.Service
             }
 
             return false;
+        }
+
+        /// <summary>
+        /// Stores a machine confirmed in its dialog; the dialog's tabs have written into it already.
+        /// </summary>
+        public void AddWithUserChanges(Machine machine, MachineViewModel viewModel)
+        {
+            AddWithUserChanges(machine);
         }
     }
 }

@@ -5,6 +5,7 @@ using WELNORIA.ViewModels.Machines.Maintenances;
 using WELNORIA.Views.Machines;
 using WELNORIA.Models;
 using WELNORIA.Models.Machines;
+using WELNORIA.ViewModels.Machines;
 
 namespace WELNORIA.Service
 {

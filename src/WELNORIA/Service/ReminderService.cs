@@ -12,7 +12,7 @@ namespace WELNORIA.Service
     /// only through IdRelatedObject and the reminder type, so the service keeps it in step with
     /// the object.
     /// </summary>
-    public class ReminderService : GenericService<Reminder>
+    public partial class ReminderService : GenericService<Reminder>
     {
         public ReminderService(AppDbContext dbContext) : base(dbContext)
         {

@@ -130,6 +130,8 @@ namespace WELNORIA.DAL.DataProviders
                 .Map(m => m.ToTable("RemindersMachines").MapLeftKey("ReminderId").MapRightKey("MachineId"));
             modelBuilder.Entity<Reminder>().HasMany(r => r.Employees).WithMany()
                 .Map(m => m.ToTable("RemindersEmployees").MapLeftKey("ReminderId").MapRightKey("EmployeeId"));
+            modelBuilder.Entity<Machine>().HasMany(m => m.Contractors).WithMany()
+                .Map(m => m.ToTable("MachinesContractors").MapLeftKey("MachineId").MapRightKey("ContractorId"));
             modelBuilder.Entity<WarehousePart>().HasMany(p => p.Machines).WithMany()
                 .Map(m => m.ToTable("WarehousePartMachines").MapLeftKey("WarehousePart_Id").MapRightKey("Machine_Id"));
             modelBuilder.Entity<WarehousePart>().HasMany(p => p.WithdrawedInWarehouses).WithMany()
@@ -172,6 +174,7 @@ namespace WELNORIA.DAL.DataProviders
         public DbSet<FreeDay> FreeDays { get; set; }
         public DbSet<MachineLocation> Locations { get; set; }
         public DbSet<Location> Locations1 { get; set; }
+        public DbSet<MachineBackup> MachineBackups { get; set; }
         public DbSet<MachineControlListAnswer> MachineControlListAnswers { get; set; }
         public DbSet<MachineControlList> MachineControlLists { get; set; }
         public DbSet<MachineMaintenanceAnswer> MachineMaintenanceAnswers { get; set; }

@@ -319,7 +319,7 @@ namespace WELNORIA.ViewModels.Machines
 		/// Returns one entry per question in posNum order. Unanswered questions get a null Answer.
 		/// Unlike CreateGrid, this needs Item.ControlList to be set.
 		/// </summary>
-		private List<MachineControlListAnswer> CreateAnswersToPrint()
+		public List<MachineControlListAnswer> CreateAnswersToPrint()
 		{
 			var answers = new List<MachineControlListAnswer>();
 			var ansService = new GenericService<ControlListAnswer>();
@@ -382,7 +382,7 @@ namespace WELNORIA.ViewModels.Machines
 				var file = relationshipSFD.FileName;
 				// File.CreateText replaces any existing file and writes UTF-8, which matches the
 				// charset declared in the head.
-				using (StreamWriter sw = File.CreateText(file))
+				using (StreamWriter sw = System.IO.File.CreateText(file))
 				{
 					sw.WriteLine("<!DOCTYPE html>");
 					sw.WriteLine("<html>");
@@ -468,7 +468,7 @@ namespace WELNORIA.ViewModels.Machines
 					sw.WriteLine("</html>");
 				}
 				// Opens the saved file with the program Windows associates with its extension.
-				Process.Start(file);
+				Process.Start(new ProcessStartInfo(file) { UseShellExecute = true });
 			}
 		}
 		#endregion Methods

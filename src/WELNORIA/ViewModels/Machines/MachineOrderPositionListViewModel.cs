@@ -18,10 +18,10 @@ namespace WELNORIA.ViewModels.Machines
     /// </summary>
     public class MachineOrderPositionListViewModel : TabListViewModel<MachineOrders, MachineOrderPosition>
     {
-        private Action _update;
+        private System.Action _update;
         private AppDbContext _dbContext;
 
-        public MachineOrderPositionListViewModel(AppDbContext dbContext, MachineOrders Item, Action UpdateItem)
+        public MachineOrderPositionListViewModel(AppDbContext dbContext, MachineOrders Item, System.Action UpdateItem)
         {
             _dbContext = dbContext;
             ParentItem = Item;

@@ -3,7 +3,6 @@ using WELNORIA.DAL.DataProviders;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Employees;
-using WELNORIA.ViewModels.Generics;
 using WELNORIA.Views.Employees;
 using WELNORIA.Views.Generics;
 using WELNORIA.Views.Machines;
@@ -60,6 +59,7 @@ namespace WELNORIA.ViewModels.Machines
         public MachineOrderViewModel(AppDbContext dbContext)
         {
             _dbContext = dbContext;
+            this.Item = new MachineOrders();
             SetTabs();
             this.ActiveTab = this.Tabs[0];
             InitAcceptances();
@@ -158,7 +158,7 @@ namespace WELNORIA.ViewModels.Machines
         }
 
         private void ChooseMachineGroup(Window window) {
-            MachineGroupListViewModel<MachinesGroup> viewModel = new MachineGroupListViewModel<MachinesGroup>(_dbContext, "Lista grup maszyn", "Dodawanie grupy maszyn", "Edycja grupy maszyn", "Grupa maszyn", "Opis");
+            TwoElementsDialogListViewModel<MachinesGroup> viewModel = new TwoElementsDialogListViewModel<MachinesGroup>(_dbContext, "Lista grup maszyn", "Dodawanie grupy maszyn", "Edycja grupy maszyn", "Grupa maszyn", "Opis");
 
             if (App.MyShowDialog(new TwoElementsItemListView { Owner = window, DataContext = viewModel })) {
                 Item.MachineGroup = viewModel.SelectedItem;
@@ -241,6 +241,16 @@ namespace WELNORIA.ViewModels.Machines
             {
                 Item.AcceptanceF = value;
                 Item.AcceptanceFEmployee = LoggedEmployeeHelper.GetLoggedEmployee(_dbContext);
+            }
+        }
+
+        public WarehouseOrderAcceptance AcceptanceT
+        {
+            get { return Item.AcceptanceT; }
+            set
+            {
+                Item.AcceptanceT = value;
+                Item.AcceptanceTEmployee = LoggedEmployeeHelper.GetLoggedEmployee(_dbContext);
             }
         }
 

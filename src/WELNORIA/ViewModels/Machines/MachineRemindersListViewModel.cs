@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
-using WELNORIA.ViewModels.Reminders;
 using WELNORIA.Views;
-using WELNORIA.Views.Reminders;
 using WELNORIA.Models;
 using WELNORIA.Models.Enum;
 
@@ -58,7 +56,7 @@ namespace WELNORIA.ViewModels.Machines
         /// </summary>
         public override List<EnrichedReminder> GetItems()
         {
-            var list = new Service.ReminderService().GetRemindersForMachine(ParentItem.Id);
+            var list = new ReminderService().GetRemindersForMachine(ParentItem.Id);
 
             if (list != null && list.Count > 0)
             {

@@ -54,7 +54,7 @@ namespace WELNORIA.ViewModels.Machines
                     // their state depends on this machine's repairs.
                     SelectedItem = _observableItemsSource.RefreshAdd(repair);
                     EnsureVisibled(GetObservableItems().FirstOrDefault(i => i.Id == repair.Id));
-                    UserInterfaceTables.Reviews.MachinesWithOpenedRepairsCache.Refresh();
+                    ApplicationHelpers.UserInterfaceTables.Reviews.MachinesWithOpenedRepairsCache.Refresh();
                     _machineListViewModel.RefreshSelected();
                 }
             }
@@ -84,7 +84,7 @@ namespace WELNORIA.ViewModels.Machines
                     service.SaveWithUserChanges(repairCopy);
                     _observableItemsSource.RefreshEdit2(SelectedItem.Id);
                     RaisePropertyChanged("ObservableItems");
-                    UserInterfaceTables.Reviews.MachinesWithOpenedRepairsCache.Refresh();
+                    ApplicationHelpers.UserInterfaceTables.Reviews.MachinesWithOpenedRepairsCache.Refresh();
                     _machineListViewModel.RefreshSelected();
                     EnsureVisibledWithDelay(GetObservableItems().FirstOrDefault(i => i.Id == editedId));
                 }

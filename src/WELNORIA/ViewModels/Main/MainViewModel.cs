@@ -8,6 +8,7 @@ using WELNORIA.Models.Enum;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Contractors;
+using WELNORIA.ViewModels.Machines;
 using WELNORIA.ViewModels.Reminders;
 using WELNORIA.ViewModels.Repairs;
 
@@ -62,7 +63,7 @@ namespace WELNORIA.ViewModels.Main
         {
             return new List<MainModule>
             {
-                Module("Maszyny", AccessRightsService.GetMachinesRights(), null), // new MachineListViewModel()
+                Module("Maszyny", AccessRightsService.GetMachinesRights(), () => new MachineListViewModel()),
                 Module("Przeglądy", AccessRightsService.GetReviewsRights(), () => new ReviewListViewModel()),
                 Module("Zgłoszenia", AccessRightsService.GetCrashReportsRights(), () => new CrashReportDialogListViewModel(false)),
                 Module("Pracownicy", AccessRightsService.GetEmployeesRights(), null), // new EmployeeListViewModel()

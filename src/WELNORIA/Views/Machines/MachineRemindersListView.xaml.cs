@@ -9,11 +9,11 @@ using System.ComponentModel.DataAnnotations;
 namespace WELNORIA.Views.Machines
 {
     /// <summary>
-    /// Interaction logic for MachineRemindersListViewModel.xaml
+    /// Interaction logic for MachineRemindersListView.xaml
     /// </summary>
-    public partial class MachineRemindersListViewModel : UserControl
+    public partial class MachineRemindersListView : UserControl
     {
-        public MachineRemindersListViewModel()
+        public MachineRemindersListView()
         {
             // Loads the XAML, which is an empty grid, and the Form field stays null until this
             // call returns.

@@ -1,0 +1,12 @@
+using System.Windows;
+
+namespace WELNORIA.Views.Machines
+{
+    public partial class MachineOrderPositionView : Window
+    {
+        public MachineOrderPositionView()
+        {
+            InitializeComponent();
+        }
+    }
+}
