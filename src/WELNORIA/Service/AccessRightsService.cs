@@ -56,6 +56,8 @@ namespace WELNORIA.Service
 
         public static bool VerifyContractorsRights(object parent, AccessRightTypes type) => Verify(parent, Allows(GetModuleRights(r => r.Contractors), type), "Kontrahenci");
 
+        public static bool VerifyHoursRegistersRights(object parent, AccessRightTypes type) => Verify(parent, Allows(GetModuleRights(r => r.HoursRegisters), type), "Roboczogodziny");
+
         public static bool VerifyWarehouseStocktakingRights(object parent, AccessRightTypes type) => Verify(parent, Allows(GetWarehouseStocktakingRights(), type), "Inwentaryzacje");
 
         /// <summary>

@@ -8,7 +8,7 @@ using WELNORIA.StatisticModel;
 
 namespace WELNORIA.Service
 {
-    public class AnalysisService : GenericService<Review>
+    public partial class AnalysisService : GenericService<Review>
     {
         /// <summary>
         /// metoda koja vraća podatke koji se mogu koristit za pravljenje grafova: za svaku godinu za svaki stroj sabira troškove svih revizija i svih repair-a
@@ -42,11 +42,13 @@ namespace WELNORIA.Service
             // The total covers all machines and days, so each share is of the whole selection
             // rather than of one machine. For example, costs of 300 and 100 give 75 and 25.
             decimal sum = listOfRepair.Sum(x => x.Value);
-            foreach (var repair in listOfRepair)
+            // A zero total leaves the raw sums, as the other share queries do.
+            if (sum != 0)
             {
-                // If rows exist but the total is zero, this throws DivideByZeroException. An empty
-                // list skips the loop.
-                repair.Value = (repair.Value*100)/sum;
+                foreach (var repair in listOfRepair)
+                {
+                    repair.Value = (repair.Value*100)/sum;
+                }
             }
             return listOfRepair;
         }

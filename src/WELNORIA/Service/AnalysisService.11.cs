@@ -11,7 +11,7 @@ namespace WELNORIA.Service
 	/// Builds chart data from repair records, giving each machine and period its share of the total
 	/// repair cost.
 	/// </summary>
-	public class AnalysisService : GenericService<Review>
+	public partial class AnalysisService : GenericService<Review>
 	{
        
         /// <summary>
@@ -36,12 +36,15 @@ namespace WELNORIA.Service
                     Value = o.Sum(s => s.OverallCost),
                     MachineName=o.Key.MachineName
                 }).OrderBy(s => s.Category).ToList();
-            // With no matching repairs the list is empty and the loop never divides.
+            // With no matching repairs, or a zero total, the loop never divides.
             decimal overall = result.Sum(x => x.Value);
-            foreach (ChartModel item in result)
+            if (overall != 0)
             {
-                // Costs of 300 and 100 become 75 and 25.
-                item.Value = (item.Value * 100) / overall;
+                foreach (ChartModel item in result)
+                {
+                    // Costs of 300 and 100 become 75 and 25.
+                    item.Value = (item.Value * 100) / overall;
+                }
             }
             return result;
         }
@@ -59,9 +62,33 @@ namespace WELNORIA.Service
                 MachineName = o.Key.MachineName
             }).OrderBy(s => s.Category).ToList();
             decimal overall = result.Sum(x => x.Value);
-            foreach (ChartModel item in result)
+            if (overall != 0)
             {
-                item.Value = (item.Value * 100) / overall;
+                foreach (ChartModel item in result)
+                {
+                    item.Value = (item.Value * 100) / overall;
+                }
+            }
+            return result;
+        }
+
+        internal List<ChartModel> GetShareValueOfRepairsPerYear(List<Machine> machines, DateTime startDate, DateTime endDate)
+        {
+            List<long> machineIDs = machines.Select(p => p.Id).ToList();
+            var reapirs = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
+            var result = reapirs.GroupBy(i => new { Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (System.DateTime?)i.DateOfDamage), MachineName = i.Machine.Name }).Select(o => new ChartModel()
+            {
+                Category = String.Concat(o.Key.Year, ""),
+                Value = o.Sum(s => s.OverallCost),
+                MachineName = o.Key.MachineName
+            }).OrderBy(s => s.Category).ToList();
+            decimal overall = result.Sum(x => x.Value);
+            if (overall != 0)
+            {
+                foreach (ChartModel item in result)
+                {
+                    item.Value = (item.Value * 100) / overall;
+                }
             }
             return result;
         }

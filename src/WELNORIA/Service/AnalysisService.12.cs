@@ -7,7 +7,7 @@ using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {
-    public class AnalysisService:GenericService<Review>
+    public partial class AnalysisService : GenericService<Review>
     {
         internal List<ChartModel> GetShareValueOfReviewsPerMonth(List<Machine> machines, DateTime startDate, DateTime endDate)
         {
@@ -53,6 +53,60 @@ namespace WELNORIA.Service
             }).Select(o => new ChartModel()
             {
                 Category = String.Concat(o.Key.Year, ""),
+                Value = o.Sum(s => s.OverallCost),
+                MachineName = o.Key.MachineName,
+            }).OrderBy(s => s.Category).ToList();
+
+            var sum = value.Sum(x => x.Value);
+            if (sum != 0)
+            {
+                foreach (ChartModel chart in value)
+                {
+                    chart.Value = chart.Value * 100 / sum;
+                }
+            }
+            return value;
+        }
+
+        internal List<ChartModel> GetShareValueOfReviewsPerDay(List<Machine> machines, DateTime startDate, DateTime endDate)
+        {
+            var machineIDs = machines.Select(p => p.Id).ToList();
+            var queryUmup = Repository.Context.Reviews.Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate);
+            var value = queryUmup.GroupBy(i => new
+            {
+                DayOfYear = SqlFunctions.DatePart("dy", ((DateTime)i.PlannedDateOfReview)),
+                Year = SqlFunctions.DatePart("yyyy", ((DateTime)i.PlannedDateOfReview)),
+                MachineName = i.Machine.Name,
+            }).Select(o => new ChartModel()
+            {
+                Category = String.Concat(o.Key.Year, "/", o.Key.DayOfYear),
+                Value = o.Sum(s => s.OverallCost),
+                MachineName = o.Key.MachineName,
+            }).OrderBy(s => s.Category).ToList();
+
+            var sum = value.Sum(x => x.Value);
+            if (sum != 0)
+            {
+                foreach (ChartModel chart in value)
+                {
+                    chart.Value = chart.Value * 100 / sum;
+                }
+            }
+            return value;
+        }
+
+        internal List<ChartModel> GetShareValueOfReviewsPerWeek(List<Machine> machines, DateTime startDate, DateTime endDate)
+        {
+            var machineIDs = machines.Select(p => p.Id).ToList();
+            var queryUmup = Repository.Context.Reviews.Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate);
+            var value = queryUmup.GroupBy(i => new
+            {
+                Week = SqlFunctions.DatePart("week", ((DateTime)i.PlannedDateOfReview)),
+                Year = SqlFunctions.DatePart("yyyy", ((DateTime)i.PlannedDateOfReview)),
+                MachineName = i.Machine.Name,
+            }).Select(o => new ChartModel()
+            {
+                Category = String.Concat(o.Key.Year, "/", o.Key.Week),
                 Value = o.Sum(s => s.OverallCost),
                 MachineName = o.Key.MachineName,
             }).OrderBy(s => s.Category).ToList();

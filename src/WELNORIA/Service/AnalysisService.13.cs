@@ -6,7 +6,7 @@ using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {
-    public class AnalysisService : GenericService<Review>
+    public partial class AnalysisService : GenericService<Review>
     {
         /// <summary>
         /// Returns inspection and repair totals per machine and day, each as a percent of the

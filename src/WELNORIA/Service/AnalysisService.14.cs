@@ -7,7 +7,7 @@ using System.Data.Entity.SqlServer;
 
 namespace WELNORIA.Service
 {
-    public class AnalysisService : GenericService<Review>
+    public partial class AnalysisService : GenericService<Review>
     {
         /// <summary>
         /// Pobranie udziału wartości przeglądów i napraw wg tygodni 

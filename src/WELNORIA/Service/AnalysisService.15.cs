@@ -7,7 +7,7 @@ using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {
-    public class AnalysisService : GenericService<Review>
+    public partial class AnalysisService : GenericService<Review>
     {
 
         internal List<ChartModel> GetShareValueOfAllPerMonth(List<Machine> machines, DateTime startDate, DateTime endDate)
@@ -71,6 +71,61 @@ namespace WELNORIA.Service
                 // total becomes 25.
                 iположение.Value *= 100;
                 iположение.Value /= sum;
+            }
+
+            return resultList;
+        }
+
+        internal List<ChartModel> GetShareValueOfAllPerYear(List<Machine> machines, DateTime startDate, DateTime endDate)
+        {
+            var machineIDs = machines.Select(p => p.Id).ToList();
+
+            var query = Repository.Context.Reviews
+                .Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate);
+
+            var planResult = query.GroupBy(i =>
+                new
+                {
+                    Year = SqlFunctions.DatePart("yyyy", (DateTime?) i.PlannedDateOfReview),
+                    MachineName = i.Machine.Name
+                }
+                ).Select(o => new ChartModel
+                {
+                    Category = string.Concat(o.Key.Year, ""),
+                    Value = o.Sum(s => s.OverallCost),
+                    MachineName = o.Key.MachineName
+
+                }).OrderBy(s => s.Category).ToList();
+
+            var query2 = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
+
+            var result = query2.GroupBy(i =>
+                new
+                {
+                    Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                    MachineName = i.Machine.Name
+                }
+                ).Select(o => new ChartModel
+                {
+                    Category = string.Concat(o.Key.Year, ""),
+                    Value = o.Sum(s => s.OverallCost),
+                    MachineName = o.Key.MachineName
+
+                }).OrderBy(s => s.Category).ToList();
+
+            var resultList = planResult.Union(result).ToList();
+
+            var sum = resultList.Sum(x => x.Value);
+
+            if (sum == 0)
+            {
+                return resultList;
+            }
+
+            foreach (var item in resultList)
+            {
+                item.Value *= 100;
+                item.Value /= sum;
             }
 
             return resultList;

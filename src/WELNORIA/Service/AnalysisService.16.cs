@@ -7,7 +7,7 @@ using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {
-    public class AnalysisService : GenericService<Review>
+    public partial class AnalysisService : GenericService<Review>
     {
         /// <summary>
         /// Sums downtime minutes per machine and day of year. For example, 1 day, 2 hours and 5

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using WELNORIA.StatisticModel;
 using WELNORIA.Models;
-using Xceed.Wpf.DataGrid;
 
 namespace WELNORIA.Service
 {
@@ -48,6 +47,41 @@ namespace WELNORIA.Service
 
             // Union never adds values together, so repair and review minutes for the same week and
             // machine are not summed into one entry here.
+            return repair.Union(review).ToList();
+        }
+
+        internal List<ChartModel> GetTimeOfMachineStopAllPerDay(List<Machine> list, DateTime startDate, DateTime endDate)
+        {
+            List<long> machineIDs = list.Select(p => p.Id).ToList();
+
+            var repair = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate)
+                .GroupBy(i => new {
+                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("dy", (DateTime?)i.DateOfDamage),
+                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                    MachineName = i.Machine.Name
+                })
+                .Select(o => new ChartModel()
+                {
+                    Category = o.Key.Year + "/" + o.Key.DayOfYear,
+                    Value = o.Sum(x => (int)((x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown))),
+                    MachineName = o.Key.MachineName
+
+                }).ToList();
+
+            var review = Repository.Context.Reviews.Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate)
+                .GroupBy(i => new {
+                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("dy", (DateTime?)i.PlannedDateOfReview),
+                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                    MachineName = i.Machine.Name
+                })
+                .Select(o => new ChartModel()
+                {
+                    Category = o.Key.Year + "/" + o.Key.DayOfYear,
+                    Value = o.Sum(x => (int)((x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown))),
+                    MachineName = o.Key.MachineName
+
+                }).ToList();
+
             return repair.Union(review).ToList();
         }
     }

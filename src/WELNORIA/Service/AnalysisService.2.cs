@@ -1,5 +1,4 @@
 using WELNORIA.StatisticModel;
-using log4net;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.SqlServer;
@@ -8,7 +7,7 @@ using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {
-    public class AnalysisService : GenericService<Review>
+    public partial class AnalysisService : GenericService<Review>
     {
         internal List<ChartModel> GetNumberOfRepairsPerDay(List<Machine> machines, DateTime startDate, DateTime endDate)
         {
@@ -19,8 +18,8 @@ namespace WELNORIA.Service
                     .Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate)
                     .GroupBy(i => new
                     {
-                        DayOfYear = SqlFunctions.DatePart("dy", Convert.ToDateTime(i.DateOfDamage)),
-                        Year = SqlFunctions.DatePart("yyyy", Convert.ToDateTime(i.DateOfDamage)),
+                        DayOfYear = SqlFunctions.DatePart("dy", (DateTime?)i.DateOfDamage),
+                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
                         MachineName = i.Machine.Name
                     });
             
@@ -42,8 +41,8 @@ namespace WELNORIA.Service
                     .Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate)
                     .GroupBy(i => new
                     {
-                        Week = SqlFunctions.DatePart("week", Convert.ToDateTime(i.DateOfDamage)),
-                        Year = SqlFunctions.DatePart("yyyy", Convert.ToDateTime(i.DateOfDamage)),
+                        Week = SqlFunctions.DatePart("week", (DateTime?)i.DateOfDamage),
+                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
                         MachineName = i.Machine.Name
                     });
             

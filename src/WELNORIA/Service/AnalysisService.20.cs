@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.Entity.SqlServer;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Windows.Documents;
 using WELNORIA.Models;
 
 namespace WELNORIA.Service
@@ -62,6 +61,49 @@ namespace WELNORIA.Service
                }).ToList();
 
             // Repair and review totals for the same machine and month are not summed here.
+            return repairs.Union(eapRepairs).ToList();
+        }
+
+        internal List<ChartModel> GetTimeOfMachineStopAllPerYear(List<Machine> list, DateTime startDate, DateTime endDate)
+        {
+            var machineIDs = list.Select(p => p.Id).ToList();
+
+            var repairs = (
+                from i in Repository.Context.Rapairs
+                where machineIDs.Contains(i.Machine.Id)
+                where i.DateOfDamage > startDate && i.DateOfDamage < endDate
+                group i by new
+                {
+                    Year = SqlFunctions.DatePart("yyyy", i.DateOfDamage),
+                    MachineName = i.Machine.Name,
+                }
+                into o
+                select new ChartModel
+                {
+                    Category = o.Key.Year + "",
+                    MachineName = o.Key.MachineName,
+                    Value = o.Sum(x => x.DaysOfDown * 24 * 60 + x.HoursOfDown * 60 + x.MinutesOfDown)
+
+                }).ToList();
+
+            var eapRepairs = (
+               from i in Repository.Context.Reviews
+               where machineIDs.Contains(i.Machine.Id)
+               where i.PlannedDateOfReview > startDate && i.PlannedDateOfReview < endDate
+               group i by new
+               {
+                   Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
+                   MachineName = i.Machine.Name,
+               }
+               into o
+               select new ChartModel
+               {
+                   Category = o.Key.Year + "",
+                   MachineName = o.Key.MachineName,
+                   Value = o.Sum(x => x.DaysOfDown * 24 * 60 + x.HoursOfDown * 60 + x.MinutesOfDown)
+
+               }).ToList();
+
             return repairs.Union(eapRepairs).ToList();
         }
     }

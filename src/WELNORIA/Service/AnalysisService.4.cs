@@ -10,7 +10,7 @@ namespace WELNORIA.Service
     /// Counts planned reviews per machine name and period for chart views. The grouping and
     /// counting run in SQL Server.
     /// </summary>
-    public class AnalysisService : GenericService<Review>
+    public partial class AnalysisService : GenericService<Review>
     {
         internal List<ChartModel> GetNumberOfReviewsPerWeek(List<WELNORIA.Models.Machine> machines, DateTime startDate, DateTime endDate)
         {

@@ -5,7 +5,6 @@ namespace WELNORIA.Service
     using System.Collections.Generic;
     using System.Data.Entity.SqlServer;
     using System.Linq;
-    using WELNORIA.Models;
 
     public partial class AnalysisService : GenericService<Review>
     {
@@ -97,6 +96,80 @@ namespace WELNORIA.Service
                       MachineName = o.Key.MachineName
                   }).OrderBy(s => s.Category).ToList<StatisticModel.ChartModel>();
 
+
+            return statistics;
+        }
+
+        internal List<StatisticModel.ChartModel> GetValueOfReviewsPerWeek(List<Machine> machines, DateTime startDate, DateTime endDate)
+        {
+            List<long> machineIDs = machines.Select(p => p.Id).ToList<long>();
+
+            var statistics =
+                Repository.Context.Reviews
+                  .Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate &&
+                                                                p.PlannedDateOfReview < endDate)
+                  .GroupBy(i =>
+                    new
+                    {
+                        DayOfYear = SqlFunctions.DatePart("week", (DateTime?)i.PlannedDateOfReview),
+                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                        MachineName = i.Machine.Name
+                    })
+                  .Select(o => new WELNORIA.StatisticModel.ChartModel()
+                  {
+                      Category = o.Key.Year + "/" + o.Key.DayOfYear,
+                      Value = o.Sum(s => s.OverallCost),
+                      MachineName = o.Key.MachineName
+                  }).OrderBy(s => s.Category).ToList<StatisticModel.ChartModel>();
+
+            return statistics;
+        }
+
+        internal List<StatisticModel.ChartModel> GetValueOfReviewsPerMonth(List<Machine> machines, DateTime startDate, DateTime endDate)
+        {
+            List<long> machineIDs = machines.Select(p => p.Id).ToList<long>();
+
+            var statistics =
+                Repository.Context.Reviews
+                  .Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate &&
+                                                                p.PlannedDateOfReview < endDate)
+                  .GroupBy(i =>
+                    new
+                    {
+                        DayOfYear = SqlFunctions.DatePart("month", (DateTime?)i.PlannedDateOfReview),
+                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                        MachineName = i.Machine.Name
+                    })
+                  .Select(o => new WELNORIA.StatisticModel.ChartModel()
+                  {
+                      Category = o.Key.Year + "/" + o.Key.DayOfYear,
+                      Value = o.Sum(s => s.OverallCost),
+                      MachineName = o.Key.MachineName
+                  }).OrderBy(s => s.Category).ToList<StatisticModel.ChartModel>();
+
+            return statistics;
+        }
+
+        internal List<StatisticModel.ChartModel> GetValueOfReviewsPerYear(List<Machine> machines, DateTime startDate, DateTime endDate)
+        {
+            List<long> machineIDs = machines.Select(p => p.Id).ToList<long>();
+
+            var statistics =
+                Repository.Context.Reviews
+                  .Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate &&
+                                                                p.PlannedDateOfReview < endDate)
+                  .GroupBy(i =>
+                    new
+                    {
+                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                        MachineName = i.Machine.Name
+                    })
+                  .Select(o => new WELNORIA.StatisticModel.ChartModel()
+                  {
+                      Category = o.Key.Year + "",
+                      Value = o.Sum(s => s.OverallCost),
+                      MachineName = o.Key.MachineName
+                  }).OrderBy(s => s.Category).ToList<StatisticModel.ChartModel>();
 
             return statistics;
         }

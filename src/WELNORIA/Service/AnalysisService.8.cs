@@ -6,7 +6,7 @@ using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {
-    public class AnalysisService : GenericService<Review>
+    public partial class AnalysisService : GenericService<Review>
     {
         /// <summary>
         /// Totals review and repair costs per machine, year and week. Both date bounds are

@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Windows;
-using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {

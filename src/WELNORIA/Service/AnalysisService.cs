@@ -7,7 +7,7 @@ using WELNORIA.Models;
 
 namespace WELNORIA.Service
 {
-    public class AnalysisService : GenericService<Review>
+    public partial class AnalysisService : GenericService<Review>
     {
         /// <summary>
         /// Category is "year/day-of-year" text and is sorted as text, so "2024/10" comes before

@@ -7,7 +7,18 @@ namespace WELNORIA.StatisticModel
     /// </summary>
     public class MachineRowWithCheckBox : GenericModel
     {
-        public bool Checked { get; set; }
+        private bool _checked;
+
+        public bool Checked
+        {
+            get { return _checked; }
+            set
+            {
+                _checked = value;
+                RaisePropertyChanged("Checked");
+            }
+        }
+
         public Machine Machine { get; set; }
     }
 }

@@ -19,4 +19,15 @@ namespace WELNORIA.Views.ManHours
         Incremental = 0,
         CounterState = 1
     }
+
+    /// <summary>
+    /// The man-hours section: the actions of the period and the man-hours card.
+    /// </summary>
+    public partial class ManHoursManagementView : UserControl
+    {
+        public ManHoursManagementView()
+        {
+            InitializeComponent();
+        }
+    }
 }

@@ -167,7 +167,7 @@ public class ValueShareOfRepairsOrReviewsViewModel : GenericCalcViewModel {
             this.endDate = endDate;
             this.machines = machines;
             ChartTypes = SetChartTypes();
-            ChartTitle = "Wartość kosztów napraw/przeglądów ogółem";
+            ChartTitle = "Udział w wartości kosztów napraw/przeglądów";
             ChartSubTitle = $"za okres od {startDate.Date} do {endDate.Date}";
             service = new AnalysisService();
             // Draws the initial chart. This relies on ChartType and TimeUnit already holding a

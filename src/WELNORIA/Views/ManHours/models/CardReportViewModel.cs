@@ -67,6 +67,12 @@ namespace WELNORIA.Views.ManHours.models
             var kodRow = dataTable.NewRow(); kodRow["id"] ="kod"; dataTable.Rows.Add(kodRow);
             var nameRow = dataTable.NewRow(); nameRow["id"] = "nazwa"; dataTable.Rows.Add(nameRow);
             var serialRow = dataTable.NewRow(); serialRow["id"] = "serial"; dataTable.Rows.Add(serialRow);
+            int c = 0;
+            foreach (var item in list)
+            {
+                string column = string.Format("c{0}", c++);
+                kodRow[column] = item.Code; nameRow[column] = item.Name; serialRow[column] = item.Serial;
+            }
             // A zero or negative rowCount adds no numbered rows.
             for (int i = 0; i < rowCount; i++)
             {
