@@ -4,7 +4,9 @@ using System.Linq;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Validation;
 using DocumentFormat.OpenXml.Wordprocessing;
+using WELNORIA.Models;
 using WELNORIA.Printing.DocumentBuilder.Word;
+using WELNORIA.Service;
 using Xunit;
 
 namespace WELNORIA.Tests
@@ -46,6 +48,21 @@ namespace WELNORIA.Tests
                 Assert.Equal(new[] { "Wartość netto", 1234.5m.ToString("N2") }, rows);
             }
             System.IO.File.Delete(path);
+        }
+
+        /// <summary>
+        /// No licence is present here, so the control list is neither written to Word nor saved as
+        /// a PDF among the machine's documents.
+        /// </summary>
+        [Fact]
+        public void ControlListExports_AreRefusedWithoutALicence()
+        {
+            var item = new MachineControlList { Machine = new Machine { Name = "Tokarka" } };
+            var fileName = "Karta Kontrolna Maszyny " + Guid.NewGuid();
+
+            Assert.Throws<InvalidOperationException>(() => new WordService().CreateWord(item));
+            Assert.Throws<InvalidOperationException>(() => new PdfService().CreatePdfWithoutDialog(null, item, fileName));
+            Assert.False(System.IO.File.Exists(Path.Combine(Path.GetTempPath(), fileName + ".pdf")));
         }
     }
 }
