@@ -6,6 +6,7 @@ using WELNORIA.ApplicationHelpers.Cache;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Models;
 using WELNORIA.Service;
+using WELNORIA.ViewModels.Media;
 using WELNORIA.ViewModels.Repairs;
 using WELNORIA.ViewModels.Repairs.Commands;
 using WELNORIA.Views.CrashReports;
@@ -183,6 +184,34 @@ namespace WELNORIA.Tests
             using (var context = AppDbContext.Create())
             {
                 Assert.Equal(new DateTime(2024, 3, 4), reminderOf(context).EventDate);
+            }
+        }
+
+        [DatabaseFact]
+        public void AMediaEntry_TakesTheLastReadingOfItsMachine_AndComputesUseVatAndGross()
+        {
+            using (var context = AppDbContext.Create())
+            {
+                var type = new MediaType { Name = "Energia elektryczna" };
+                var rate = new VatRate { Name = "23" };
+                context.Media.Add(new Media { Type = type, VatRate = rate, Machine = context.Machines.Find(_machine.Id), CurrentAmount = 1000, DateTo = new DateTime(2024, 1, 31) });
+                context.SaveChanges();
+            }
+
+            using (var context = AppDbContext.Create())
+            {
+                var media = new Media { Machine = context.Machines.Find(_machine.Id) };
+                var dialog = new MediaViewModel(context, media);
+                dialog.MediaType = dialog.MediaTypes.Single();
+                media.CurrentAmount = 1250;
+                dialog.CalculateUsedAmountCommand.Execute(null);
+                dialog.Netto = 100;
+
+                Assert.Equal(1000, dialog.PrevAmount);
+                Assert.Equal(new DateTime(2024, 1, 31), media.DateFrom);
+                Assert.Equal(250, media.UsedAmount);
+                Assert.Equal(23, media.ValueVat);
+                Assert.Equal(123, media.ValueBrutto);
             }
         }
     }
