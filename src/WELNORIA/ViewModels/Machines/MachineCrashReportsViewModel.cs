@@ -27,6 +27,8 @@ namespace WELNORIA.ViewModels.Machines
 
         public override string ViewTitle => "Zgłoszenia";
 
+        public System.Windows.Input.ICommand PrintCommand => new Views.CrashReports.Print.PrintCrashReportsListCommand(() => ParentItem, () => Items);
+
         public override void Add(Window window)
         {
             if (ParentItem == null || ParentItem.Id == 0)
