@@ -99,10 +99,16 @@ namespace WELNORIA.Tests
             AddDocumentIn(_warehouse, DateTime.Now.AddDays(-2), (_bearing, 10, 5m));
             AddDocumentOut(_warehouse, DateTime.Now, _bearing, 4);
 
+            // The stock section's query for a chosen warehouse (the section itself holds a WPF
+            // CollectionView), then its document tabs refreshed with the selected row.
             var stock = new PartStockService(AppDbContext.Create()).GetPartsSummaryGroupByWarehouse(_warehouse.Id, PartsFilter.All, null).Single();
-            Assert.Equal(_bearing.Id, stock.Id);
-            Assert.Equal(6, stock.Stock);
-            Assert.Equal("Główny", stock.WarehouseName);
+            Assert.Equal(new object[] { _bearing.Id, 6m, "Główny" }, new object[] { stock.Id, stock.Stock, stock.WarehouseName });
+            var receipts = new WarehouseDocumentInListViewModel(null, () => true);
+            var issues = new WarehouseDocumentOutListViewModel(null, () => true);
+            receipts.RefreshTab(stock);
+            issues.RefreshTab(stock);
+            Assert.Equal(new[] { "PZ/1/" + DateTime.Now.AddDays(-2).Year }, receipts.Items.Select(d => d.NumberString));
+            Assert.Equal(new[] { "WZ/1/" + DateTime.Now.Year }, issues.Items.Select(d => d.NumberString));
         }
 
         [DatabaseFact]

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Input;
 using WELNORIA.ApplicationHelpers;
+using WELNORIA.Commands;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Models;
 using WELNORIA.Service;
@@ -10,8 +11,8 @@ using WELNORIA.ViewModels.Base;
 namespace WELNORIA.ViewModels.Warehouse
 {
     /// <summary>
-    /// One position of a goods-issue document: quantity, the employee it is issued to and the
-    /// reason of the change.
+    /// One position of a goods-issue document: quantity, the machine and the employee it is issued
+    /// to and the reason of the change.
     /// </summary>
     public class WarehouseDocumentOutPositionViewModel : DialogItemViewModel<WarehouseDocumentOutPosition>
     {
@@ -19,6 +20,11 @@ namespace WELNORIA.ViewModels.Warehouse
         {
             Item = position;
             ChangeStockReasons = new GenericService<WarehouseChangeStockReason>(dbContext).Get();
+            ChooseMachineCommand = new ChooseMachineCommand(dbContext, machine =>
+            {
+                Item.Machine = machine;
+                RaisePropertyChanged("Item");
+            });
             ChooseEmployeeCommand = new ChooseEmployeeCommand(dbContext, employee =>
             {
                 Item.Employee = employee;
@@ -27,6 +33,8 @@ namespace WELNORIA.ViewModels.Warehouse
         }
 
         public List<WarehouseChangeStockReason> ChangeStockReasons { get; private set; }
+
+        public ICommand ChooseMachineCommand { get; private set; }
 
         public ICommand ChooseEmployeeCommand { get; private set; }
 

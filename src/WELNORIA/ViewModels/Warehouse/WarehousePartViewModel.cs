@@ -49,6 +49,7 @@ namespace WELNORIA.ViewModels.Warehouse
 
         public override void SetTabs()
         {
+            Tabs.Add(new WarehouseMachineListViewModel(Item));
             Tabs.Add(new WarehousePartLocationListPartViewModel(Item));
             Tabs.Add(new WarehouseStockInAnotherViewModel(Item));
             Tabs.Add(new WarehouseInOutDocumentViewModel(Item));
