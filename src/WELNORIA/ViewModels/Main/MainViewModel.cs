@@ -6,17 +6,24 @@ using System.Windows.Input;
 using WELNORIA.ApplicationHelpers;
 using WELNORIA.Models.Enum;
 using WELNORIA.Service;
+using WELNORIA.ViewModels.Analysis;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Contractors;
 using WELNORIA.ViewModels.Machines;
 using WELNORIA.ViewModels.Reminders;
 using WELNORIA.ViewModels.Repairs;
+using WELNORIA.ViewModels.Settings;
+using WELNORIA.ViewModels.Users;
+using WELNORIA.ViewModels.Warehouse;
+using WELNORIA.ViewModels.Warehouse.DocumentsList;
+using WELNORIA.ViewModels.Warehouse.Stocktaking;
+using WELNORIA.Views.ManHours.models;
 
 namespace WELNORIA.ViewModels.Main
 {
     /// <summary>
     /// One module of the main window: its title, the logged user's right level in it and how its
-    /// section is made.
+    /// section is made (or its dialog opened).
     /// </summary>
     public class MainModule
     {
@@ -24,6 +31,11 @@ namespace WELNORIA.ViewModels.Main
         public int Rights { get; set; }
         public Func<object> CreateSection { get; set; }
         public object Section { get; set; }
+
+        /// <summary>
+        /// A module shown as a dialog runs this instead of opening a section.
+        /// </summary>
+        public ICommand Command { get; set; }
     }
 
     /// <summary>
@@ -51,13 +63,13 @@ namespace WELNORIA.ViewModels.Main
 
         public MainViewModel()
         {
-            Modules = CreateModules().Where(m => m.CreateSection != null && m.Rights > (int)AccessRightTypes.Brak).ToList();
+            Modules = CreateModules().Where(m => (m.CreateSection != null || m.Command != null) && m.Rights > (int)AccessRightTypes.Brak).ToList();
             OpenModuleCommand = new RelayCommand(p => Open((MainModule)p));
         }
 
         /// <summary>
         /// Every module, each with the right that shows it. A module whose section has no view model
-        /// yet has no CreateSection and is not shown.
+        /// yet has neither CreateSection nor Command and is not shown.
         /// </summary>
         private static IEnumerable<MainModule> CreateModules()
         {
@@ -67,14 +79,15 @@ namespace WELNORIA.ViewModels.Main
                 Module("Przeglądy", AccessRightsService.GetReviewsRights(), () => new ReviewListViewModel()),
                 Module("Zgłoszenia", AccessRightsService.GetCrashReportsRights(), () => new CrashReportDialogListViewModel(false)),
                 Module("Pracownicy", AccessRightsService.GetEmployeesRights(), null), // new EmployeeListViewModel()
-                Module("Magazyn", AccessRightsService.GetWarehousesRights(), null), // new WarehouseDocumentsListViewModel() (parts, PZ/WZ documents)
-                Module("Zamówienia", AccessRightsService.GetModuleRights(r => r.Orders), null), // no section view model yet
-                Module("Inwentaryzacje", AccessRightsService.GetWarehouseStocktakingRights(), null), // new WarehouseStocktakingsListViewModel()
-                Module("Analiza", AccessRightsService.GetModuleRights(r => r.Analysis), null), // SettingsViewModel with the chart view models (these don't build yet)
+                Module("Magazyn", AccessRightsService.GetWarehousesRights(), () => new WarehouseDocumentsListViewModel()),
+                Module("Części magazynowe", AccessRightsService.GetWarehousesRights(), () => new WarehousePartListViewModel()),
+                Module("Zamówienia", AccessRightsService.GetWarehousesRights(), () => new WarehouseOrdersListViewModel()),
+                Module("Inwentaryzacje", AccessRightsService.GetWarehouseStocktakingRights(), () => new WarehouseStocktakingsListViewModel()),
+                Module("Analiza", AccessRightsService.GetModuleRights(r => r.Analysis), () => new AnalysisViewModel()),
                 Module("Kontrahenci", AccessRightsService.GetModuleRights(r => r.Contractors), () => new ContractorListViewModel()),
-                Module("Roboczogodziny", AccessRightsService.GetModuleRights(r => r.HoursRegisters), null), // no section view model yet
-                Module("Użytkownicy", AccessRightsService.GetModuleRights(r => r.UsersModule), null), // new UsersTabViewModel()
-                Module("Ustawienia", AccessRightsService.GetModuleRights(r => r.Settings), null), // CompalySettingsViewModel and the other settings tabs
+                Module("Roboczogodziny", AccessRightsService.GetModuleRights(r => r.HoursRegisters), () => new ManHoursManagementViewModel()),
+                Module("Użytkownicy", AccessRightsService.GetModuleRights(r => r.UsersModule), () => new UsersTabViewModel()),
+                new MainModule { Title = "Ustawienia", Rights = AccessRightsService.GetModuleRights(r => r.Settings), Command = new EditSettingsCommand() },
             };
         }
 
@@ -88,6 +101,11 @@ namespace WELNORIA.ViewModels.Main
         /// </summary>
         public void Open(MainModule module)
         {
+            if (module.Command != null)
+            {
+                module.Command.Execute(null);
+                return;
+            }
             if (module.Section == null)
             {
                 module.Section = module.CreateSection();
