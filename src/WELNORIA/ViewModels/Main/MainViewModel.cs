@@ -9,6 +9,7 @@ using WELNORIA.Service;
 using WELNORIA.ViewModels.Analysis;
 using WELNORIA.ViewModels.Base;
 using WELNORIA.ViewModels.Contractors;
+using WELNORIA.ViewModels.Employees;
 using WELNORIA.ViewModels.Machines;
 using WELNORIA.ViewModels.Reminders;
 using WELNORIA.ViewModels.Repairs;
@@ -78,7 +79,7 @@ namespace WELNORIA.ViewModels.Main
                 Module("Maszyny", AccessRightsService.GetMachinesRights(), () => new MachineListViewModel()),
                 Module("Przeglądy", AccessRightsService.GetReviewsRights(), () => new ReviewListViewModel()),
                 Module("Zgłoszenia", AccessRightsService.GetCrashReportsRights(), () => new CrashReportDialogListViewModel(false)),
-                Module("Pracownicy", AccessRightsService.GetEmployeesRights(), null), // new EmployeeListViewModel()
+                Module("Pracownicy", AccessRightsService.GetEmployeesRights(), () => new EmloyeesDialogListViewModel()),
                 Module("Magazyn", AccessRightsService.GetWarehousesRights(), () => new WarehouseDocumentsListViewModel()),
                 Module("Części magazynowe", AccessRightsService.GetWarehousesRights(), () => new WarehousePartListViewModel()),
                 Module("Zamówienia", AccessRightsService.GetWarehousesRights(), () => new WarehouseOrdersListViewModel()),
