@@ -1,4 +1,6 @@
 using System.Windows;
+using WELNORIA.ViewModels.Settings;
+using WELNORIA.Views.Settings;
 
 namespace WELNORIA.ViewModels.Users.User
 {
@@ -23,6 +25,15 @@ namespace WELNORIA.ViewModels.Users.User
             var viewModel = (UserViewModel)DataContext;
             viewModel.Password = PasswordBox.Password;
             viewModel.PasswordRepeated = PasswordRepeatedBox.Password;
+        }
+
+        /// <summary>
+        /// Tries the mail settings as they stand in the dialog with a test message.
+        /// </summary>
+        private void OnSendTestMessage(object sender, RoutedEventArgs e)
+        {
+            var user = ((UserViewModel)DataContext).Item;
+            App.MyShowDialog(new TestMessageView { DataContext = new TestMessageViewModel { Item = user, EmailAddress = user.EmailAddress }, Owner = this });
         }
     }
 }
