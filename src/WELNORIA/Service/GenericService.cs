@@ -87,13 +87,23 @@ namespace WELNORIA.Service
             }
             catch (Exception ex)
             {
-                App.LogError(string.Format("Wystąpił niespodziewany błąd przy zapisie do bazy danych: {0}", ex.Message), ex);
-                string title = "Niespodziewany błąd";
-                MessageBox.Show(ex.Message, title, MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(ex);
             }
 
             return t;
         }
+
+        /// <summary>
+        /// Apart from Add, so Add runs where the desktop runtime is missing (the tests).
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void ShowError(Exception ex)
+        {
+            App.LogError(string.Format("Wystąpił niespodziewany błąd przy zapisie do bazy danych: {0}", ex.Message), ex);
+            string title = "Niespodziewany błąd";
+            MessageBox.Show(ex.Message, title, MessageBoxButton.OK, MessageBoxImage.Error);
+        }
+
         public List<T> UpdateWithList(T t)
         {
             Update(t);
