@@ -64,13 +64,12 @@ namespace WELNORIA.ViewModels.Main
 
         public MainViewModel()
         {
-            Modules = CreateModules().Where(m => (m.CreateSection != null || m.Command != null) && m.Rights > (int)AccessRightTypes.Brak).ToList();
+            Modules = CreateModules().Where(m => m.Rights > (int)AccessRightTypes.Brak).ToList();
             OpenModuleCommand = new RelayCommand(p => Open((MainModule)p));
         }
 
         /// <summary>
-        /// Every module, each with the right that shows it. A module whose section has no view model
-        /// yet has neither CreateSection nor Command and is not shown.
+        /// Every module, each with the right that shows it.
         /// </summary>
         private static IEnumerable<MainModule> CreateModules()
         {
