@@ -121,7 +121,7 @@ namespace WELNORIA.Tests
 
             var titles = new MainViewModel().Modules.Select(m => m.Title).ToList();
 
-            Assert.Equal(new[] { "Zgłoszenia" }, titles);
+            Assert.Equal(new[] { "Zgłoszenia", "Zmień hasło" }, titles);
         }
     }
 }

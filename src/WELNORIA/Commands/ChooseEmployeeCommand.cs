@@ -20,7 +20,7 @@ namespace WELNORIA.ApplicationHelpers
 
         protected override SelectableView<Employee> CreateViewModel()
         {
-            return new EmloyeesListViewModel(_dbContext);
+            return new EmloyeesDialogListViewModel(_dbContext);
         }
 
         protected override Window CreateDialog()

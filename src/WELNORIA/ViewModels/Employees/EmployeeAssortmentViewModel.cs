@@ -63,7 +63,7 @@ namespace WELNORIA.ViewModels.Employees
            
 
             var dialogWindow = new EmloyeesDialogListView();
-            var vm = new EmloyeesListViewModel();
+            var vm = new EmloyeesDialogListViewModel();
             dialogWindow.DataContext = vm;
 
 

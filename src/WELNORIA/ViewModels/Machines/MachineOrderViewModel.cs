@@ -146,7 +146,7 @@ namespace WELNORIA.ViewModels.Machines
 
         private void ChooseEmployee(Window window) {
             EmloyeesDialogListView dialog = new EmloyeesDialogListView();
-            EmloyeesListViewModel emloyeesListViewModel = new EmloyeesListViewModel(_dbContext);
+            EmloyeesDialogListViewModel emloyeesListViewModel = new EmloyeesDialogListViewModel(_dbContext);
             dialog.DataContext = emloyeesListViewModel;
             dialog.Owner = window;
 

@@ -88,6 +88,7 @@ namespace WELNORIA.ViewModels.Main
                 Module("Roboczogodziny", AccessRightsService.GetModuleRights(r => r.HoursRegisters), () => new ManHoursManagementViewModel()),
                 Module("Użytkownicy", AccessRightsService.GetModuleRights(r => r.UsersModule), () => new UsersTabViewModel()),
                 new MainModule { Title = "Ustawienia", Rights = AccessRightsService.GetModuleRights(r => r.Settings), Command = new EditSettingsCommand() },
+                new MainModule { Title = "Zmień hasło", Rights = (int)AccessRightTypes.Przegladanie, Command = new ChangePasswordCommand() },
             };
         }
 

@@ -42,7 +42,7 @@ namespace WELNORIA.ViewModels.Users
             if (!AccessRightsService.VerifyEmployeesRights(window, AccessRightTypes.NEW)) { return; }
             AppDbContext dbContext = AppDbContext.Create();
             var MyEmployees = new EmloyeesDialogListView();
-            EmloyeesListViewModel MyEmloyeesListViewModel = new EmloyeesListViewModel(dbContext);
+            EmloyeesDialogListViewModel MyEmloyeesListViewModel = new EmloyeesDialogListViewModel(dbContext);
             MyEmployees.DataContext = MyEmloyeesListViewModel;
             Employee selectedEmployee = null;
             // A cancelled choice leaves selectedEmployee null, which ends the operation.

@@ -38,7 +38,7 @@ namespace WELNORIA.ViewModels.Warehouse
                 // warehouse both pass through it before the link is added.
                 AppDbContext context = AppDbContext.Create();
                 EmloyeesDialogListView view = new EmloyeesDialogListView();
-                WELNORIA.ViewModels.Employees.EmloyeesListViewModel model = new Employees.EmloyeesListViewModel(context);
+                WELNORIA.ViewModels.Employees.EmloyeesDialogListViewModel model = new Employees.EmloyeesDialogListViewModel(context);
                 view.DataContext = model;
                 view.Owner = window;
                 if (App.MyShowDialog(view))
