@@ -165,7 +165,7 @@ namespace WELNORIA.Printing.DocumentBuilder.Word
             {
                 if (_paragraph.Elements<Run>().Any())
                 {
-                    runs[0].PrependChild(new Break());
+                    _paragraph.AppendChild(new Run(new Break()));
                 }
                 _paragraph.Append(runs);
             }
