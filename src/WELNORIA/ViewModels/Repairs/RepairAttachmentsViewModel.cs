@@ -173,7 +173,7 @@ namespace WELNORIA.ViewModels.Repairs
             System.IO.File.WriteAllBytes(TempFile, attachment.FileBinary);
 
             // The shell opens the copy with whatever application is associated with its extension.
-            Process.Start(TempFile);
+            Process.Start(new ProcessStartInfo(TempFile) { UseShellExecute = true });
         }
     }
 }

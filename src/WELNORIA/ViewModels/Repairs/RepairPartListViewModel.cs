@@ -93,8 +93,7 @@ namespace WELNORIA.ViewModels.Repairs
                     this.ParentItem.Parts.Remove(SelectedItem);
                     Parts = new ObservableCollection<RepairUsedParts>(this.ParentItem.Parts);
                 }
-                // Only "Items" is raised after a delete, not "Parts".
-                this.RaisePropertyChanged("Items");
+                this.RaisePropertyChanged("Parts");
             }
         }
 

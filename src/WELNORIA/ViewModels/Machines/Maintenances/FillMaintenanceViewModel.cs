@@ -34,6 +34,21 @@ namespace WELNORIA.ViewModels.Machines.Maintenances
 
         public ImageItem SelectedImage { get; set; }
 
+        /// <summary>
+        /// The opener hands this view model to its view before setting Item, so the question grid
+        /// and the pictures are announced again with the Item.
+        /// </summary>
+        public override void RaisePropertyChanged(string propertyName)
+        {
+            base.RaisePropertyChanged(propertyName);
+            if (propertyName == "Item")
+            {
+                _images = null;
+                base.RaisePropertyChanged("QuestionList");
+                base.RaisePropertyChanged("Images");
+            }
+        }
+
         public ICommand AddImageCommand
         {
             get { return _addImageCommand ?? (_addImageCommand = new RelayCommand(p => AddImage())); }

@@ -146,7 +146,7 @@ namespace WELNORIA.Views.CrashReports.Images
                 if (!string.IsNullOrEmpty(filePath))
                 {
                     // Starting a file path opens it in the program associated with its extension.
-                    Process.Start(filePath);
+                    Process.Start(new ProcessStartInfo(filePath) { UseShellExecute = true });
                 }
             }
         }
