@@ -34,12 +34,12 @@ namespace WELNORIA.ViewModels.Base
 
         public ICommand EditCommand
         {
-            get { return _editCommand ?? (_editCommand = new RelayCommand(p => { if (VerifyRights(p, AccessRightTypes.Przegladanie)) Edit(p.FindParentWindow()); })); }
+            get { return _editCommand ?? (_editCommand = new RelayCommand(p => { if (IsItemSelected && VerifyRights(p, AccessRightTypes.Przegladanie)) Edit(p.FindParentWindow()); })); }
         }
 
         public ICommand DeleteCommand
         {
-            get { return _deleteCommand ?? (_deleteCommand = new RelayCommand(p => { if (VerifyRights(p, AccessRightTypes.Usuwanie)) Delete(p.FindParentWindow()); })); }
+            get { return _deleteCommand ?? (_deleteCommand = new RelayCommand(p => { if (IsItemSelected && VerifyRights(p, AccessRightTypes.Usuwanie)) Delete(p.FindParentWindow()); })); }
         }
 
         public abstract void Add(Window window);
