@@ -15,8 +15,7 @@ namespace WELNORIA.Views.Machines
     {
         public MachineRemindersListView()
         {
-            // Loads the XAML, which is an empty grid, and the Form field stays null until this
-            // call returns.
+            // Loads the XAML; the Form field stays null until this call returns.
             InitializeComponent();
         }
     }
