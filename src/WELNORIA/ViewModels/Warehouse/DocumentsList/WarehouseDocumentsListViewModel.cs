@@ -10,6 +10,7 @@ using WELNORIA.ApplicationHelpers;
 using WELNORIA.ApplicationHelpers.Keystrokes;
 using WELNORIA.Commands;
 using WELNORIA.DAL.DataProviders;
+using WELNORIA.Licence;
 using WELNORIA.Properties;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
@@ -275,10 +276,11 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
 
         /// <summary>
         /// The JPK_MAG file of the selected warehouse (of the first one when all are shown), written
-        /// to the file the dialog names.
+        /// to the file the dialog names, as the exporting licence allows.
         /// </summary>
         private void ExportToJpk(object parent)
         {
+            LicenceVerifierFactory.LicenceVerifier.VerifyExporting();
             var dbContext = AppDbContext.Create();
             var viewModel = new ExportWarehouseToJpkViewModel(dbContext, SelectedWarehouse.Id > 0 ? SelectedWarehouse : null);
             if (App.MyShowDialog(new ExportWarehouseToJpkView { DataContext = viewModel, Owner = parent.FindParentWindow() }))
