@@ -35,7 +35,7 @@ namespace WELNORIA.Tests
                 var dialog = new EmployeeAuthorizationViewModel(cont.Employees.Find(id));
                 dialog.Item.NameOfAuthorization = "SEP do 1 kV";
                 dialog.PerpetualChecked = true;
-                new GenericService<EmployeeAuthorization>(cont).Add(dialog.Item);
+                new EmployeeAuthorizationService(cont).Add(dialog.Item);
             }
 
             // The documents tab's Add.
@@ -60,6 +60,43 @@ namespace WELNORIA.Tests
             {
                 var documents = new EmployeeViewModel(dbContext, dbContext.Employees.Find(id)).Tabs.OfType<EmployeeDocumentsListViewModel>().Single();
                 Assert.Equal("badanie-" + id + ".txt", documents.Items.Single().Name);
+            }
+        }
+    
+
+        [DatabaseFact]
+        public void AnAuthorizationWithReminderTicked_KeepsAReminderOfItsExpiry()
+        {
+            long id;
+            var expiry = new System.DateTime(2027, 3, 31);
+            using (var cont = AppDbContext.Create())
+            {
+                var employee = cont.Employees.Add(new Employee { Surname = "Nowak", Name = "Jan" });
+                cont.SaveChanges();
+                var dialog = new EmployeeAuthorizationViewModel(employee);
+                dialog.Item.NameOfAuthorization = "UDT wózki";
+                dialog.Item.DateOfExpiration = expiry;
+                dialog.Item.Reminder = true;
+                dialog.Item.RemindDaysEarlier = 14;
+                new EmployeeAuthorizationService(cont).Add(dialog.Item);
+                id = dialog.Item.Id;
+            }
+
+            using (var cont = AppDbContext.Create())
+            {
+                var reminder = cont.Remindes.Single(r => r.IdRelatedObject == id && r.ReminderType.Name == "Uprawnienie");
+                Assert.Equal(expiry, reminder.EventDate);
+                Assert.Equal(14, reminder.RemindDaysEarlier);
+
+                // The tab's Edit with the reminder unticked.
+                var authorization = cont.EmployeeAuthorizations.Find(id);
+                authorization.Reminder = false;
+                new EmployeeAuthorizationService(cont).Update(authorization);
+            }
+
+            using (var cont = AppDbContext.Create())
+            {
+                Assert.False(cont.Remindes.Any(r => r.IdRelatedObject == id && r.ReminderType.Name == "Uprawnienie"));
             }
         }
     }

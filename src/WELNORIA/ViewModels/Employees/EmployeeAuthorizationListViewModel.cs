@@ -34,7 +34,7 @@ namespace WELNORIA.ViewModels.Employees
                 {
                     using (var cont = AppDbContext.Create())
                     {
-                        var service = new GenericService<EmployeeAuthorization>(cont);
+                        var service = new EmployeeAuthorizationService(cont);
 
                         var dialog = new EmployeeAuthorizationView();
                         // The employee is reloaded in the same context the service saves with, so
@@ -60,7 +60,7 @@ namespace WELNORIA.ViewModels.Employees
             {
                 using (var cont = AppDbContext.Create())
                 {
-                    var service = new GenericService<EmployeeAuthorization>(cont);
+                    var service = new EmployeeAuthorizationService(cont);
 
                     var dialog = new EmployeeAuthorizationView();
                         var vm = new EmployeeAuthorizationViewModel(cont.EmployeeAuthorizations.Find(SelectedItem.Id));
@@ -91,7 +91,7 @@ namespace WELNORIA.ViewModels.Employees
 
                     using (var cont = AppDbContext.Create())
                     {
-                        var service = new GenericService<EmployeeAuthorization>(cont);
+                        var service = new EmployeeAuthorizationService(cont);
 
                         if (App.MyShowDialog(dlgDelete))
                         {
