@@ -103,7 +103,7 @@ namespace WELNORIA.ViewModels.Repairs
         {
             var reminder = Add(review);
             var cycle = viewModel.CycleSettings;
-            if (cycle != null)
+            if (cycle != null && review.PlannedDateOfReview.HasValue)
             {
                 var first = review.PlannedDateOfReview.Value;
                 for (int i = 1; i < cycle.Item.Amount; i++)
