@@ -174,7 +174,9 @@ namespace WELNORIA.ViewModels.Base
             string question = count == 1
                 ? string.Format("Czy na pewno usunąć {0}?", noun)
                 : string.Format("Czy na pewno usunąć {0} {1}?", count, count % 10 >= 2 && count % 10 <= 4 && (count % 100 < 12 || count % 100 > 14) ? nounFew : nounMany);
-            if (MessageBox.Show(parent.FindParentWindow(), question, "Usuń", MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
+            Window owner = parent.FindParentWindow();
+            if ((owner != null ? MessageBox.Show(owner, question, "Usuń", MessageBoxButton.YesNo, MessageBoxImage.Question)
+                : MessageBox.Show(question, "Usuń", MessageBoxButton.YesNo, MessageBoxImage.Question)) != MessageBoxResult.Yes)
             {
                 return;
             }

@@ -1,3 +1,4 @@
+using System;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows;
@@ -28,7 +29,8 @@ namespace WELNORIA.ViewModels.Main
         /// <summary>
         /// Finds the user by login and checks the password against the stored hash. The user, with the
         /// group whose rights win and the employee, becomes AppSettings.User, read through the shared
-        /// context for the whole session. Returns the message for the user, or null once logged in.
+        /// context for the whole session; its last log-in and log-in count are saved. Returns the message for the
+        /// user, or null once logged in.
         /// </summary>
         public string LogIn()
         {
@@ -42,6 +44,9 @@ namespace WELNORIA.ViewModels.Main
             {
                 return "Nieprawidłowy login lub hasło";
             }
+            user.LastLogin = DateTime.Now;
+            user.LoginCount++;
+            AppDbContext.Instance.SaveChanges();
             AppSettings.User = user;
             return null;
         }

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Windows;
 using System.Windows.Input;
 using WELNORIA.ApplicationHelpers;
+using WELNORIA.ApplicationHelpers.Settings;
 using WELNORIA.Models.Enum;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Analysis;
@@ -88,6 +90,7 @@ namespace WELNORIA.ViewModels.Main
                 Module("Roboczogodziny", AccessRightsService.GetModuleRights(r => r.HoursRegisters), () => new ManHoursManagementViewModel()),
                 Module("Użytkownicy", AccessRightsService.GetModuleRights(r => r.UsersModule), () => new UsersTabViewModel()),
                 new MainModule { Title = "Ustawienia", Rights = AccessRightsService.GetModuleRights(r => r.Settings), Command = new EditSettingsCommand() },
+                new MainModule { Title = "Bazy danych", Rights = AccessRightsService.GetModuleRights(r => r.Settings), Command = new RelayCommand(p => SelectDatabase()) },
                 new MainModule { Title = "Zmień hasło", Rights = (int)AccessRightTypes.Przegladanie, Command = new ChangePasswordCommand() },
             };
         }
@@ -95,6 +98,17 @@ namespace WELNORIA.ViewModels.Main
         private static MainModule Module(string title, int rights, Func<object> createSection)
         {
             return new MainModule { Title = title, Rights = rights, CreateSection = createSection };
+        }
+
+        /// <summary>
+        /// The database list of the start, owned by the main window: the chosen database becomes the current one;
+        /// cancelled, the current one stays (editing an entry makes it current meanwhile).
+        /// </summary>
+        private static void SelectDatabase()
+        {
+            var settings = GlobalSettings.Instance;
+            var current = settings.CurrentDatabase;
+            settings.CurrentDatabase = settings.SetupDatabase(Application.Current.MainWindow, out DatabaseSettings database) ? database : current;
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
 using System.Linq;
 using System.Windows.Controls;
 using WELNORIA.Models;
@@ -44,7 +45,7 @@ namespace WELNORIA.ViewModels.Users
             WaitCursor.Show();
             // Both bounds are inclusive and compare full date-times, so a DateTo with no time part
             // leaves out changes made later that day.
-            return AppDbContext.Create().UserChanges.Where(uc => DateFrom <= uc.Date && uc.Date <= DateTo).ToList();
+            return AppDbContext.Create().UserChanges.Include(uc => uc.User).Where(uc => DateFrom <= uc.Date && uc.Date <= DateTo).ToList();
         }
 
         public override void Edit(UserControl window, bool isPreview)
