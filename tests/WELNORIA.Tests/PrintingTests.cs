@@ -60,7 +60,7 @@ namespace WELNORIA.Tests
             var item = new MachineControlList { Machine = new Machine { Name = "Tokarka" } };
             var fileName = "Karta Kontrolna Maszyny " + Guid.NewGuid();
 
-            Assert.Throws<InvalidOperationException>(() => new WordService().CreateWord(item));
+            Assert.Throws<InvalidOperationException>(() => new WordService().CreateWord(item, null));
             Assert.Throws<InvalidOperationException>(() => new PdfService().CreatePdfWithoutDialog(null, item, fileName));
             Assert.False(System.IO.File.Exists(Path.Combine(Path.GetTempPath(), fileName + ".pdf")));
         }

@@ -27,7 +27,7 @@ namespace WELNORIA.ApplicationHelpers
         public ObservableCollection<T> Query(IQueryable<T> query)
         {
             _query = query;
-            _items = new ObservableCollection<T>(query.ToList());
+            _items = new ObservableCollection<T>(query.AsNoTracking().ToList());
             return _items;
         }
 

@@ -143,18 +143,18 @@ namespace WELNORIA.Service
 
         public string GetUndefinedFieldLabel1()
         {
-            if (string.IsNullOrEmpty(ApplicationSettingsCache.Settings.MachineFieldI))
+            if (string.IsNullOrEmpty(ApplicationSettingsCache.Settings?.MachineFieldI))
                 return "Pole niezdefiniowane I";
             else
-                return ApplicationSettingsCache.Settings.MachineFieldI;
+                return ApplicationSettingsCache.Settings?.MachineFieldI;
         }
 
         public string GetUndefinedFieldLabel2()
         {
-            if (string.IsNullOrEmpty(ApplicationSettingsCache.Settings.MachineFieldII))
+            if (string.IsNullOrEmpty(ApplicationSettingsCache.Settings?.MachineFieldII))
                 return "Pole niezdefiniowane II";
             else
-                return ApplicationSettingsCache.Settings.MachineFieldII;
+                return ApplicationSettingsCache.Settings?.MachineFieldII;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace WELNORIA.Service
     {
         private const string TITLE = "Karta Kontrolna Maszyny";
 
-        public void CreateWord(MachineControlList item)
+        public void CreateWord(MachineControlList item, string remarks)
         {
             LicenceVerifierFactory.LicenceVerifier.VerifyExporting();
             var path = AskForLocation();
@@ -22,7 +22,7 @@ namespace WELNORIA.Service
             {
                 using (var builder = new WordDocumentBuilder(path))
                 {
-                    PrintService.BuildControlList(builder, item, TITLE, null);
+                    PrintService.BuildControlList(builder, item, TITLE, remarks);
                 }
             }
         }

@@ -3,7 +3,9 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using WELNORIA.DAL.DataProviders;
+using WELNORIA.ApplicationHelpers;
 using WELNORIA.Models;
+using WELNORIA.Service;
 using WELNORIA.ViewModels.Base;
 
 namespace WELNORIA.ViewModels.Employees
@@ -42,6 +44,11 @@ namespace WELNORIA.ViewModels.Employees
         public List<EmployeeType> EmployeeTypes { get; private set; }
 
         public List<EmploymentType> EmploymentTypes { get; private set; }
+
+        /// <summary>
+        /// The hourly rate is shown only with the right to see employees' hourly costs, or to an administrator.
+        /// </summary>
+        public bool ShowHourly => AccessRightsService.ShowHourlyCostOfEmp() || AppSettings.User.IsAdmin;
 
         public override void SetTabs()
         {

@@ -304,7 +304,7 @@ namespace WELNORIA.ViewModels.Machines
 			Item.Answers = CreateAnswersToPrint();
 			_printService.PrintControlListToFlowDoc(Item, this);
 			WordService wordService = new WordService();
-			wordService.CreateWord(Item);
+			wordService.CreateWord(Item, Remarks);
 		}
 
 		public void PrintList()

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data.Entity;
 using System.Linq;
 using System.Windows;
 using WELNORIA.ApplicationHelpers;
@@ -52,7 +53,7 @@ namespace WELNORIA.ViewModels.Machines
                 return;
 
             var editedId = SelectedItem.Id;
-            var dbContext = AppDbContext.Create();
+            var dbContext = CreateContext();
             var viewModel = new MachineOrderViewModel(dbContext, dbContext.MachineOrders.Find(editedId));
             viewModel.HasPermission = AccessRightsService.HasMachineRights(AccessRightTypes.Edycja_ograniczona);
             viewModel.IsPreview = !viewModel.HasPermission;
@@ -71,6 +72,8 @@ namespace WELNORIA.ViewModels.Machines
                 return;
 
             var dbContext = AppDbContext.Create();
+            // A deleted position's rate reads null, which VatRate's getter would fill with "23".
+            dbContext.Configuration.AutoDetectChangesEnabled = false;
             DeleteMultiselectedItems(window, item =>
             {
                 var order = dbContext.MachineOrders.Find(((MachineOrders)item).Id);
@@ -83,11 +86,21 @@ namespace WELNORIA.ViewModels.Machines
             }, "zlecenie", "zlecenia", "zleceń");
         }
 
+        /// <summary>
+        /// A context holding the VAT rates, so the positions read on it get their own rates.
+        /// </summary>
+        internal static AppDbContext CreateContext()
+        {
+            var dbContext = AppDbContext.Create();
+            dbContext.VatRates.Load();
+            return dbContext;
+        }
+
         public override List<MachineOrders> GetItems()
         {
             if (ParentItem == null)
                 return new List<MachineOrders>();
-            return new GenericService<MachineOrders>(AppDbContext.Create()).QueryWithList(o => o.Machine.Id == ParentItem.Id).OrderByDescending(o => o.Date).ToList();
+            return new GenericService<MachineOrders>(CreateContext()).QueryWithList(o => o.Machine.Id == ParentItem.Id).OrderByDescending(o => o.Date).ToList();
         }
     }
 }
