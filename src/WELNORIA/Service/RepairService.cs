@@ -78,6 +78,7 @@ namespace WELNORIA.Service
             new MachinePartsService(_dbContext).AddMachineFittedParts(item.Machine, item.Parts);
             // One final SaveChanges commits the reminder and the fitted parts.
             _dbContext.SaveChanges();
+            new WarehouseService(_dbContext).AfterSaveDocumentsOut(item);
             return reminder;
         }
 
@@ -93,14 +94,7 @@ namespace WELNORIA.Service
             // Runs as raw SQL straight against the database after the save, deleting workers no
             // longer tied to any repair, review or crash report.
             RemoveActivityWorkersOrphans();
-            
-            // Distinct so each out document is processed once, even when several parts share it.
-            var outs = item.Parts.Where(p => p.DocumentOut != null).Select(p => p.DocumentOut).Distinct();
-            foreach (var documentOut in outs)
-            {
-                warehouseService.AfterSaveDocumentOut(documentOut);
-            }
-            
+            warehouseService.AfterSaveDocumentsOut(item);
         }
 
         private void RemoveActivityWorkersOrphans()

@@ -70,7 +70,7 @@ namespace WELNORIA.ViewModels.Repairs
             {
                 if (employee != null)
                 {
-                    instance.Workers.Add(new ActivityWorker { Employee = CopyFromForeignDbContext(employee) });
+                    instance.Workers.Add(new ActivityWorker { Employee = CopyFromForeignDbContext(employee), Hourly = employee.Hourly, IsAddedToCosts = true });
                 }
             }
 
@@ -90,19 +90,30 @@ namespace WELNORIA.ViewModels.Repairs
         {
             item.Number = (DbContext.Reviews.Max(r => (int?)r.Number) + 1) ?? 1;
             SetCrashReportState(item);
+            var warehouseService = new WarehouseService(_dbContext);
+            warehouseService.GenerateOrUpdateOrDeleteWarehouseDocumentIfNeeded(item);
             base.AddWithUserChanges(item, Modules.Przeglady);
+            warehouseService.AfterSaveDocumentsOut(item);
             return reminderService.Add(item);
         }
 
         /// <summary>
-        /// Stores a review confirmed in its dialog. Confirmed as a cycle, it is followed by the
-        /// further reviews of the cycle (Amount in all), each planned a period (NumberOfUnits of the
-        /// unit) after the one before and copying what the cycle settings say.
+        /// Stores a review confirmed in its dialog, followed by its cycle when confirmed as one.
         /// </summary>
         public Reminder AddNewReview(Review review, ReviewViewModel viewModel)
         {
             var reminder = Add(review);
-            var cycle = viewModel.CycleSettings;
+            PlanCycle(review, viewModel.CycleSettings);
+            return reminder;
+        }
+
+        /// <summary>
+        /// A review confirmed as a cycle is followed by the further reviews of the cycle (Amount in
+        /// all), each planned a period (NumberOfUnits of the unit) after the one before and copying
+        /// what the cycle settings say.
+        /// </summary>
+        public void PlanCycle(Review review, ReviewCycleSettingsViewModel cycle)
+        {
             if (cycle != null && review.PlannedDateOfReview.HasValue)
             {
                 var first = review.PlannedDateOfReview.Value;
@@ -122,7 +133,6 @@ namespace WELNORIA.ViewModels.Repairs
                     Add(next);
                 }
             }
-            return reminder;
         }
 
         private static DateTime AddPeriods(DateTime date, long unit, int count)
@@ -145,7 +155,10 @@ namespace WELNORIA.ViewModels.Repairs
             item.LastChanges = DateTime.Now;
             SetCrashReportState(item);
             reminderService.Update(item);
+            var warehouseService = new WarehouseService(_dbContext);
+            warehouseService.GenerateOrUpdateOrDeleteWarehouseDocumentIfNeeded(item);
             base.SaveWithUserChanges(item, Modules.Przeglady, Operations.Modyfikacja);
+            warehouseService.AfterSaveDocumentsOut(item);
         }
 
         /// <summary>

@@ -172,15 +172,28 @@ namespace WELNORIA.Service
         }
 
         /// <summary>
-        /// Keeps the repair's issue documents in step with its used parts: a part marked for
-        /// issue gets a position on the repair's document of its warehouse (a new "RW" document
-        /// when there is none yet), a changed part gets its positions anew, and a part no longer
-        /// marked leaves the document, which goes when it has no positions left. Saving is left
-        /// to the caller.
+        /// Keeps the issue documents of a repair or review in step with its used parts: a part
+        /// marked for issue gets a position on the activity's document of its warehouse (a new "RW"
+        /// document when there is none yet), a changed part gets its positions anew, and a part no
+        /// longer marked or no longer on the activity leaves the document, which goes when it has
+        /// no positions left. Saving is left to the caller.
         /// </summary>
-        public void GenerateOrUpdateOrDeleteWarehouseDocumentIfNeeded(Repair repair)
+        public void GenerateOrUpdateOrDeleteWarehouseDocumentIfNeeded(GenericActivity repair)
         {
             var documents = new List<WarehouseDocumentOut>();
+            // The stored links still show the parts taken off the activity since it was loaded.
+            var id = repair.Id;
+            var issued = repair is Repair ? _dbContext.WarehouseDocumentOutPositions.Where(p => p.RepairReviewUsedPart.Repair.Id == id) : _dbContext.WarehouseDocumentOutPositions.Where(p => p.RepairReviewUsedPart.Review.Id == id);
+            foreach (var position in issued.ToList().Where(p => !repair.Parts.Contains(p.RepairReviewUsedPart)))
+            {
+                var document = position.WarehouseDocumentOut;
+                position.RepairReviewUsedPart.DocumentOut = null;
+                RemovePosition(document, position);
+                if (document.StocksToRemove.Count == 0)
+                {
+                    _dbContext.WarehouseDocumentsOut.Remove(document);
+                }
+            }
             foreach (var usedPart in repair.Parts.ToList())
             {
                 // Read first: loading the document sets the used part's flag, which otherwise
@@ -221,6 +234,18 @@ namespace WELNORIA.Service
             }
 
             documents.ForEach(TakeFromReceipts);
+        }
+
+        /// <summary>
+        /// After a repair or review is saved, each of its issue documents is counted as
+        /// AfterSaveDocumentOut does.
+        /// </summary>
+        public void AfterSaveDocumentsOut(GenericActivity activity)
+        {
+            foreach (var document in activity.Parts.Where(p => p.DocumentOut != null).Select(p => p.DocumentOut).Distinct().ToList())
+            {
+                AfterSaveDocumentOut(document);
+            }
         }
 
         /// <summary>
@@ -468,14 +493,14 @@ namespace WELNORIA.Service
             _dbContext.WarehouseDocumentOutPositions.Remove(position);
         }
 
-        private void AddPosition(WarehouseDocumentOut document, Repair repair, RepairUsedParts usedPart)
+        private void AddPosition(WarehouseDocumentOut document, GenericActivity repair, RepairUsedParts usedPart)
         {
             document.StocksToRemove.Add(new WarehouseDocumentOutPosition
             {
                 Part = usedPart.Part,
                 Stock = usedPart.Amount,
                 Warehouse = usedPart.Warehouse,
-                Rapair = repair,
+                Rapair = repair as Repair,
                 Machine = repair.Machine,
                 Employee = usedPart.Employee,
                 RepairReviewUsedPart = usedPart,
@@ -483,12 +508,12 @@ namespace WELNORIA.Service
             });
         }
 
-        private WarehouseDocumentOut CreateRepairDocument(Repair repair, Warehouse warehouse)
+        private WarehouseDocumentOut CreateRepairDocument(GenericActivity repair, Warehouse warehouse)
         {
             var document = CreateDocumentOut();
             document.SourceWarehouse = warehouse;
             document.ReceivingPartPerson = repair.Claimant;
-            document.Comments = string.Format("Naprawa nr {0}", repair.Number);
+            document.Comments = string.Format(repair is Review ? "Przegląd nr {0}" : "Naprawa nr {0}", repair.GetNumber());
             document.WarehouseTypeOfOutDoc = _dbContext.WarehouseTypeOfOutDocs.FirstOrDefault(t => t.Name == REPAIR_DOCUMENT_TYPE);
             GenerateDocumentNumberIfNeeded(document);
             _dbContext.WarehouseDocumentsOut.Add(document);

@@ -181,7 +181,8 @@ namespace WELNORIA.ViewModels.Repairs
             }
             var dbContext = _dbTransactionStrategy.GetDbContext();
             var activity = GetActivity(dbContext);
-            var reserved = Unreserve(dbContext, activity);
+            var reserved = SelectedItem.Id == 0 ? SelectedItem : activity.ReservedParts.First(p => p.Id == SelectedItem.Id);
+            // Read before the reservation is removed, which clears its part, warehouse and employee.
             var usedPart = new RepairUsedParts
             {
                 Part = reserved.Part,
@@ -191,9 +192,10 @@ namespace WELNORIA.ViewModels.Repairs
                 Employee = reserved.Employee,
                 IsAddedToCosts = true
             };
+            Unreserve(dbContext, activity);
             ConnectPartToActivity(usedPart, activity);
             activity.Parts.Add(usedPart);
-            if (reserved.Warehouse == null)
+            if (usedPart.Warehouse == null)
             {
                 _dbTransactionStrategy.OnChangeCompleted();
             }
@@ -201,17 +203,17 @@ namespace WELNORIA.ViewModels.Repairs
             {
                 var warehouseService = new WarehouseService(dbContext);
                 var document = warehouseService.CreateDocumentOut();
-                document.SourceWarehouse = reserved.Warehouse;
-                document.ReceivingPartPerson = reserved.Employee;
+                document.SourceWarehouse = usedPart.Warehouse;
+                document.ReceivingPartPerson = usedPart.Employee;
                 document.Comments = string.Format("Część zarezerwowana dla nr {0}", activity.GetNumber());
                 document.WarehouseTypeOfOutDoc = dbContext.WarehouseTypeOfOutDocs.FirstOrDefault(t => t.Name == WarehouseService.REPAIR_DOCUMENT_TYPE);
                 var position = new WarehouseDocumentOutPosition
                 {
-                    Part = reserved.Part,
+                    Part = usedPart.Part,
                     Stock = reserved.Amount,
-                    Warehouse = reserved.Warehouse,
+                    Warehouse = usedPart.Warehouse,
                     Machine = activity.Machine,
-                    Employee = reserved.Employee,
+                    Employee = usedPart.Employee,
                     RepairReviewUsedPart = usedPart,
                     WarehouseDocumentOut = document
                 };

@@ -27,9 +27,12 @@ namespace WELNORIA.ViewModels.Repairs
             _dbContext = dbContext;
             _workersDb = workersDb;
             ParentItem = activity;
-            // Workers of a new activity (made from a crash report) are stored with it from now on.
+            // Workers of a new activity (made from a crash report) are stored with it from now on,
+            // at their employee's hourly rate and counted into the costs, as Add makes them.
             foreach (var worker in activity.Workers.Where(w => !workersDb.Contains(w)).ToList())
             {
+                worker.Hourly = worker.Employee.Hourly;
+                worker.IsAddedToCosts = true;
                 workersDb.Add(worker);
             }
             activity.Workers = workersDb;
