@@ -212,7 +212,7 @@ namespace WELNORIA.Tests
             Assert.Equal(60m, (decimal)pz.Element(tns + "PZCtrl").Element(tns + "SumaPZ"));
             var wz = jpk.Element(tns + "WZ");
             Assert.Equal(new[] { "L-1 3 15" }, wz.Elements(tns + "WZWiersz").Select(r => $"{(string)r.Element(tns + "KodTowaruWZ")} {(decimal)r.Element(tns + "IloscWydanaWZ")} {(decimal)r.Element(tns + "WartoscPozycjiWZ")}"));
-            Assert.Empty(jpk.Element(tns + "RW").Elements(tns + "RWWiersz"));
+            Assert.Null(jpk.Element(tns + "RW"));
         }
     }
 }

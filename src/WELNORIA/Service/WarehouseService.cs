@@ -40,7 +40,8 @@ namespace WELNORIA.Service
             return new WarehouseDocumentIn
             {
                 Date = DateTime.Now,
-                ReceivingEmployee = LoggedEmployeeHelper.GetLoggedEmployee(_dbContext)
+                ReceivingEmployee = LoggedEmployeeHelper.GetLoggedEmployee(_dbContext),
+                WarehouseTypeOfInDoc = _dbContext.WarehouseTypeOfInDocs.FirstOrDefault(t => t.Name == "PZ")
             };
         }
 
@@ -117,6 +118,7 @@ namespace WELNORIA.Service
             TakeFromReceipts(document);
             _dbContext.SaveChanges();
             AfterSaveDocumentOut(document);
+            SaveTransferReceipt(document);
         }
 
         /// <summary>
@@ -133,14 +135,20 @@ namespace WELNORIA.Service
             TakeFromReceipts(document);
             _dbContext.SaveChanges();
             AfterSaveDocumentOut(document);
+            SaveTransferReceipt(document);
         }
 
         /// <summary>
         /// The document's stock goes back to its receipts; used parts issued on it are no longer
-        /// marked as issued.
+        /// marked as issued; an MM-'s MM+ goes with it.
         /// </summary>
         public void RemoveDocumentOut(WarehouseDocumentOut document)
         {
+            var transfer = GetTransferReceipt(document);
+            if (transfer != null)
+            {
+                Remove(transfer);
+            }
             foreach (var usedPart in _dbContext.Set<RepairUsedParts>().Where(p => p.DocumentOut.Id == document.Id).ToList())
             {
                 usedPart.DocumentOut = null;
@@ -456,6 +464,56 @@ namespace WELNORIA.Service
                     });
                 }
             }
+        }
+
+        private WarehouseDocumentIn GetTransferReceipt(WarehouseDocumentOut document)
+        {
+            var number = document.NumberString;
+            return _dbContext.WarehouseDocumentsIn.Include(d => d.StocksToAdd).FirstOrDefault(d => d.WarehouseTypeOfInDoc.Name == "MM+" && d.NumberOfSourceDocument == number);
+        }
+
+        /// <summary>
+        /// An MM- moves its parts to its destination warehouse: there its "MM+" receipt (its
+        /// NumberOfSourceDocument the MM-'s number) holds one position per issued position, at the
+        /// unit values of the receipt the position came from. Each save of the MM- makes the MM+
+        /// anew under its number (issues taken from it stay, unlinked, as when a receipt is
+        /// removed); a document no longer an MM- loses it.
+        /// </summary>
+        private void SaveTransferReceipt(WarehouseDocumentOut document)
+        {
+            var old = GetTransferReceipt(document);
+            if (old != null)
+            {
+                Remove(old);
+            }
+            if (document.WarehouseTypeOfOutDoc == null || document.WarehouseTypeOfOutDoc.Name != "MM-" || document.DestinationWarehouse == null)
+            {
+                return;
+            }
+
+            var receipt = CreateDocumentIn();
+            receipt.Date = document.Date;
+            receipt.Warehouse = document.DestinationWarehouse;
+            receipt.WarehouseTypeOfInDoc = _dbContext.WarehouseTypeOfInDocs.FirstOrDefault(t => t.Name == "MM+");
+            receipt.NumberOfSourceDocument = document.NumberString;
+            if (old != null)
+            {
+                receipt.Number = old.Number;
+                receipt.NumberString = old.NumberString;
+            }
+            receipt.StocksToAdd.AddRange(document.StocksToRemove.Select(p => new WarehouseDocumentInPosition
+            {
+                Part = p.Part,
+                Stock = p.Stock,
+                UnitNetValue = p.UnitNetValue,
+                UnitVatValue = p.UnitVatValue,
+                UnitGrossValue = p.UnitGrossValue,
+                NetValue = p.NetValue,
+                VatValue = p.VatValue,
+                GrossValue = p.GrossValue
+            }));
+            receipt.CalculateNettoVatGross();
+            Add(receipt);
         }
 
         private void RemovePosition(WarehouseDocumentOut document, WarehouseDocumentOutPosition position)

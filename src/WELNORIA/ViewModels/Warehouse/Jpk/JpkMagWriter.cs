@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
+using WELNORIA.ApplicationHelpers.Cache;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Models;
 
@@ -9,9 +10,9 @@ namespace WELNORIA.ViewModels.Warehouse.Jpk
 {
     /// <summary>
     /// Writes the JPK_MAG file the export dialog names: the header with the period, currency and tax
-    /// office, the company's address, then the warehouse's documents of the period with their
-    /// positions: receipts as PZ, issues as WZ, MM (MM-) or RW (the other types), valued at net or
-    /// gross prices as chosen.
+    /// office, the company's NIP, name and address, then the warehouse's documents of the period with
+    /// their positions: receipts as PZ, issues as WZ, MM (MM-) or RW (the other types), valued at net
+    /// or gross prices as chosen; a section without documents is left out.
     /// </summary>
     public class JpkMagWriter
     {
@@ -45,6 +46,9 @@ namespace WELNORIA.ViewModels.Warehouse.Jpk
                     new XElement(Tns + "DomyslnyKodWaluty", export.Currency),
                     new XElement(Tns + "KodUrzedu", export.KodUrzedu)),
                 new XElement(Tns + "Podmiot1",
+                    new XElement(Tns + "IdentyfikatorPodmiotu",
+                        new XElement(Etd + "NIP", ApplicationSettingsCache.Settings.NIP),
+                        new XElement(Etd + "PelnaNazwa", ApplicationSettingsCache.Settings.Name)),
                     new XElement(Tns + "AdresPodmiotu",
                         new XElement(Etd + "KodKraju", export.KodKraju),
                         new XElement(Etd + "Wojewodztwo", export.Wojewodztwo),
@@ -88,11 +92,15 @@ namespace WELNORIA.ViewModels.Warehouse.Jpk
 
         /// <summary>
         /// One section, e.g. PZ: a PZWartosc per document, a PZWiersz per position and PZCtrl with the
-        /// count and total of the documents.
+        /// count and total of the documents; none without documents.
         /// </summary>
         private static XElement Section(string code, string dateName, string quantityName, IEnumerable<JpkDocument> documents)
         {
             var list = documents.ToList();
+            if (list.Count == 0)
+            {
+                return null;
+            }
             var section = new XElement(Tns + code);
             foreach (var document in list)
             {
