@@ -270,8 +270,46 @@ namespace WELNORIA.DAL
                 Description = null ?? "regulacja"
             });
             context.SaveChanges();
+            // Rows the code reads by a fixed name: the stocktaking's INW+/INW- documents, the
+            // issue types the issue dialog offers (RW for repairs, MM- with a destination, WZ and
+            // MM- in the JPK file), the VAT rates the rate lists offer ("23" by default, the others
+            // parsed as a percentage), the machine sorts of the machine tabs and the reminder types
+            // the reminders are found by.
+            context.WarehouseTypeOfInDocs.AddOrUpdate(t => t.Name,
+                new WarehouseTypeOfInDoc { Name = "INW+", Description = "Przychód inwentaryzacyjny" });
+            context.WarehouseTypeOfOutDocs.AddOrUpdate(t => t.Name,
+                new WarehouseTypeOfOutDoc { Name = "WZ", Description = "Wydanie zewnętrzne" },
+                new WarehouseTypeOfOutDoc { Name = "RW", Description = "Rozchód wewnętrzny" },
+                new WarehouseTypeOfOutDoc { Name = "MM-", Description = "Przesunięcie międzymagazynowe" },
+                new WarehouseTypeOfOutDoc { Name = "INW-", Description = "Rozchód inwentaryzacyjny" });
+            context.VatRates.AddOrUpdate(t => t.Name,
+                new VatRate { Name = "23", Description = "23%" },
+                new VatRate { Name = "8", Description = "8%" },
+                new VatRate { Name = "5", Description = "5%" },
+                new VatRate { Name = "0", Description = "0%" },
+                new VatRate { Name = "Różne stawki", Description = "Różne stawki" });
+            context.MachinesSorts.AddOrUpdate(t => t.Name,
+                new MachineSort { Name = MachineSort.Machine, Description = MachineSort.Machine },
+                new MachineSort { Name = MachineSort.Tools, Description = MachineSort.Tools },
+                new MachineSort { Name = MachineSort.Equipment, Description = MachineSort.Equipment });
+            context.ReminderTypes.AddOrUpdate(t => t.Name,
+                new ReminderType { Name = ReminderType.Repairs, Description = ReminderType.Repairs },
+                new ReminderType { Name = ReminderType.Reviews, Description = ReminderType.Reviews },
+                new ReminderType { Name = ReminderType.CrashReports, Description = ReminderType.CrashReports },
+                new ReminderType { Name = ReminderType.Events, Description = ReminderType.Events },
+                new ReminderType { Name = ReminderType.Warehouse, Description = ReminderType.Warehouse },
+                new ReminderType { Name = Service.EmployeeAuthorizationService.ReminderTypeName, Description = Service.EmployeeAuthorizationService.ReminderTypeName });
+            context.SaveChanges();
+            // The control lists store the answer buttons' ids 1, 2 and 3, so the answers are
+            // added one by one, in that order, on the empty table.
+            context.Answers.AddOrUpdate(a => a.AnswerContent, new ControlListAnswer { AnswerContent = "Tak" });
+            context.SaveChanges();
+            context.Answers.AddOrUpdate(a => a.AnswerContent, new ControlListAnswer { AnswerContent = "Nie" });
+            context.SaveChanges();
+            context.Answers.AddOrUpdate(a => a.AnswerContent, new ControlListAnswer { AnswerContent = "Nie dotyczy" });
+            context.SaveChanges();
             // Users are matched on Login. Re-seeding resets the password and mail settings of
-            // "serwisant" and "admin" to these values every time migrations run.
+            // "serwisant" and "admin" (and the admin's rights) to these values every time migrations run.
             context.Users.AddOrUpdate(wPF => wPF.Login, new User
             {
                 Login = "serwisant",
@@ -284,10 +322,19 @@ namespace WELNORIA.DAL
                 Footer = null ?? "<html>"
             });
 
+            var full = ApplicationHelpers.AppSettings.FullAccessRights().Value;
             context.Users.AddOrUpdate(wPF => wPF.Login, new User
             {
                 Login = "admin",
                 Password = ApplicationHelpers.PasswordHash.CreateHash("admin"),
+                // The highest level each module's list offers, as "select all rights" sets it.
+                IsAdmin = true,
+                Machines = full, Repairs = full, Employees = full, Accidens = full, Reviews = full, Reminders = full,
+                Orders = full, Iccidents = full, Analysis = full, Contractors = full, Rentals = full, Medias = full,
+                HoursRegisters = full, Production = full, Messages = full, Inventory = full, Leasing = full,
+                DeclarationOfConormity = full, Documents = full, Downtimes = full, Warehouse = full, UsersModule = full,
+                Costs = ApplicationHelpers.AppSettings.FullLimitedRights().Value,
+                Settings = ApplicationHelpers.AppSettings.FullEditRights().Value,
                 SMTP = null ?? "smtp.gmail.com",
                 EmailAddress = null ?? "service.desk@mail.example",
                 Encription = null ?? "TSL",
