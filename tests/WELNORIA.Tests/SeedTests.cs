@@ -34,7 +34,7 @@ namespace WELNORIA.Tests
 
             using (var context = AppDbContext.Create())
             {
-                Assert.Equal(new[] { "INW+" }, context.WarehouseTypeOfInDocs.Select(t => t.Name).OrderBy(n => n).ToArray());
+                Assert.Equal(new[] { "INW+", "MM+", "PZ" }, context.WarehouseTypeOfInDocs.Select(t => t.Name).OrderBy(n => n).ToArray());
                 Assert.Equal(new[] { "INW-", "MM-", "RW", "WZ" }, context.WarehouseTypeOfOutDocs.Select(t => t.Name).OrderBy(n => n).ToArray());
                 Assert.Equal(new[] { "0", "23", "5", "8", "Różne stawki" }, context.VatRates.Select(t => t.Name).OrderBy(n => n).ToArray());
                 Assert.Equal(new[] { "Maszyna", "Narzędzia", "Osprzęt" }, context.MachinesSorts.Select(t => t.Name).OrderBy(n => n).ToArray());
@@ -54,7 +54,7 @@ namespace WELNORIA.Tests
 
             Assert.True(AppSettings.User.IsAdmin);
             Assert.Equal(new[] { "Maszyny", "Przeglądy", "Zgłoszenia", "Pracownicy", "Magazyn", "Części magazynowe", "Zamówienia", "Inwentaryzacje",
-                "Analiza", "Kontrahenci", "Roboczogodziny", "Użytkownicy", "Ustawienia", "Zmień hasło" },
+                "Analiza", "Kontrahenci", "Roboczogodziny", "Użytkownicy", "Ustawienia", "Bazy danych", "Zmień hasło" },
                 new MainViewModel().Modules.Select(m => m.Title).ToArray());
         }
     }

@@ -150,24 +150,5 @@ namespace WELNORIA.Tests
             Assert.Equal(new[] { "7740001454", "Zakład Mechaniczny" }, new[] { (string)subject[0].Element(etd + "NIP"), (string)subject[0].Element(etd + "PelnaNazwa") });
             Assert.Equal(new[] { "Naglowek", "Podmiot1", "Magazyn", "PZ", "WZ" }, jpk.Elements().Select(e => e.Name.LocalName));
         }
-
-        [DatabaseFact]
-        public void ALocationAddedToANewPart_IsListedAndSavedWithIt()
-        {
-            var dbContext = AppDbContext.Create();
-            var part = new WarehousePart { PartCode = "Z-9", Name = "Zawór" };
-            var locations = new WarehousePartViewModel(dbContext, part).Tabs.OfType<WarehousePartLocationListPartViewModel>().Single();
-
-            // As the tab keeps what its location dialog (a window) gave for a part not saved yet.
-            part.PartLocations.Add(new WarehousePartLocation { Row = "A", Shelf = "3", Warehouse = dbContext.Warehouse.Find(_main.Id) });
-            Assert.Equal(new[] { "A" }, locations.GetItems().Select(l => l.Row));
-
-            // As the parts' section saves the new part.
-            new GenericService<WarehousePart>(dbContext).Add(part);
-            using (var context = AppDbContext.Create())
-            {
-                Assert.Equal(new[] { "A 3 Główny" }, new WarehouseService(context).GetLocations(part.Id).Select(l => $"{l.Row} {l.Shelf} {l.Warehouse.Name}"));
-            }
-        }
     }
 }

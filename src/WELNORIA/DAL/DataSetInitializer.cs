@@ -270,12 +270,15 @@ namespace WELNORIA.DAL
                 Description = null ?? "regulacja"
             });
             context.SaveChanges();
-            // Rows the code reads by a fixed name: the stocktaking's INW+/INW- documents, the
+            // Rows the code reads by a fixed name: the receipts the user makes (PZ), an MM-'s MM+,
+            // the stocktaking's INW+/INW- documents, the
             // issue types the issue dialog offers (RW for repairs, MM- with a destination, WZ and
             // MM- in the JPK file), the VAT rates the rate lists offer ("23" by default, the others
             // parsed as a percentage), the machine sorts of the machine tabs and the reminder types
             // the reminders are found by.
             context.WarehouseTypeOfInDocs.AddOrUpdate(t => t.Name,
+                new WarehouseTypeOfInDoc { Name = "PZ", Description = "Przyjęcie zewnętrzne" },
+                new WarehouseTypeOfInDoc { Name = "MM+", Description = "Przesunięcie międzymagazynowe" },
                 new WarehouseTypeOfInDoc { Name = "INW+", Description = "Przychód inwentaryzacyjny" });
             context.WarehouseTypeOfOutDocs.AddOrUpdate(t => t.Name,
                 new WarehouseTypeOfOutDoc { Name = "WZ", Description = "Wydanie zewnętrzne" },

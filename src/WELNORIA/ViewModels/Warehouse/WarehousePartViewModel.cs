@@ -15,11 +15,8 @@ namespace WELNORIA.ViewModels.Warehouse
     /// </summary>
     public class WarehousePartViewModel : DialogItemViewModel<WarehousePart>
     {
-        private readonly AppDbContext _dbContext;
-
         public WarehousePartViewModel(AppDbContext dbContext, WarehousePart part)
         {
-            _dbContext = dbContext;
             Item = part;
             Units = new GenericService<WarehouseUnit>(dbContext).Get();
             TypesOfPart = new GenericService<WarehouseTypeOfPart>(dbContext).Get();
@@ -53,7 +50,7 @@ namespace WELNORIA.ViewModels.Warehouse
         public override void SetTabs()
         {
             Tabs.Add(new WarehouseMachineListViewModel(Item));
-            Tabs.Add(new WarehousePartLocationListPartViewModel(Item, _dbContext));
+            Tabs.Add(new WarehousePartLocationListPartViewModel(Item));
             Tabs.Add(new WarehouseStockInAnotherViewModel(Item));
             Tabs.Add(new WarehouseInOutDocumentViewModel(Item));
             ActiveTab = Tabs[0];
