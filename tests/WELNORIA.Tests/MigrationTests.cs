@@ -38,6 +38,9 @@ namespace WELNORIA.Tests
                     .GetItems<EntityContainer>(DataSpace.SSpace).Single().BaseEntitySets.OfType<EntitySet>();
                 Assert.All(tables, t => Assert.Contains("CREATE TABLE [" + t.Schema + "].[" + t.Table + "]", script));
             }
+            // SQL Server refuses a column added twice.
+            var added = Regex.Matches(script, @"ALTER TABLE (\S+) ADD (\[\w+\]) \[").Select(m => m.Groups[1].Value + "." + m.Groups[2].Value).ToList();
+            Assert.Equal(added.Distinct(), added);
             var applied = Regex.Matches(script, @"INSERT \[dbo\]\.\[__MigrationHistory\].*\s+VALUES \(N'([^']+)'");
             Assert.Equal("202206170848391_Media", applied.Last().Groups[1].Value);
         }

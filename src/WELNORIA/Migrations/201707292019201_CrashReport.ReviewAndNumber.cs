@@ -8,17 +8,11 @@ namespace WELNORIA.Migrations
         {
             // Nullable int, so existing crash reports get null rather than a number.
             AddColumn("dbo.CrashReports", "Number", c => c.Int());
-            AddColumn("dbo.Reviews", "CrashReport_Id", c => c.Long());
-            CreateIndex("dbo.Reviews", "CrashReport_Id");
-            AddForeignKey("dbo.Reviews", "CrashReport_Id", "dbo.CrashReports", "Id");
         }
         
         public override void Down()
         {
-            // Reverse of Up: key and index go before their column.
-            DropForeignKey("dbo.Reviews", "CrashReport_Id", "dbo.CrashReports");
-            DropIndex("dbo.Reviews", new[] { "CrashReport_Id" });
-            DropColumn("dbo.Reviews", "CrashReport_Id");
+            // Reverse of Up; Reviews.CrashReport_Id is AddcolumnReviewsCrashReport_Id's.
             DropColumn("dbo.CrashReports", "Number");
         }
     }
