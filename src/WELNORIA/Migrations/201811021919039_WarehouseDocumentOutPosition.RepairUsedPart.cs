@@ -10,6 +10,7 @@ namespace WELNORIA.Migrations
             // Nullable, so existing positions start unlinked.
             AddColumn("dbo.WarehouseDocumentOutPositions", "RepairReviewUsedPart_Id", c => c.Long());
             CreateIndex("dbo.WarehouseDocumentOutPositions", "RepairReviewUsedPart_Id");
+            AddForeignKey("dbo.WarehouseDocumentOutPositions", "RepairReviewUsedPart_Id", "dbo.RepairUsedParts", "Id");
 
             Sql(InsertReportType("Zg³oszenie naprawy"));
             Sql(InsertReportType("Zg³oszenie awarii"));

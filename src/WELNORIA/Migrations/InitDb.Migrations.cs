@@ -1122,7 +1122,7 @@ namespace WELNORIA.Migrations
                     })
                 .PrimaryKey(t => t.Id)
                 .ForeignKey("dbo.WarehouseDocumentInPositions", t => t.DocumentInPosition_Id, cascadeDelete: true)
-                .ForeignKey("dbo.WarehouseDocumentOuts", t => t.DocumentOut_Id, cascadeDelete: true)
+                .ForeignKey("dbo.WarehouseDocumentOuts", t => t.DocumentOut_Id)
                 .ForeignKey("dbo.Employees", t => t.Employee_Id)
                 .ForeignKey("dbo.WarehouseParts", t => t.Part_Id)
                 .ForeignKey("dbo.Repairs", t => t.Repair_Id)

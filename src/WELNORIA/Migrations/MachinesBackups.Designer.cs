@@ -15,8 +15,8 @@ public partial class MachinesBackups : DbMigration
             c => new
                 {
                     Id = c.Long(nullable: false, identity: true),
-                    Created = c.DateTime(nullable: false),
-                    Description = c.String(),
+                    CreatedAt = c.DateTime(nullable: false),
+                    Path = c.String(),
                     Machine_Id = c.Long(),
                 })
             .PrimaryKey(t => t.Id)

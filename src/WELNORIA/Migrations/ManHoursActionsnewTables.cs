@@ -17,13 +17,13 @@ namespace WELNORIA.Migrations
                 c => new
                     {
                         Id = c.Long(nullable: false, identity: true),
-                        BreakTime = c.Boolean(),
-                        ForHours = c.Int(nullable: false),
-                        ForMinutes = c.Int(nullable: false),
-                        Count = c.Int(nullable: false),
-                        IsDiffrent = c.Boolean(),
-                        IsOnCase = c.Boolean(),
-                        Hash = c.String(),
+                        Periodic = c.Boolean(nullable: false),
+                        Frequency = c.Int(nullable: false),
+                        ReminderFrom = c.DateTime(),
+                        ReminderTo = c.DateTime(),
+                        ToDo = c.String(),
+                        AutoGen = c.Boolean(nullable: false),
+                        Description = c.String(),
                         ActionType_Id = c.Long(),
                         Machine_Id = c.Long(),
                     })

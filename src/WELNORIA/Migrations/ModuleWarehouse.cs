@@ -48,16 +48,16 @@ namespace WELNORIA.Migrations
             RenameIndex(table: "dbo.WarehouseStocktackingPositions", name: "IX_WarehouseStocktaking_Id", newName: "IX_Stocktaking_Id");
             // Links employees to warehouses; Employees.Warehouse_Id is dropped at the end of this
             // method. The identity Id is the only key, so the same employee and warehouse pair can
-            // be stored more than once, and Employee_Id may be NULL. Deleting a warehouse removes
-            // its links. An employee still linked here cannot be deleted, because that key has no
-            // cascade.
+            // be stored more than once, and Employee_Id and Warehouse_Id may be NULL. Deleting a
+            // warehouse removes its links. An employee still linked here cannot be deleted, because
+            // that key has no cascade.
             CreateTable(
                 "dbo.WarehouseEmployees",
                 c => new
                     {
                         Id = c.Long(nullable: false, identity: true),
                         Employee_Id = c.Long(),
-                        Warehouse_Id = c.Long(nullable: false),
+                        Warehouse_Id = c.Long(),
                     })
                 .PrimaryKey(t => t.Id)
                 .ForeignKey("dbo.Employees", t => t.Employee_Id)
@@ -139,12 +139,12 @@ namespace WELNORIA.Migrations
             AddColumn("dbo.WarehouseStocktackingPositions", "Part_Id", c => c.Long());
             AddColumn("dbo.WarehouseStocktakings", "IsFull", c => c.Boolean(nullable: false));
             AddColumn("dbo.WarehouseStocktakings", "Warehouse_Id", c => c.Long());
-            // Making these warehouse columns required fails if any existing row holds NULL in
-            // them. Their indexes and keys were dropped above and are recreated just after.
-            AlterColumn("dbo.WarehouseDocumentInPositions", "Warehouse_Id", c => c.Long(nullable: false));
-            AlterColumn("dbo.WarehouseDocumentIns", "Warehouse_Id", c => c.Long(nullable: false));
-            AlterColumn("dbo.WarehouseDocumentOuts", "SourceWarehouse_Id", c => c.Long(nullable: false));
-            AlterColumn("dbo.WarehouseDocumentOutPositions", "Warehouse_Id", c => c.Long(nullable: false));
+            // These warehouse columns become optional. Their indexes and keys were dropped above
+            // and are recreated just after.
+            AlterColumn("dbo.WarehouseDocumentInPositions", "Warehouse_Id", c => c.Long());
+            AlterColumn("dbo.WarehouseDocumentIns", "Warehouse_Id", c => c.Long());
+            AlterColumn("dbo.WarehouseDocumentOuts", "SourceWarehouse_Id", c => c.Long());
+            AlterColumn("dbo.WarehouseDocumentOutPositions", "Warehouse_Id", c => c.Long());
             AlterColumn("dbo.WarehouseOrderPositions", "Stock", c => c.Decimal(nullable: false, precision: 18, scale: 2));
             // If any existing order has NULL in one of these flags, this step fails.
             AlterColumn("dbo.WarehouseOrders", "PrintComments", c => c.Boolean(nullable: false));
@@ -336,7 +336,7 @@ namespace WELNORIA.Migrations
             AddForeignKey("dbo.WarehouseParts", "CrashReport_Id", "dbo.CrashReports", "Id");
             AddForeignKey("dbo.RepairUsedParts", "Unit_Id", "dbo.WarehouseUnits", "Id", cascadeDelete: true);
             AddForeignKey("dbo.ReservedParts", "Unit_Id", "dbo.WarehouseUnits", "Id", cascadeDelete: true);
-            AddForeignKey("dbo.ReservedParts", "DocumentOut_Id", "dbo.WarehouseDocumentOuts", "Id", cascadeDelete: true);
+            AddForeignKey("dbo.ReservedParts", "DocumentOut_Id", "dbo.WarehouseDocumentOuts", "Id");
             AddForeignKey("dbo.ReservedParts", "DocumentInPosition_Id", "dbo.WarehouseDocumentInPositions", "Id", cascadeDelete: true);
             AddForeignKey("dbo.RepairUsedParts", "DocumentInPosition_Id", "dbo.WarehouseDocumentInPositions", "Id", cascadeDelete: true);
             AddForeignKey("dbo.Employees", "Warehouse_Id", "dbo.Warehouses", "Id");
