@@ -146,7 +146,7 @@ namespace WELNORIA.Service
             if (string.IsNullOrEmpty(ApplicationSettingsCache.Settings?.MachineFieldI))
                 return "Pole niezdefiniowane I";
             else
-                return ApplicationSettingsCache.Settings?.MachineFieldI;
+                return ApplicationSettingsCache.Settings.MachineFieldI;
         }
 
         public string GetUndefinedFieldLabel2()
@@ -154,7 +154,7 @@ namespace WELNORIA.Service
             if (string.IsNullOrEmpty(ApplicationSettingsCache.Settings?.MachineFieldII))
                 return "Pole niezdefiniowane II";
             else
-                return ApplicationSettingsCache.Settings?.MachineFieldII;
+                return ApplicationSettingsCache.Settings.MachineFieldII;
         }
     }
 }
