@@ -1,8 +1,10 @@
 using System.Linq;
 using System.Reflection;
 using WELNORIA.ApplicationHelpers;
+using WELNORIA.ApplicationHelpers.Cache;
 using WELNORIA.DAL;
 using WELNORIA.DAL.DataProviders;
+using WELNORIA.Service;
 using WELNORIA.ViewModels.Main;
 using Xunit;
 
@@ -41,7 +43,16 @@ namespace WELNORIA.Tests
                 Assert.Equal(new[] { "1 Tak", "2 Nie", "3 Nie dotyczy" }, context.Answers.OrderBy(a => a.Id).ToList().Select(a => a.Id + " " + a.AnswerContent));
                 Assert.Equal(new[] { "Magazyn", "Naprawy", "Przeglądy", "Uprawnienie", "Zdarzenie", "Zgłoszenie naprawy/przeglądu" },
                     context.ReminderTypes.Select(t => t.Name).OrderBy(n => n).ToArray());
+                Assert.Equal(new[] { "Zgłoszenie awarii", "Zgłoszenie naprawy", "Zgłoszenie przeglądu/kontroli" },
+                    context.ReportTypes.Select(t => t.Name).OrderBy(n => n).ToArray());
+                Assert.Equal(new[] { "Awaria", "Naprawa", "PM", "Regulacja", "Wymiana" }, context.RepairTypeOfRepairs.Select(t => t.Name).OrderBy(n => n).ToArray());
+                Assert.Equal(1, context.ApplicationSettings.Count());
+                Assert.Equal(new[] { "Magazyn główny" }, context.Warehouse.Where(w => w.IsActive).Select(w => w.Name).ToArray());
+                Assert.Equal(new[] { "Inne" }, context.EventTypes.Select(t => t.Name).ToArray());
             }
+
+            ApplicationSettingsCache.RefreshSettings();
+            Assert.Equal("Pole niezdefiniowane I", WarehousePartService.GetUndefinedFieldLabel1());
         }
 
         [DatabaseFact]

@@ -9,7 +9,7 @@ namespace WELNORIA.DAL
 
     /// <summary>
     /// Migration configuration for AppDbContext whose Seed fills the dictionary tables and the two
-    /// default users. Every row goes through AddOrUpdate, so running Seed again after each
+    /// default users. Every row but the settings row (added only to an empty table) goes through AddOrUpdate, so running Seed again after each
     /// migration updates matching rows instead of inserting duplicates.
     /// </summary>
     internal sealed class DataSetInitializer : DbMigrationsConfiguration<AppDbContext>
@@ -275,7 +275,8 @@ namespace WELNORIA.DAL
             // issue types the issue dialog offers (RW for repairs, MM- with a destination, WZ and
             // MM- in the JPK file), the VAT rates the rate lists offer ("23" by default, the others
             // parsed as a percentage), the machine sorts of the machine tabs and the reminder types
-            // the reminders are found by.
+            // the reminders are found by; the report types and the repair types a report's repair is
+            // given, one settings row, one warehouse and one event type, so a new database's dialogs save.
             context.WarehouseTypeOfInDocs.AddOrUpdate(t => t.Name,
                 new WarehouseTypeOfInDoc { Name = "PZ", Description = "Przyjęcie zewnętrzne" },
                 new WarehouseTypeOfInDoc { Name = "MM+", Description = "Przesunięcie międzymagazynowe" },
@@ -302,6 +303,19 @@ namespace WELNORIA.DAL
                 new ReminderType { Name = ReminderType.Events, Description = ReminderType.Events },
                 new ReminderType { Name = ReminderType.Warehouse, Description = ReminderType.Warehouse },
                 new ReminderType { Name = Service.EmployeeAuthorizationService.ReminderTypeName, Description = Service.EmployeeAuthorizationService.ReminderTypeName });
+            context.ReportTypes.AddOrUpdate(t => t.Name,
+                new ReportType { Name = "Zgłoszenie naprawy", Description = "Zgłoszenie naprawy" },
+                new ReportType { Name = "Zgłoszenie awarii", Description = "Zgłoszenie awarii" },
+                new ReportType { Name = "Zgłoszenie przeglądu/kontroli", Description = "Zgłoszenie przeglądu/kontroli" });
+            context.RepairTypeOfRepairs.AddOrUpdate(t => t.Name,
+                new RepairTypeOfRepair { Name = Service.DictionaryItems.RepairType_NAPRAWA, Description = "naprawa" },
+                new RepairTypeOfRepair { Name = Service.DictionaryItems.RepairType_AWARIA, Description = "awaria" });
+            if (!context.ApplicationSettings.Any())
+            {
+                context.ApplicationSettings.Add(new ApplicationSettings());
+            }
+            context.Warehouse.AddOrUpdate(w => w.Name, new Warehouse { Name = "Magazyn główny", IsActive = true });
+            context.EventTypes.AddOrUpdate(t => t.Name, new EventType { Name = "Inne", Description = "Inne" });
             context.SaveChanges();
             // The control lists store the answer buttons' ids 1, 2 and 3, so the answers are
             // added one by one, in that order, on the empty table.
