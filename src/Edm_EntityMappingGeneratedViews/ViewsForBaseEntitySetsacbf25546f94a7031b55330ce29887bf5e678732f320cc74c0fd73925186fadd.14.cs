@@ -13,9 +13,8 @@ namespace Edm_EntityMappingGeneratedViews
         /// </summary>
         private static DbMappingView GetView193()
         {
-            // Unlike the sibling association views, this one has no IS NOT NULL filter, so every
-            // out-position row yields one association row, including rows whose Warehouse_Id is
-            // null.
+            // Like the sibling association views, this one has an IS NOT NULL filter, so
+            // out-position rows whose Warehouse_Id is null produce no association row.
             return new DbMappingView(@"
     SELECT VALUE -- Constructing WarehouseDocumentOutPosition_Warehouse
         [WELNORIA.DAL.DataProviders.WarehouseDocumentOutPosition_Warehouse](T3.[WarehouseDocumentOutPosition_Warehouse.WarehouseDocumentOutPosition_Warehouse_Source], T3.[WarehouseDocumentOutPosition_Warehouse.WarehouseDocumentOutPosition_Warehouse_Target])
@@ -33,6 +32,7 @@ namespace Edm_EntityMappingGeneratedViews
                     T.Warehouse_Id AS [WarehouseDocumentOutPosition_Warehouse.WarehouseDocumentOutPosition_Warehouse_Target.Id], 
                     True AS _from0
                 FROM CodeFirstDatabase.WarehouseDocumentOutPosition AS T
+                WHERE T.Warehouse_Id IS NOT NULL
             ) AS T1
         ) AS T2
     ) AS T3");
@@ -346,8 +346,8 @@ namespace Edm_EntityMappingGeneratedViews
         /// </summary>
         private static DbMappingView GetView204()
         {
-            // Locations whose Warehouse_Id is null are excluded. This differs from the
-            // out-position-to-warehouse view, which keeps every row.
+            // Locations whose Warehouse_Id is null are excluded, in the same way as in the
+            // out-position-to-warehouse view.
             return new DbMappingView(@"
     SELECT VALUE -- Constructing WarehousePartLocation_Warehouse
         [WELNORIA.DAL.DataProviders.WarehousePartLocation_Warehouse](T3.[WarehousePartLocation_Warehouse.WarehousePartLocation_Warehouse_Source], T3.[WarehousePartLocation_Warehouse.WarehousePartLocation_Warehouse_Target])
