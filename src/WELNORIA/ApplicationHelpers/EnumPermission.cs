@@ -97,7 +97,7 @@ namespace WELNORIA.ApplicationHelpers
         /// <summary>
         /// Menu -Zarządzanie -Leasing 
         /// </summary>
-        Leasing = 16,
+        Leasing = 17,
         /// <summary>
         /// Menu >Zarządzanie > Deklaracje Zgodności
         /// </summary>
