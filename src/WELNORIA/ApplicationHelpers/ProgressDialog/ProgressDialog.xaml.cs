@@ -52,7 +52,7 @@ namespace WELNORIA.ApplicationHelpers.ProgressDialog
         {
             // False when cancelled or when doWork threw.
             SuccessfullyCompleted = !e.Cancelled && e.Error == null;
-            Result = e.Result;
+            Result = SuccessfullyCompleted ? e.Result : null;
             // Setting DialogResult ends the modal dialog, so RunAsyncWithProgress returns after
             // this.
             ProgressDialog.DialogResult = true;
