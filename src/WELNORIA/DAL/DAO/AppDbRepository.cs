@@ -367,7 +367,7 @@ namespace WELNORIA.DAL.DAO
         public decimal GetSumOfPartsInWarehouse(long partId, long warehouseId)
         {
 
-            var stock = LibWarehousePartService.GetStocksSum(_context, partId, warehouseId);
+            var stock = LibWarehousePartService.GetStocksSum(Context, partId, warehouseId);
             // A missing result from the service counts as zero.
             return stock?.Stock ?? decimal.Zero;
         }
@@ -596,7 +596,7 @@ namespace WELNORIA.DAL.DAO
                 Contractor = repair.Contractor,
                 TypeOfActivity = repair.TypeOfActivity,
                 DateOfActivity = repair.DateOfActivity,
-                ActivityNumber = repair.Id
+                ActivityNumber = repair.ActivityNumber
             }).ToList();
         }
 
