@@ -6,6 +6,7 @@ using WELNORIA.DAL;
 using WELNORIA.DAL.DataProviders;
 using WELNORIA.Service;
 using WELNORIA.ViewModels.Main;
+using WELNORIA.Views.Users.ChangePassword;
 using Xunit;
 
 namespace WELNORIA.Tests
@@ -67,6 +68,11 @@ namespace WELNORIA.Tests
             Assert.Equal(new[] { "Maszyny", "Przeglądy", "Zgłoszenia", "Pracownicy", "Magazyn", "Części magazynowe", "Zamówienia", "Inwentaryzacje",
                 "Analiza", "Kontrahenci", "Roboczogodziny", "Użytkownicy", "Ustawienia", "Bazy danych", "Zmień hasło" },
                 new MainViewModel().Modules.Select(m => m.Title).ToArray());
+
+            Assert.Null(new ChangePasswordViewModel { Password1 = "NoweHaslo1", Password2 = "NoweHaslo1" }.ChangePassword());
+            SeedAfterTwoUpdates();
+            AppDbContext.ResetInstance();
+            Assert.Null(new LoginViewModel { Login = "admin", Password = "NoweHaslo1" }.LogIn());
         }
     }
 }

@@ -321,12 +321,12 @@ namespace WELNORIA.DAL
                 Description = null ?? "regulacja"
             });
             context.SaveChanges();
-            // Matched on Login. Every migration run puts the password and mail settings of this
-            // user back to these values.
+            // Matched on Login. Every migration run puts the mail settings of this user back to
+            // these values; an existing password is kept.
             context.Users.AddOrUpdate(wPF => wPF.Login, new User
             {
                 Login = "serwisant",
-                Password = "serwisant",
+                Password = SeedPassword(context, "serwisant"),
                 SMTP = null ?? "smtp.gmail.com",
                 EmailAddress = null ?? "service.desk@mail.example",
                 Encription = null ?? "TSL",
@@ -340,7 +340,7 @@ namespace WELNORIA.DAL
             context.Users.AddOrUpdate(wPF => wPF.Login, new User
             {
                 Login = "admin",
-                Password = "admin",
+                Password = SeedPassword(context, "admin"),
                 SMTP = null ?? "smtp.gmail.com",
                 EmailAddress = null ?? "service.desk@mail.example",
                 Encription = null ?? "TSL",
@@ -351,6 +351,11 @@ namespace WELNORIA.DAL
             // Writes both users in one save; the groups saved earlier stay committed if this
             // fails.
             context.SaveChanges();
+        }
+
+        private static string SeedPassword(AppDbContext context, string login)
+        {
+            return context.Users.Where(u => u.Login == login).Select(u => u.Password).FirstOrDefault() ?? login;
         }
     }
 }

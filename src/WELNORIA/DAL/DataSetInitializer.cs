@@ -325,12 +325,13 @@ namespace WELNORIA.DAL
             context.SaveChanges();
             context.Answers.AddOrUpdate(a => a.AnswerContent, new ControlListAnswer { AnswerContent = "Nie dotyczy" });
             context.SaveChanges();
-            // Users are matched on Login. Re-seeding resets the password and mail settings of
-            // "serwisant" and "admin" (and the admin's rights) to these values every time migrations run.
+            // Users are matched on Login. Re-seeding resets the mail settings of "serwisant" and
+            // "admin" (and the admin's rights) to these values every time migrations run; an
+            // existing password is kept.
             context.Users.AddOrUpdate(wPF => wPF.Login, new User
             {
                 Login = "serwisant",
-                Password = ApplicationHelpers.PasswordHash.CreateHash("serwisant"),
+                Password = SeedPassword(context, "serwisant"),
                 SMTP = null ?? "smtp.gmail.com",
                 EmailAddress = null ?? "service.desk@mail.example",
                 Encription = null ?? "TSL",
@@ -343,7 +344,7 @@ namespace WELNORIA.DAL
             context.Users.AddOrUpdate(wPF => wPF.Login, new User
             {
                 Login = "admin",
-                Password = ApplicationHelpers.PasswordHash.CreateHash("admin"),
+                Password = SeedPassword(context, "admin"),
                 // The highest level each module's list offers, as "select all rights" sets it.
                 IsAdmin = true,
                 Machines = full, Repairs = full, Employees = full, Accidens = full, Reviews = full, Reminders = full,
@@ -362,6 +363,12 @@ namespace WELNORIA.DAL
             // The final save writes both users together. A failure here leaves the dictionary
             // groups saved earlier in place.
             context.SaveChanges();
+        }
+
+        private static string SeedPassword(AppDbContext context, string login)
+        {
+            return context.Users.Where(u => u.Login == login).Select(u => u.Password).FirstOrDefault()
+                ?? ApplicationHelpers.PasswordHash.CreateHash(login);
         }
     }
 }
