@@ -25,9 +25,9 @@ namespace WELNORIA.Migrations
 declare Parts_Cursor cursor for
 select Id from WarehouseParts
 
-declare @netto decimal
-declare @vat decimal
-declare @brutto decimal
+declare @netto decimal(18, 2)
+declare @vat decimal(18, 2)
+declare @brutto decimal(18, 2)
 declare @part_id bigint
 
 open Parts_Cursor;
