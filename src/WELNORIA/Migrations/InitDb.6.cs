@@ -37,7 +37,7 @@ namespace WELNORIA.Migrations
                 "dbo.audit_file_enc_key",
                 c => new
                     {
-                        label_id = c.Long(nullable: false, identity: true),
+                        label_id = c.Long(nullable: false),
                         backup_key = c.String(maxLength: 50),
                         encrypt_key = c.String(maxLength: 50),
                     })
