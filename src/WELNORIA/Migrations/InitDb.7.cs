@@ -493,13 +493,6 @@ namespace WELNORIA.Migrations
         
         public override void Down()
         {
-            DropTable("dbo.Tarif");
-            DropTable("dbo.SupplierMILogs");
-            DropTable("dbo.SupplierKeywords");
-            DropTable("dbo.SingleUsedTokens");
-            DropTable("dbo.SapPayloads");
-            DropTable("dbo.SapPaymentMethods");
-            DropTable("dbo.SapPaymentMethodGroups");
             DropTable("dbo.Home_Power_Assignment");
             DropTable("dbo.HomePowerPost");
             DropTable("dbo.SupplierAssignment");
@@ -509,17 +502,12 @@ namespace WELNORIA.Migrations
             DropTable("dbo.DictAccess");
             DropTable("dbo.DictCategory");
             DropTable("dbo.DictCurency");
-            DropTable("dbo.DictTaxCode");
-            DropTable("dbo.DictSupplier");
             DropTable("dbo.DictRejectTemplate");
             DropTable("dbo.DictUserLevel");
-            DropTable("dbo.Home_Power_Location");
             DropTable("dbo.FUserAccess");
             DropTable("dbo.Employee");
             DropTable("dbo.ElectricPost");
             DropTable("dbo.ElectricTariffHistory");
-            DropTable("dbo.DictHomePowerType");
-            DropTable("dbo.DictStation");
             DropTable("dbo.FApprovalHistory");
             DropTable("dbo.FFApproval");
             DropTable("dbo.DictDepartment");
@@ -529,7 +517,6 @@ namespace WELNORIA.Migrations
             DropTable("dbo.DictAccount");
             DropTable("dbo.DictCompany");
             DropTable("dbo.DictPosition");
-            DropTable("dbo.SA_GolonganListrik");
             DropTable("dbo.DocumentNumber");
             DropTable("dbo.DictJobLevelMapping");
         }
