@@ -6,7 +6,7 @@ namespace WELNORIA.Migrations
     public sealed partial class InitDb : DbMigration
     {
         /// <summary>
-        /// Builds the whole initial schema. Every table gets a bigint identity column named ID, so
+        /// Builds the whole initial schema. Every table except DokladPolozka gets a bigint identity column named ID, so
         /// the database assigns keys on insert. Only eight foreign keys are declared. Every other
         /// ID-style column is a plain bigint whose target row the database never checks. Decimals
         /// with precision 18 and scale 2 keep at most 16 digits before the point and two after, so
@@ -238,7 +238,7 @@ namespace WELNORIA.Migrations
                 "dbo.DokladPolozka",
                 c => new
                     {
-                        ID = c.Long(nullable: false, identity: true),
+                        ID = c.Long(nullable: false),
                         IDCenik = c.Long(nullable: false),
                         Cena = c.Decimal(nullable: false, precision: 18, scale: 2),
                         Sleva = c.Decimal(nullable: false, precision: 18, scale: 2),
