@@ -112,7 +112,7 @@ namespace WELNORIA.Migrations
         {
             name = EscapeSqlLiteral(name);
             unit = EscapeSqlLiteral(unit);
-            string sql = $"insert into dbo.MediaTypes(name, unit_id) Select '{name}' as Name, (select top 1 id from WarehouseUnits where name = '{unit}') as Unit_Id;";
+            string sql = $"insert into dbo.MediaTypes(name, unit_id) Select N'{name}' as Name, (select top 1 id from WarehouseUnits where name = N'{unit}') as Unit_Id;";
             Sql(sql);
         }
 
