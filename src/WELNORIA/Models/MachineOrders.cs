@@ -94,9 +94,10 @@ namespace WELNORIA.Models
                 // brings the default back on the next read.
                 if(string.IsNullOrEmpty(_deliveryAdress))
                 {
-                    // If there are no settings rows, p is null and the format call throws.
+                    // If there are no settings rows, p is null and the value stays empty.
                     var p = new Service.GenericService<ApplicationSettings>().Get().FirstOrDefault();
-                    _deliveryAdress = string.Format("{0} {1} {2}", p.DeliveryCompanyName, p.DeliveryCompanyStreet, p.DeliveryCompanyCity);
+                    if (p != null)
+                        _deliveryAdress = string.Format("{0} {1} {2}", p.DeliveryCompanyName, p.DeliveryCompanyStreet, p.DeliveryCompanyCity);
                 }
                 return _deliveryAdress;
             }
@@ -141,7 +142,8 @@ namespace WELNORIA.Models
                 if (string.IsNullOrEmpty(_principal))
                 {
                     var p = new Service.GenericService<ApplicationSettings>().Get().FirstOrDefault();
-                    _principal = string.Format("{0} {1} {2}", p.Name, p.StreetAndNumber, p.City);
+                    if (p != null)
+                        _principal = string.Format("{0} {1} {2}", p.Name, p.StreetAndNumber, p.City);
                 }
                 return _principal;
             }
