@@ -305,8 +305,8 @@ namespace WELNORIA.Models
         }
 
         /// <summary>
-        /// Answers are appended to Item.Answers on every call, so exporting twice adds the same
-        /// answers again. The RTF file is then opened through the shell.
+        /// Item.Answers is rebuilt from the current answers on every call. The RTF file is then
+        /// opened through the shell.
         /// </summary>
         void PrintListToWord()
         {
@@ -314,6 +314,7 @@ namespace WELNORIA.Models
             var questionSrv = new GenericService<MaintenanceQuestion>();
             var printSrv = new PrintService();
 
+            Item.Answers = new List<MachineMaintenanceAnswer>();
             foreach (var answerKVP in Answers)
             {
                 Item.Answers.Add(new MachineMaintenanceAnswer()
@@ -339,6 +340,7 @@ namespace WELNORIA.Models
             var questionSrv = new GenericService<MaintenanceQuestion>();
             var printSrv = new PrintService();
 
+            Item.Answers = new List<MachineMaintenanceAnswer>();
             foreach (var answerKVP in Answers)
             {
                 Item.Answers.Add(new MachineMaintenanceAnswer()
@@ -361,6 +363,7 @@ namespace WELNORIA.Models
             var questionSrv = new GenericService<MaintenanceQuestion>();
             var printSrv = new PrintService();
 
+            Item.Answers = new List<MachineMaintenanceAnswer>();
             foreach (var answerKVP in Answers)
             {
                 Item.Answers.Add(new MachineMaintenanceAnswer()
@@ -381,6 +384,8 @@ namespace WELNORIA.Models
         /// </summary>
         public List<MachineMaintenanceAnswer> CreateAnswersToPrint()
         {
+            if (Item.Maintenance == null)
+                return new List<MachineMaintenanceAnswer>();
             // This context is created without a using block and is never disposed here. Answers
             // and questions are read from it so that both come from the same context.
             var context = AppDbContext.Create();
