@@ -139,7 +139,8 @@ namespace WELNORIA.Service
         public List<CrashReport> GetReportsForToday()
         {
             // Both dates must fall on today; reports missing either date are left out.
-            return this.Repository.Context.CrashReports.Where<CrashReport>((x => (DateTime?)x.PlannedDateOfWork.Value.Date == DateTime.Today && (DateTime?)x.ReportDate.Value.Date == DateTime.Today)).ToList<CrashReport>();
+            DateTime today = DateTime.Now;
+            return this.Repository.Context.CrashReports.Where<CrashReport>((x => x.PlannedDateOfWork.HasValue && System.Data.Entity.DbFunctions.DiffDays(x.PlannedDateOfWork, today) == 0 && x.ReportDate.HasValue && System.Data.Entity.DbFunctions.DiffDays(x.ReportDate, today) == 0)).ToList<CrashReport>();
         }
 
          /// <summary>
