@@ -485,7 +485,7 @@ namespace WELNORIA.ViewModels.Machines
 		{
 			// Rebuilds Item.Answers from the last radio selections before the base class confirms
 			// the dialog.
-			Item.Answers = CreateAnswersToPrint();
+			Item.Answers = Item.ControlList != null ? CreateAnswersToPrint() : new List<MachineControlListAnswer>();
 			base.Confirm(window);
 		}
 	}
