@@ -51,9 +51,9 @@ namespace WELNORIA.ViewModels.Machines
             var dialog = new MachineOrderPositionView { DataContext = viewModel };
             if (App.MyShowDialog(dialog))
             {
-                // The position is matched by Id, removed and added again, so the edited item ends
-                // up last in the collection.
-                MachineOrderPosition position = ParentItem.Positions.Where(x => x.Id == viewModel.Item.Id).FirstOrDefault();
+                // The position is matched by instance, removed and added again, so the edited item
+                // ends up last in the collection.
+                MachineOrderPosition position = ParentItem.Positions.FirstOrDefault(x => ReferenceEquals(x, viewModel.Item));
                 ParentItem.Positions.Remove(position);
                 ParentItem.Positions.Add(viewModel.Item);
                 RaisePropertyChanged("Items");
