@@ -97,6 +97,11 @@ namespace WELNORIA.ViewModels.Machines
                 {
                     WaitCursor.Show();
                     dbContext.SaveChanges();
+                    var tracked = _dbContext.Maintenences.Find(list.Id);
+                    if (tracked != null)
+                    {
+                        _dbContext.Entry(tracked).Reload();
+                    }
                     RaisePropertyChanged("Items");
                 }
             }
