@@ -34,8 +34,8 @@ namespace WELNORIA.ViewModels.Machines
         }
 
         /// <summary>
-        /// Lp. is typed as text and converted with Convert.ToInt32, so non-numeric input throws a
-        /// FormatException; duplicate numbers are accepted.
+        /// Lp. is typed as text; a value that is not a number gives 0 for a new question and keeps
+        /// the old number on edit; duplicate numbers are accepted.
         /// </summary>
         public override void Add(Window window)
         {
@@ -46,10 +46,11 @@ namespace WELNORIA.ViewModels.Machines
             if ((App.MyShowDialog(view)))
             {
                 MaintenanceQuestion maintenanceQuestion = new MaintenanceQuestion();
-                maintenanceQuestion.posNum = Convert.ToInt32(viewModel.Item.Name);
+                int posNum;
+                int.TryParse(viewModel.Item.Name, out posNum);
+                maintenanceQuestion.posNum = posNum;
                 maintenanceQuestion.QuestionContent = viewModel.Item.Description;
-                // A new question has Id 0 until it is stored, and Delete skips items whose Id is
-                // 0.
+                // A new question has Id 0 until it is stored.
                 this.ParentItem.Questions.Add(maintenanceQuestion);
                 RaisePropertyChanged("Items");
             }
@@ -74,7 +75,9 @@ namespace WELNORIA.ViewModels.Machines
             view.DataContext = viewModel;
             if ((App.MyShowDialog(view)))
             {
-                ParentItem.Questions[idxSelectedItem].posNum = Convert.ToInt32(viewModel.Item.Name);
+                int posNum;
+                if (int.TryParse(viewModel.Item.Name, out posNum))
+                    ParentItem.Questions[idxSelectedItem].posNum = posNum;
                 ParentItem.Questions[idxSelectedItem].QuestionContent = viewModel.Item.Description;
                 RaisePropertyChanged("Items");
             }
@@ -84,9 +87,8 @@ namespace WELNORIA.ViewModels.Machines
         {
             var view = new GenericDeleteConfirmView();
             view.DataContext = new DeleteConfirmViewModel(int.Parse(SelectedItem.Id.ToString()), "");
-            // Unsaved questions with Id 0 are never removed here. The list is refreshed even when
-            // the confirmation is cancelled.
-            if (SelectedItem.Id != 0)
+            // The list is refreshed even when the confirmation is cancelled.
+            if (SelectedItem != null)
             {
                 if ((App.MyShowDialog(view)))
                 {
