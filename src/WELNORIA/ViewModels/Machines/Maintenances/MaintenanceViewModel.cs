@@ -317,6 +317,7 @@ namespace WELNORIA.ViewModels.Machines.Maintenances
             // Each answer in the map becomes a MachineMaintenanceAnswer on Item so that the print
             // service can read them from the item; the answer code is used as the
             // ControlListAnswer key.
+            this.Item.Answers.Clear();
             foreach (KeyValuePair<long, int> pair in Answers)
             {
                 this.Item.Answers.Add(new MachineMaintenanceAnswer()
@@ -351,6 +352,7 @@ namespace WELNORIA.ViewModels.Machines.Maintenances
 
             // Same conversion as in PrintListToWord: each answer code is loaded as a
             // ControlListAnswer and each key as a MaintenanceQuestion.
+            this.Item.Answers.Clear();
             foreach (KeyValuePair<long, int> pair in Answers)
             {
                 this.Item.Answers.Add(new MachineMaintenanceAnswer()
@@ -374,6 +376,7 @@ namespace WELNORIA.ViewModels.Machines.Maintenances
             var maintenanceQuestionService = new GenericService<MaintenanceQuestion>();
             var printInformer = new WELNORIA.Printing.PrintService();
 
+            this.Item.Answers.Clear();
             foreach (KeyValuePair<long, int> pair in Answers)
             {
                 this.Item.Answers.Add(new MachineMaintenanceAnswer()
@@ -393,7 +396,7 @@ namespace WELNORIA.ViewModels.Machines.Maintenances
 
         /// <summary>
         /// Builds one answer record per question of the maintenance, ordered by posNum, whether or
-        /// not the question was answered. It expects Item.Maintenance to be set.
+        /// not the question was answered. With no maintenance assigned, the list is empty.
         /// </summary>
         public List<MachineMaintenanceAnswer> CreateAnswersToPrint()
         {
@@ -406,6 +409,7 @@ namespace WELNORIA.ViewModels.Machines.Maintenances
             var answerService = new GenericService<ControlListAnswer>(db);
             var questionService = new GenericService<MaintenanceQuestion>(db);
 
+            if (Item.Maintenance != null)
             foreach (MaintenanceQuestion m in Item.Maintenance.Questions.OrderBy(b => b.posNum))
             {
                 ControlListAnswer answer = null;
