@@ -93,9 +93,11 @@ namespace WELNORIA.ViewModels.Reminders
 
         private void Delete(Window window)
         {
+            if (SelectedItem == null)
+                return;
             GenericDeleteConfirmView view = new GenericDeleteConfirmView();
-            // Both SelectedItem.Id and SelectedItem.Name are read before any check, so a missing
-            // selection fails here.
+            // Both SelectedItem.Id and SelectedItem.Name are read here, once a selection is
+            // known to exist.
             view.DataContext = new DeleteConfirmViewModel(int.Parse(SelectedItem.Id.ToString()), SelectedItem.Name);
             view.Owner = window;
             // Parts with id 0 are never removed; for them the dialog is not even shown.
