@@ -165,7 +165,7 @@ namespace WELNORIA.ViewModels.Repairs
                 return;
             }
 
-            var attachment = FilesItems.Where(x => x.Id == SelectedFile.Id).FirstOrDefault();
+            var attachment = SelectedFile;
 
             // The copy is named after the attachment only, so opening another file with the same
             // name overwrites the earlier copy.
