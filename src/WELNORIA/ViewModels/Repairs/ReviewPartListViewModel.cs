@@ -72,9 +72,11 @@ namespace WELNORIA.ViewModels.Repairs
         public override void Edit(Window window)
         {
             RepairUsedParts newItem = new RepairUsedParts();
-            // The selected item itself is handed to the dialog, not a copy. Edits change it in
-            // place whether or not the dialog is confirmed.
+            // The selected item itself is handed to the dialog, so its duplicate check skips it.
+            // Its values are copied first and put back when the dialog is cancelled.
+            RepairUsedParts original = new RepairUsedParts();
             newItem = this.SelectedItem;
+            CopyProperties(newItem, original);
             RepairPartView view = new RepairPartView();
             RepairPartViewModel viewModel = new RepairPartViewModel(newItem, Parts, dbContext);
             view.Owner = window;
@@ -87,9 +89,24 @@ namespace WELNORIA.ViewModels.Repairs
                 // the snapshot is rebuilt.
                 Parts = new ObservableCollection<RepairUsedParts>(this.ParentItem.Parts);
             }
+            else
+            {
+                CopyProperties(original, newItem);
+            }
 
             this.RaisePropertyChanged("Parts");
             this.RaisePropertyChanged("ParentItem");
+        }
+
+        private static void CopyProperties(RepairUsedParts source, RepairUsedParts target)
+        {
+            foreach (var property in typeof(RepairUsedParts).GetProperties())
+            {
+                if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                {
+                    property.SetValue(target, property.GetValue(source, null), null);
+                }
+            }
         }
 
         public override void Delete(Window window)
