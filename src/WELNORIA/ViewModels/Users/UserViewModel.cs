@@ -5,7 +5,7 @@ using WELNORIA.Models;
 
 namespace WELNORIA.ViewModels.Users
 {
-    public class UserViewModel : Base.DialogItemViewModel<User>
+    public class UserViewModel : Base.DialogItemViewModel<WELNORIA.Models.User>
     {
         public String Password { get; set; }
         public String PasswordRepeated { get; set; }
@@ -22,7 +22,7 @@ namespace WELNORIA.ViewModels.Users
             SetTabs();
         }
 
-        public UserViewModel(User SelectedItem)
+        public UserViewModel(WELNORIA.Models.User SelectedItem)
         {
             Password = "";
             PasswordRepeated = "";
@@ -38,7 +38,7 @@ namespace WELNORIA.ViewModels.Users
         {
             Password = "";
             PasswordRepeated = "";
-            User user = new User();
+            WELNORIA.Models.User user = new WELNORIA.Models.User();
             user.Employee = SelectedItem;
             // Name must not be empty, because Substring(0, 1) throws otherwise.
             user.Login = SelectedItem.Surname + SelectedItem.Name.Substring(0, 1);
