@@ -14,7 +14,7 @@ namespace WELNORIA.Models.Enum
         Add = Dodawanie, Create = Dodawanie, CREATE = Dodawanie, NEW = Dodawanie, AddEmployee = Dodawanie,
         MachineCreate = Dodawanie, WarehouseCreate = Dodawanie, Edycja_ograniczona = Dodawanie,
         Edit = Edycja, EDITION = Edycja, Modify = Edycja, Save = Edycja, EditEmployee = Edycja, EditEmployeeItem = Edycja,
-        MachineEdit = Edycja, EditWarehouseDocIn = Edycja, WarehouseUpdate = Edycja,
+        MachineEdit = Edycja, EditWarehouseDocIn = Edycja, EditWarehouseDocOut = Edycja, WarehouseUpdate = Edycja,
         Delete = Usuwanie, DELETE = Usuwanie
     };
 }

@@ -82,7 +82,7 @@ namespace WELNORIA.ViewModels.Warehouse
                 var VM = new WarehouseDocumentOutViewModel(dbContext, item, WELNORIA.ViewModels.EditMode.EditExistingEntity);
                 // Without that right the dialog opens as a preview, and PreviewButtonClicked
                 // starts in the same state.
-                VM.IsPreview = !AccessRightsService.HasWarehouseRights(AccessRightTypes.EditWarehouseDocIn);
+                VM.IsPreview = !AccessRightsService.HasWarehouseRights(AccessRightTypes.EditWarehouseDocOut);
                 VM.PreviewButtonClicked = VM.IsPreview;
                 var dw = new WarehouseDocumentOutView
                 {
