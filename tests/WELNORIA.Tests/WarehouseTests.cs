@@ -125,6 +125,7 @@ namespace WELNORIA.Tests
                 order.WarehouseOrderPositions.Add(new WarehouseOrderPosition { Part = context.WarehouseParts.Find(_belt.Id), Stock = 8, VatRate = rate, UnitNetValue = 10 });
                 positions.RefreshTab(order);
                 positions.FulfillCommand.Execute(null);
+                Assert.Equal(130m, order.NetValue);
                 ((WarehouseOrderContractorViewModel)dialog.Tabs[2]).OnContractorChoosen(new Contractor { Name = "Hurtownia", Nip = "123" });
                 order.CalculateValues();
                 context.WarehouseOrders.Add(order);

@@ -172,6 +172,7 @@ namespace WELNORIA.ViewModels.Warehouse
             foreach (WarehouseOrderPosition posit in Positions)
                 if (posit.Stock < (decimal)posit.Part.MinimalStock)
                     posit.Stock = (decimal)posit.Part.MinimalStock;
+            ParentItem.CalculateValues();
 
             // Rebuilding the collection makes the grid read the changed quantities again.
             Positions = new ObservableCollection<WarehouseOrderPosition>(ParentItem.WarehouseOrderPositions);
