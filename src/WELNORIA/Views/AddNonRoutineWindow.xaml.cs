@@ -44,7 +44,7 @@ namespace WELNORIA.Views
                     var dest = Path.Combine(folder, Path.GetFileName(path));
                     // Copying a file onto itself would throw, so a file already in place is left
                     // alone.
-                    if (!string.Equals(path, dest, StringComparison.OrdinalIgnoreCase))
+                    if (!string.Equals(Path.GetFullPath(path), Path.GetFullPath(dest), StringComparison.OrdinalIgnoreCase))
                         File.Copy(path, dest, true);
                     path = dest;
                 }
