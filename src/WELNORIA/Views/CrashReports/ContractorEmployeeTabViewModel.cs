@@ -81,6 +81,8 @@ namespace WELNORIA.Views.CrashReports
 
         private void Delete(Window window)
         {
+            if (SelectedItem == null)
+                return;
             var view = new GenericDeleteConfirmView();
             view.DataContext = new DeleteConfirmViewModel(int.Parse(SelectedItem.Id.ToString()), SelectedItem.Name);
             view.Owner = window;
