@@ -127,7 +127,8 @@ namespace WELNORIA.Views.CrashReports
         {
             // A report is returned only when both its planned work date and its report date fall
             // on today's date.
-            return Repository.Context.CrashReports.Where(x => x.PlannedDateOfWork.Value.Date == DateTime.Today && x.ReportDate.Value.Date == DateTime.Today).ToList();
+            DateTime today = DateTime.Now;
+            return Repository.Context.CrashReports.Where(x => x.PlannedDateOfWork.HasValue && System.Data.Entity.DbFunctions.DiffDays(x.PlannedDateOfWork, today) == 0 && x.ReportDate.HasValue && System.Data.Entity.DbFunctions.DiffDays(x.ReportDate, today) == 0).ToList();
         }
 
         public static void SendAsEmail(CrashReport crashReport)
@@ -222,9 +223,10 @@ namespace WELNORIA.Views.CrashReports
                     item.Machine = dbContext.Machines.Find(machineId.Value);
                 }
 
-                // Replaces the claimant set by Create with the employee found in this context by
-                // the logged user's id.
-                item.Claimant = dbContext.Employees.Find(AppSettings.User.Employee.Id);
+                // When the logged user has an employee, replaces the claimant set by Create with the
+                // employee found in this context by the logged user's id.
+                if (AppSettings.User.Employee != null)
+                    item.Claimant = dbContext.Employees.Find(AppSettings.User.Employee.Id);
                 var vm = new CrashRaportViewModel(dbContext, item, true, true);
 
                 var view = new CrashRaportView { DataContext = vm };
