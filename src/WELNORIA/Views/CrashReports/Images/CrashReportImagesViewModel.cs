@@ -76,7 +76,7 @@ namespace WELNORIA.Views.CrashReports.Images
 
             // This is a separate list copied from the report's images, so every add and remove
             // below must update both to keep them in step.
-            ObservableImages = new ObservableCollection<File>(item.Images);
+            ObservableImages = item.Images != null ? new ObservableCollection<File>(item.Images) : new ObservableCollection<File>();
 
             // Each command expects the hosting window as its parameter; any other parameter
             // arrives as null.
