@@ -44,6 +44,7 @@ namespace WELNORIA.Views.Warehouse.Barcode
             }
 
             barcodeImage.Save(_memoryStream, ImageFormat.Bmp);
+            _memoryStream.Position = 0;
             BarcodeImage = new BitmapImage();
             BarcodeImage.BeginInit();
             // OnLoad makes the bitmap read the whole stream during EndInit.
