@@ -41,10 +41,6 @@ namespace WELNORIA.Service
                     MachineName = o.Key.MachineName
                 }).OrderBy(s => s.Category).ToList();
 
-
-            var count = groupedData.Sum(x => x.Value);
-
-
             return groupedData;
         }
 
@@ -66,10 +62,6 @@ namespace WELNORIA.Service
                         Value = o.Count(),
                         MachineName = o.Key.MachineName
                     }).OrderBy(s => s.Category).ToList();
-
-
-            var count = groupedData.Sum(x => x.Value);
-
 
             return groupedData;
         }
@@ -94,10 +86,6 @@ namespace WELNORIA.Service
                         Value = o.Count(),
                         MachineName = o.Key.MachineName
                     }).OrderBy(s => s.Category).ToList();
-
-
-            var count = groupedData.Sum(x => x.Value);
-
 
             return groupedData;
         }

@@ -39,9 +39,6 @@ namespace WELNORIA.Service
           })
           .OrderBy(s => s.Category).ToList();
 
-            var sumPP = data.Sum(x => x.Value);
-
-
             return data;
         }
         /// <summary>
@@ -69,9 +66,6 @@ namespace WELNORIA.Service
           })
           .OrderBy(s => s.Category).ToList();
 
-            var sumPP = data.Sum(x => x.Value);
-
-
             return data;
         }
 
@@ -98,9 +92,6 @@ namespace WELNORIA.Service
               MachineName = o.Key.MachineName
           })
           .OrderBy(s => s.Category).ToList();
-
-            var sumPP = data.Sum(x => x.Value);
-
 
             return data;
         }
