@@ -24,7 +24,7 @@ namespace WELNORIA.Service
                 .Select(o => new ChartModel()
                 {
                     Category = o.Key.Year + "/" + o.Key.DayOfYear,
-                    Value = o.Sum(x => (int)((x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown))),
+                    Value = o.Sum(x => (x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown)),
                     MachineName = o.Key.MachineName
 
                 }).ToList();
@@ -40,7 +40,7 @@ namespace WELNORIA.Service
                 .Select(o => new ChartModel()
                 {
                     Category = o.Key.Year + "/" + o.Key.DayOfYear,
-                    Value = o.Sum(x => (int)((x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown))),
+                    Value = o.Sum(x => (x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown)),
                     MachineName = o.Key.MachineName
 
                 }).ToList();
@@ -63,7 +63,7 @@ namespace WELNORIA.Service
                 .Select(o => new ChartModel()
                 {
                     Category = o.Key.Year + "/" + o.Key.DayOfYear,
-                    Value = o.Sum(x => (int)((x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown))),
+                    Value = o.Sum(x => (x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown)),
                     MachineName = o.Key.MachineName
 
                 }).ToList();
@@ -77,7 +77,7 @@ namespace WELNORIA.Service
                 .Select(o => new ChartModel()
                 {
                     Category = o.Key.Year + "/" + o.Key.DayOfYear,
-                    Value = o.Sum(x => (int)((x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown))),
+                    Value = o.Sum(x => (x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown)),
                     MachineName = o.Key.MachineName
 
                 }).ToList();
