@@ -18,8 +18,8 @@ namespace WELNORIA.Service
                     .Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate)
                     .GroupBy(i => new
                     {
-                        DayOfYear = SqlFunctions.DatePart("dy", (DateTime?)i.DateOfDamage),
-                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                        DayOfYear = SqlFunctions.DatePart("dy", i.DateOfDamage),
+                        Year = SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                         MachineName = i.Machine.Name
                     });
             
@@ -41,8 +41,8 @@ namespace WELNORIA.Service
                     .Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate)
                     .GroupBy(i => new
                     {
-                        Week = SqlFunctions.DatePart("week", (DateTime?)i.DateOfDamage),
-                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                        Week = SqlFunctions.DatePart("week", i.DateOfDamage),
+                        Year = SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                         MachineName = i.Machine.Name
                     });
             

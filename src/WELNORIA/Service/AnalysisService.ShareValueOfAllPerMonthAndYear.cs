@@ -22,8 +22,8 @@ namespace WELNORIA.Service
             var planResult = query.GroupBy(i =>
                 new
                 {
-                    DayOfYear = SqlFunctions.DatePart("month", (DateTime?) i.PlannedDateOfReview),
-                    Year = SqlFunctions.DatePart("yyyy", (DateTime?) i.PlannedDateOfReview),
+                    DayOfYear = SqlFunctions.DatePart("month", i.PlannedDateOfReview),
+                    Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                     MachineName = i.Machine.Name
                 }
                 ).Select(o => new ChartModel
@@ -39,8 +39,8 @@ namespace WELNORIA.Service
             var result = query2.GroupBy(i =>
                 new
                 {
-                    DayOfYear = SqlFunctions.DatePart("month", (DateTime?) i.DateOfDamage),
-                    Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                    DayOfYear = SqlFunctions.DatePart("month", i.DateOfDamage),
+                    Year = SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                     MachineName = i.Machine.Name
                 }
                 ).Select(o => new ChartModel
@@ -86,7 +86,7 @@ namespace WELNORIA.Service
             var planResult = query.GroupBy(i =>
                 new
                 {
-                    Year = SqlFunctions.DatePart("yyyy", (DateTime?) i.PlannedDateOfReview),
+                    Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                     MachineName = i.Machine.Name
                 }
                 ).Select(o => new ChartModel
@@ -102,7 +102,7 @@ namespace WELNORIA.Service
             var result = query2.GroupBy(i =>
                 new
                 {
-                    Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                    Year = SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                     MachineName = i.Machine.Name
                 }
                 ).Select(o => new ChartModel

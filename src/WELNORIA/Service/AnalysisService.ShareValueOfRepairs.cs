@@ -25,11 +25,11 @@ namespace WELNORIA.Service
             // Both date bounds are exclusive, so a repair dated exactly startDate or endDate is
             // left out.
             var reapirs = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
-            // DatePart takes DateTime?, hence the casts; the grouping runs in SQL Server.
+            // The grouping runs in SQL Server.
             var result =
                 reapirs.GroupBy(i => new { WeekOfYear = System.Data.Entity.SqlServer.SqlFunctions.
-                                        DatePart("week", (System.DateTime?)i.DateOfDamage), Year = System.Data.Entity
-                                        .SqlServer.SqlFunctions.DatePart("yyyy", (System.DateTime?)i.DateOfDamage), MachineName=i.Machine.Name}).
+                                        DatePart("week", i.DateOfDamage), Year = System.Data.Entity
+                                        .SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage), MachineName=i.Machine.Name}).
                 Select(o => new ChartModel()
                 {
                     Category =String.Concat(o.Key.Year,"/",o.Key.WeekOfYear),
@@ -55,7 +55,7 @@ namespace WELNORIA.Service
         {
             List<long> machineIDs = machines.Select(p => p.Id).ToList();
             var reapirs = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
-            var result = reapirs.GroupBy(i => new { WeekOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("month", (System.DateTime?)i.DateOfDamage), Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (System.DateTime?)i.DateOfDamage), MachineName = i.Machine.Name }).Select(o => new ChartModel()
+            var result = reapirs.GroupBy(i => new { WeekOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("month", i.DateOfDamage), Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage), MachineName = i.Machine.Name }).Select(o => new ChartModel()
             {
                 Category = String.Concat(o.Key.Year, "/", o.Key.WeekOfYear),
                 Value = o.Sum(s => s.OverallCost),
@@ -76,7 +76,7 @@ namespace WELNORIA.Service
         {
             List<long> machineIDs = machines.Select(p => p.Id).ToList();
             var reapirs = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
-            var result = reapirs.GroupBy(i => new { Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (System.DateTime?)i.DateOfDamage), MachineName = i.Machine.Name }).Select(o => new ChartModel()
+            var result = reapirs.GroupBy(i => new { Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage), MachineName = i.Machine.Name }).Select(o => new ChartModel()
             {
                 Category = String.Concat(o.Key.Year, ""),
                 Value = o.Sum(s => s.OverallCost),

@@ -17,8 +17,8 @@ namespace WELNORIA.Service
             // the server's settings; the DayOfYear key holds the week.
             var repair = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate)
                 .GroupBy(i => new {
-                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("week", (DateTime?)i.DateOfDamage),
-                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("week", i.DateOfDamage),
+                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                     MachineName = i.Machine.Name
                 })
                 .Select(o => new ChartModel()
@@ -33,8 +33,8 @@ namespace WELNORIA.Service
             // 1565.
             var review = Repository.Context.Reviews.Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate)
                 .GroupBy(i => new {
-                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("week", (DateTime?)i.PlannedDateOfReview),
-                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("week", i.PlannedDateOfReview),
+                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                     MachineName = i.Machine.Name
                 })
                 .Select(o => new ChartModel()
@@ -56,8 +56,8 @@ namespace WELNORIA.Service
 
             var repair = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate)
                 .GroupBy(i => new {
-                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("dy", (DateTime?)i.DateOfDamage),
-                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("dy", i.DateOfDamage),
+                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                     MachineName = i.Machine.Name
                 })
                 .Select(o => new ChartModel()
@@ -70,8 +70,8 @@ namespace WELNORIA.Service
 
             var review = Repository.Context.Reviews.Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate)
                 .GroupBy(i => new {
-                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("dy", (DateTime?)i.PlannedDateOfReview),
-                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("dy", i.PlannedDateOfReview),
+                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                     MachineName = i.Machine.Name
                 })
                 .Select(o => new ChartModel()

@@ -24,8 +24,8 @@ namespace WELNORIA.Service
             var result = Repository.Context.Reviews.Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate).GroupBy(i =>
                     new
                     {
-                        DayOfYear = SqlFunctions.DatePart("week", (DateTime?)i.PlannedDateOfReview),
-                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                        DayOfYear = SqlFunctions.DatePart("week", i.PlannedDateOfReview),
+                        Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                         MachineName = i.Machine.Name
                     }
                 ).Select(o =>
@@ -49,8 +49,8 @@ namespace WELNORIA.Service
             var result = Repository.Context.Reviews.Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate).GroupBy(i =>
                     new
                     {
-                        DayOfYear = SqlFunctions.DatePart("month", (DateTime?)i.PlannedDateOfReview),
-                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                        DayOfYear = SqlFunctions.DatePart("month", i.PlannedDateOfReview),
+                        Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                         MachineName = i.Machine.Name
                     }
                 ).Select(o =>
@@ -71,11 +71,10 @@ namespace WELNORIA.Service
         {
             List<long> machineIDs = list.Select(p => p.Id).ToList();
 
-            // The DateTime? casts match SqlFunctions.DatePart, which takes a nullable date.
             var result = Repository.Context.Reviews.Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate).GroupBy(i =>
                     new
                     {
-                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                        Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                         MachineName = i.Machine.Name
                     }
                 ).Select(o =>

@@ -20,8 +20,7 @@ namespace WELNORIA.Service
             // empty machine list matches no rows and gives an empty result.
             List<long> machineIDs = machines.Select(p => p.Id).ToList<long>();
 
-            // The casts to DateTime? match the SqlFunctions.DatePart signature. Grouping is by
-            // name, so machines sharing a name are summed together.
+            // Grouping is by name, so machines sharing a name are summed together.
             var statistics =
                 Repository.Context.Rapairs
                   .Where(p => machineIDs.Contains(p.Machine.Id) &&
@@ -30,8 +29,8 @@ namespace WELNORIA.Service
                   .GroupBy(i =>
                     new
                     {
-                        DayOfYear = SqlFunctions.DatePart("month", (DateTime?)i.DateOfDamage),
-                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                        DayOfYear = SqlFunctions.DatePart("month", i.DateOfDamage),
+                        Year = SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                         MachineName = i.Machine.Name
                     })
                   .Select(o => new WELNORIA.StatisticModel.ChartModel()
@@ -57,7 +56,7 @@ namespace WELNORIA.Service
                   .GroupBy(i =>
                     new
                     {
-                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                        Year = SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                         MachineName = i.Machine.Name
                     })
                   .Select(o => new WELNORIA.StatisticModel.ChartModel()
@@ -85,8 +84,8 @@ namespace WELNORIA.Service
                   .GroupBy(i =>
                     new
                     {
-                        DayOfYear = SqlFunctions.DatePart("dy", (DateTime?)i.PlannedDateOfReview),
-                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                        DayOfYear = SqlFunctions.DatePart("dy", i.PlannedDateOfReview),
+                        Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                         MachineName = i.Machine.Name
                     })
                   .Select(o => new WELNORIA.StatisticModel.ChartModel()
@@ -111,8 +110,8 @@ namespace WELNORIA.Service
                   .GroupBy(i =>
                     new
                     {
-                        DayOfYear = SqlFunctions.DatePart("week", (DateTime?)i.PlannedDateOfReview),
-                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                        DayOfYear = SqlFunctions.DatePart("week", i.PlannedDateOfReview),
+                        Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                         MachineName = i.Machine.Name
                     })
                   .Select(o => new WELNORIA.StatisticModel.ChartModel()
@@ -136,8 +135,8 @@ namespace WELNORIA.Service
                   .GroupBy(i =>
                     new
                     {
-                        DayOfYear = SqlFunctions.DatePart("month", (DateTime?)i.PlannedDateOfReview),
-                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                        DayOfYear = SqlFunctions.DatePart("month", i.PlannedDateOfReview),
+                        Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                         MachineName = i.Machine.Name
                     })
                   .Select(o => new WELNORIA.StatisticModel.ChartModel()
@@ -161,7 +160,7 @@ namespace WELNORIA.Service
                   .GroupBy(i =>
                     new
                     {
-                        Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                        Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                         MachineName = i.Machine.Name
                     })
                   .Select(o => new WELNORIA.StatisticModel.ChartModel()
