@@ -65,12 +65,12 @@ namespace WELNORIA.Service
                 return resultList;
             }
 
-            foreach (var iположение in resultList)
+            foreach (var item in resultList)
             {
                 // Multiplying before dividing gives the share in percent. For example, 50 of a 200
                 // total becomes 25.
-                iположение.Value *= 100;
-                iположение.Value /= sum;
+                item.Value *= 100;
+                item.Value /= sum;
             }
 
             return resultList;

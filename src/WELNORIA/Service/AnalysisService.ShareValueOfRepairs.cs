@@ -24,10 +24,10 @@ namespace WELNORIA.Service
 
             // Both date bounds are exclusive, so a repair dated exactly startDate or endDate is
             // left out.
-            var reapirs = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
+            var repairs = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
             // The grouping runs in SQL Server.
             var result =
-                reapirs.GroupBy(i => new { WeekOfYear = System.Data.Entity.SqlServer.SqlFunctions.
+                repairs.GroupBy(i => new { WeekOfYear = System.Data.Entity.SqlServer.SqlFunctions.
                                         DatePart("week", i.DateOfDamage), Year = System.Data.Entity
                                         .SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage), MachineName=i.Machine.Name}).
                 Select(o => new ChartModel()
@@ -54,8 +54,8 @@ namespace WELNORIA.Service
         internal List<ChartModel> GetShareValueOfRepairsPerMonth(List<Machine> machines, DateTime startDate, DateTime endDate)
         {
             List<long> machineIDs = machines.Select(p => p.Id).ToList();
-            var reapirs = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
-            var result = reapirs.GroupBy(i => new { WeekOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("month", i.DateOfDamage), Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage), MachineName = i.Machine.Name }).Select(o => new ChartModel()
+            var repairs = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
+            var result = repairs.GroupBy(i => new { WeekOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("month", i.DateOfDamage), Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage), MachineName = i.Machine.Name }).Select(o => new ChartModel()
             {
                 Category = String.Concat(o.Key.Year, "/", o.Key.WeekOfYear),
                 Value = o.Sum(s => s.OverallCost),
@@ -75,8 +75,8 @@ namespace WELNORIA.Service
         internal List<ChartModel> GetShareValueOfRepairsPerYear(List<Machine> machines, DateTime startDate, DateTime endDate)
         {
             List<long> machineIDs = machines.Select(p => p.Id).ToList();
-            var reapirs = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
-            var result = reapirs.GroupBy(i => new { Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage), MachineName = i.Machine.Name }).Select(o => new ChartModel()
+            var repairs = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
+            var result = repairs.GroupBy(i => new { Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage), MachineName = i.Machine.Name }).Select(o => new ChartModel()
             {
                 Category = String.Concat(o.Key.Year, ""),
                 Value = o.Sum(s => s.OverallCost),

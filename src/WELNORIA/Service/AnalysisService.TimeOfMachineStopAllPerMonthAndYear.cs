@@ -41,7 +41,7 @@ namespace WELNORIA.Service
 
                 }).ToList();
 
-            var eapRepairs = (
+            var reviews = (
                from i in Repository.Context.Reviews
                where machineIDs.Contains(i.Machine.Id)
                where i.PlannedDateOfReview > startDate && i.PlannedDateOfReview < endDate
@@ -61,7 +61,7 @@ namespace WELNORIA.Service
                }).ToList();
 
             // Repair and review totals for the same machine and month are not summed here.
-            return repairs.Union(eapRepairs).ToList();
+            return repairs.Union(reviews).ToList();
         }
 
         internal List<ChartModel> GetTimeOfMachineStopAllPerYear(List<Machine> list, DateTime startDate, DateTime endDate)
@@ -86,7 +86,7 @@ namespace WELNORIA.Service
 
                 }).ToList();
 
-            var eapRepairs = (
+            var reviews = (
                from i in Repository.Context.Reviews
                where machineIDs.Contains(i.Machine.Id)
                where i.PlannedDateOfReview > startDate && i.PlannedDateOfReview < endDate
@@ -104,7 +104,7 @@ namespace WELNORIA.Service
 
                }).ToList();
 
-            return repairs.Union(eapRepairs).ToList();
+            return repairs.Union(reviews).ToList();
         }
     }
 }

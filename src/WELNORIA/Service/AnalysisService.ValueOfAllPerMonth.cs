@@ -25,7 +25,7 @@ namespace WELNORIA.Service
 
             // Grouping is by machine name, not id, so machines sharing a name are summed together.
             // Category is unpadded text, so month 10 sorts before month 2.
-            var revies = reviews.GroupBy(i => new
+            var reviewSums = reviews.GroupBy(i => new
             {
                 DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("month", ((DateTime)i.PlannedDateOfReview)),
                 Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", ((DateTime)i.PlannedDateOfReview)),
@@ -38,10 +38,10 @@ namespace WELNORIA.Service
             })
             .OrderBy(s => s.Category);
 
-            var time = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id)
+            var repairs = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id)
             && p.DateOfDamage > startDate && p.DateOfDamage < endDate);
 
-            var success = time.GroupBy(i => new
+            var repairSums = repairs.GroupBy(i => new
             {
                 DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("month", ((DateTime)i.DateOfDamage)),
                 Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", ((DateTime)i.DateOfDamage)),
@@ -55,7 +55,7 @@ namespace WELNORIA.Service
             .OrderBy(s => s.Category);
             // The review and repair totals for the same machine and month are not added together
             // here.
-            return revies.ToList().Union(success.ToList()).ToList();
+            return reviewSums.ToList().Union(repairSums.ToList()).ToList();
         }
         #endregion
     }
