@@ -76,7 +76,7 @@ namespace WELNORIA.Service
             return DBdata;
         }
 
-        internal List<ChartModel> GetRepairShareViewModelShare(List<Machine> machines, DateTime startDate, DateTime endDate)
+        internal List<ChartModel> GetRepairShare(List<Machine> machines, DateTime startDate, DateTime endDate)
         {
             List<long> machineIDs = machines.Select(p => p.Id).ToList();
             // Same exclusive bounds and name grouping as the review share, filtered by
