@@ -17,14 +17,14 @@ namespace WELNORIA.Service
             // the server's settings; the DayOfYear key holds the week.
             var repair = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate)
                 .GroupBy(i => new {
-                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("week", (DateTime?)i.DateOfDamage),
-                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("week", i.DateOfDamage),
+                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                     MachineName = i.Machine.Name
                 })
                 .Select(o => new ChartModel()
                 {
                     Category = o.Key.Year + "/" + o.Key.DayOfYear,
-                    Value = o.Sum(x => (int)((x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown))),
+                    Value = o.Sum(x => (x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown)),
                     MachineName = o.Key.MachineName
 
                 }).ToList();
@@ -33,14 +33,14 @@ namespace WELNORIA.Service
             // 1565.
             var review = Repository.Context.Reviews.Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate)
                 .GroupBy(i => new {
-                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("week", (DateTime?)i.PlannedDateOfReview),
-                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("week", i.PlannedDateOfReview),
+                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                     MachineName = i.Machine.Name
                 })
                 .Select(o => new ChartModel()
                 {
                     Category = o.Key.Year + "/" + o.Key.DayOfYear,
-                    Value = o.Sum(x => (int)((x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown))),
+                    Value = o.Sum(x => (x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown)),
                     MachineName = o.Key.MachineName
 
                 }).ToList();
@@ -56,28 +56,28 @@ namespace WELNORIA.Service
 
             var repair = Repository.Context.Rapairs.Where(p => machineIDs.Contains(p.Machine.Id) && p.DateOfDamage > startDate && p.DateOfDamage < endDate)
                 .GroupBy(i => new {
-                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("dy", (DateTime?)i.DateOfDamage),
-                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("dy", i.DateOfDamage),
+                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                     MachineName = i.Machine.Name
                 })
                 .Select(o => new ChartModel()
                 {
                     Category = o.Key.Year + "/" + o.Key.DayOfYear,
-                    Value = o.Sum(x => (int)((x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown))),
+                    Value = o.Sum(x => (x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown)),
                     MachineName = o.Key.MachineName
 
                 }).ToList();
 
             var review = Repository.Context.Reviews.Where(p => machineIDs.Contains(p.Machine.Id) && p.PlannedDateOfReview > startDate && p.PlannedDateOfReview < endDate)
                 .GroupBy(i => new {
-                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("dy", (DateTime?)i.PlannedDateOfReview),
-                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", (DateTime?)i.PlannedDateOfReview),
+                    DayOfYear = System.Data.Entity.SqlServer.SqlFunctions.DatePart("dy", i.PlannedDateOfReview),
+                    Year = System.Data.Entity.SqlServer.SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                     MachineName = i.Machine.Name
                 })
                 .Select(o => new ChartModel()
                 {
                     Category = o.Key.Year + "/" + o.Key.DayOfYear,
-                    Value = o.Sum(x => (int)((x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown))),
+                    Value = o.Sum(x => (x.DaysOfDown * 24 * 60) + (x.HoursOfDown * 60) + (x.MinutesOfDown)),
                     MachineName = o.Key.MachineName
 
                 }).ToList();

@@ -22,8 +22,8 @@ namespace WELNORIA.Service
             var planResult = query.GroupBy(i =>
                 new
                 {
-                    DayOfYear = SqlFunctions.DatePart("month", (DateTime?) i.PlannedDateOfReview),
-                    Year = SqlFunctions.DatePart("yyyy", (DateTime?) i.PlannedDateOfReview),
+                    DayOfYear = SqlFunctions.DatePart("month", i.PlannedDateOfReview),
+                    Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                     MachineName = i.Machine.Name
                 }
                 ).Select(o => new ChartModel
@@ -39,8 +39,8 @@ namespace WELNORIA.Service
             var result = query2.GroupBy(i =>
                 new
                 {
-                    DayOfYear = SqlFunctions.DatePart("month", (DateTime?) i.DateOfDamage),
-                    Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                    DayOfYear = SqlFunctions.DatePart("month", i.DateOfDamage),
+                    Year = SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                     MachineName = i.Machine.Name
                 }
                 ).Select(o => new ChartModel
@@ -65,12 +65,12 @@ namespace WELNORIA.Service
                 return resultList;
             }
 
-            foreach (var iположение in resultList)
+            foreach (var item in resultList)
             {
                 // Multiplying before dividing gives the share in percent. For example, 50 of a 200
                 // total becomes 25.
-                iположение.Value *= 100;
-                iположение.Value /= sum;
+                item.Value *= 100;
+                item.Value /= sum;
             }
 
             return resultList;
@@ -86,7 +86,7 @@ namespace WELNORIA.Service
             var planResult = query.GroupBy(i =>
                 new
                 {
-                    Year = SqlFunctions.DatePart("yyyy", (DateTime?) i.PlannedDateOfReview),
+                    Year = SqlFunctions.DatePart("yyyy", i.PlannedDateOfReview),
                     MachineName = i.Machine.Name
                 }
                 ).Select(o => new ChartModel
@@ -102,7 +102,7 @@ namespace WELNORIA.Service
             var result = query2.GroupBy(i =>
                 new
                 {
-                    Year = SqlFunctions.DatePart("yyyy", (DateTime?)i.DateOfDamage),
+                    Year = SqlFunctions.DatePart("yyyy", i.DateOfDamage),
                     MachineName = i.Machine.Name
                 }
                 ).Select(o => new ChartModel
