@@ -76,10 +76,10 @@ namespace WELNORIA.DAL
             // This save is what lets the TimeUnits queries below find the units just added.
             context.SaveChanges();
             // Each review type stores a default span, a default repeat count of 12 and a time
-            // unit. The casts keep DefaultSpan within a short; 151 fits easily.
+            // unit.
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)151,
+                DefaultSpan = 151,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "Nieznany",
@@ -88,7 +88,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)151,
+                DefaultSpan = 151,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "ROZSZ. I",
@@ -97,7 +97,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)12,
+                DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "W. Swi",
@@ -106,7 +106,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)24,
+                DefaultSpan = 24,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "OZ",
@@ -115,7 +115,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)24,
+                DefaultSpan = 24,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "BS",
@@ -124,7 +124,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)151,
+                DefaultSpan = 151,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "Kont",
@@ -133,7 +133,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)151,
+                DefaultSpan = 151,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "PR",
@@ -142,7 +142,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)12,
+                DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "Roczny",
@@ -151,7 +151,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)12,
+                DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "PK Pakt",
@@ -160,7 +160,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)24,
+                DefaultSpan = 24,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "PG",
@@ -169,7 +169,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)12,
+                DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "PPO",
@@ -178,7 +178,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)12,
+                DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "I PG",
@@ -187,7 +187,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)12,
+                DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "II PG",
@@ -196,7 +196,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)12,
+                DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "III PG",
@@ -205,7 +205,7 @@ namespace WELNORIA.DAL
             });
             context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
             {
-                DefaultSpan = (short)12,
+                DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
                 Colour = 0,
                 Name = null ?? "POGw.",

@@ -48,7 +48,7 @@ namespace WELNORIA.Models
                     // With no rate set, the first read loads the rate named "23" from the
                     // database, so this getter runs a query; if none exists the rate stays null
                     // and the lookup repeats on the next read.
-                    _vatRate = ((IEnumerable<VatRate>) (new GenericService<VatRate>().QueryWithList(x => x.Name.Equals("23")))).FirstOrDefault();
+                    _vatRate = new GenericService<VatRate>().QueryWithList(x => x.Name.Equals("23")).FirstOrDefault();
                 }
                 return _vatRate;
             }

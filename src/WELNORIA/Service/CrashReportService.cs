@@ -60,7 +60,7 @@ namespace WELNORIA.Service
             CrashReport crashReport = t;
             // Max over a nullable projection returns null on an empty table instead of throwing,
             // which lets the first report get number 1.
-            int? nullable = DbContext.CrashReports.Max<CrashReport, int?>(r => (int?)r.Number);
+            int? nullable = DbContext.CrashReports.Max<CrashReport, int?>(r => r.Number);
             int? nullable2 = nullable.HasValue ? new int?(nullable.GetValueOrDefault() + 1) : new int?();
             // Next number is the highest stored number plus one, e.g. 41 becomes 42; with no
             // reports it is 1. Two users adding at once can read the same maximum.

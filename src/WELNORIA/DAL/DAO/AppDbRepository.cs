@@ -416,7 +416,7 @@ namespace WELNORIA.DAL.DAO
                    GrossValue = t.Key.GrossValue,
                    NetValue = t.Key.NetValue,
                    NumberOfSourceDocument = t.Key.NumberOfSourceDocument,
-                   ReceivingEmployee = t.Key.ReceivingEmployee != null ? t.Key.ReceivingEmployee.GetConcatName : (string)null,
+                   ReceivingEmployee = t.Key.ReceivingEmployee != null ? t.Key.ReceivingEmployee.GetConcatName : null,
                    VatValue = t.Key.VatValue,
                    Warehouse = t.Key.Warehouse.Name,
                    Id =t.Key.Id,
