@@ -265,8 +265,7 @@ namespace WELNORIA.Models
         {
             get
             {
-                var result = GetTimeAsString(DaysOfActivity, HoursOfActivity, MinutesOfActivity);
-                return result;
+                return GetTimeAsString(DaysOfActivity, HoursOfActivity, MinutesOfActivity);
             }
         }
 
@@ -275,8 +274,7 @@ namespace WELNORIA.Models
         {
             get
             {
-                var result = GetTimeAsString(DaysOfDown, HoursOfDown, MinutesOfDown);
-                return result;
+                return GetTimeAsString(DaysOfDown, HoursOfDown, MinutesOfDown);
             }
         }
 
@@ -285,8 +283,7 @@ namespace WELNORIA.Models
         {
             get
             {
-                var result = GetMinutesFrom(DaysOfActivity, HoursOfActivity, MinutesOfActivity);
-                return result;
+                return GetMinutesFrom(DaysOfActivity, HoursOfActivity, MinutesOfActivity);
             }
         }
 
@@ -295,8 +292,7 @@ namespace WELNORIA.Models
         {
             get
             {
-                var result = GetMinutesFrom(DaysOfDown, HoursOfDown, MinutesOfDown);
-                return result;
+                return GetMinutesFrom(DaysOfDown, HoursOfDown, MinutesOfDown);
             }
         }
 

@@ -57,14 +57,13 @@ namespace WELNORIA.Service
 
         public Reminder Add(CrashReport t)
         {
-            CrashReport crashReport = t;
             // Max over a nullable projection returns null on an empty table instead of throwing,
             // which lets the first report get number 1.
             int? nullable = DbContext.CrashReports.Max<CrashReport, int?>(r => r.Number);
             int? nullable2 = nullable.HasValue ? new int?(nullable.GetValueOrDefault() + 1) : new int?();
             // Next number is the highest stored number plus one, e.g. 41 becomes 42; with no
             // reports it is 1. Two users adding at once can read the same maximum.
-            crashReport.Number = new int?(nullable2.HasValue ? nullable2.GetValueOrDefault() : 1);
+            t.Number = new int?(nullable2.HasValue ? nullable2.GetValueOrDefault() : 1);
             // The report is saved before the reminder is added.
             AddWithUserChanges(t);
             Reminder reminder = reminderService.Add(t);

@@ -182,8 +182,7 @@ namespace WELNORIA.Service
 
         public static string SaveInAttachmentsCache(File file)
         {
-            string attachmentsDirectory = AppSettings.AttachmentsCache;
-            return SaveFile(file, attachmentsDirectory);
+            return SaveFile(file, AppSettings.AttachmentsCache);
         }
 
         private static string SaveFile(File file, string dir)

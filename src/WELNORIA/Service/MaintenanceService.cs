@@ -96,15 +96,13 @@ namespace WELNORIA.Service
         {
             // Date is local time at creation, not at dialog close. Employee is the currently
             // logged-in one.
-            var mnt = new MachineMaintenance
+            return new MachineMaintenance
             {
                 Maintenance = maintenance,
                 Machine = machine,
                 Date = DateTime.Now,
                 Employee = LoggedEmployeeHelper.GetLoggedEmployee(_dbContext)
             };
-
-            return mnt;
         }
 
         private string FillMaintenanceAndSaveAsPdf(MachineMaintenance maintenance)

@@ -270,11 +270,10 @@ namespace WELNORIA.Service
             // Each of the up to three report employees becomes one repair worker.
             if (src.EmployeeI != null)
             {
-                ActivityWorker worker = new ActivityWorker
+                instance.Workers.Add(new ActivityWorker
                 {
                     Employee = CopyFromForeignDbContext(src.EmployeeI)
-                };
-                instance.Workers.Add(worker);
+                });
             }
 
             if (src.EmployeeII != null)
