@@ -327,7 +327,7 @@ namespace WELNORIA.Models
             var fd = printSrv.PrintMaintenanceToFlowDoc(Item, Remarks);
             var rtfSrv = new RTFService();
             var path = rtfSrv.ConvertToRtf(fd);
-            var proc = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(path) { UseShellExecute = true });
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(path) { UseShellExecute = true });
         }
 
         /// <summary>

@@ -109,8 +109,6 @@ namespace WELNORIA.Service
         {
             string path = null;
 
-            var answerService = new GenericService<ControlListAnswer>(_dbContext);
-            var questionService = new GenericService<MaintenanceQuestion>(_dbContext);
             var viewModel = new FillMaintenanceViewModel();
             var fillView = new FillMaintenanceView
             {
