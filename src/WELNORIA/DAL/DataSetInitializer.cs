@@ -35,17 +35,17 @@ namespace WELNORIA.DAL
             // AddOrUpdate matches on Name alone. Renaming a seeded row creates a new row on the
             // next run, and the old one stays. Any other value here overwrites whatever a user
             // stored in that row.
-            context.ReviewSortOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewSortOfReview
+            context.ReviewSortOfReviews.AddOrUpdate(t => t.Name, new ReviewSortOfReview
             {
                 Name = "SmW",
                 Description = null ?? "Sterylny"
             });
-            context.ReviewSortOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewSortOfReview
+            context.ReviewSortOfReviews.AddOrUpdate(t => t.Name, new ReviewSortOfReview
             {
                 Name = "brak",
                 Description = null ?? "Brak"
             });
-            context.ReviewSortOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewSortOfReview
+            context.ReviewSortOfReviews.AddOrUpdate(t => t.Name, new ReviewSortOfReview
             {
                 Name = "bezkolizyjny",
                 Description = null ?? "Bez Kolizyjny"
@@ -53,22 +53,22 @@ namespace WELNORIA.DAL
             context.SaveChanges();
             // Time units must be saved before the review types below, because those look up their
             // TimeUnit with a database query that cannot see unsaved rows.
-            context.TimeUnits.AddOrUpdate(wPF => wPF.Name, new TimeUnit
+            context.TimeUnits.AddOrUpdate(t => t.Name, new TimeUnit
             {
                 Name = "miesiąc",
                 Description = null ?? "miesiąc"
             });
-            context.TimeUnits.AddOrUpdate(wPF => wPF.Name, new TimeUnit
+            context.TimeUnits.AddOrUpdate(t => t.Name, new TimeUnit
             {
                 Name = "rok",
                 Description = null ?? "rok"
             });
-            context.TimeUnits.AddOrUpdate(wPF => wPF.Name, new TimeUnit
+            context.TimeUnits.AddOrUpdate(t => t.Name, new TimeUnit
             {
                 Name = "godziny",
                 Description = null ?? "godziny"
             });
-            context.TimeUnits.AddOrUpdate(wPF => wPF.Name, new TimeUnit
+            context.TimeUnits.AddOrUpdate(t => t.Name, new TimeUnit
             {
                 Name = "tydzień",
                 Description = null ?? "tydzień"
@@ -77,7 +77,7 @@ namespace WELNORIA.DAL
             context.SaveChanges();
             // Each review type stores a default span, a default repeat count of 12 and a time
             // unit.
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 151,
                 DefaultRepeatsAmount = 12,
@@ -86,7 +86,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "Nieznany",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("rok")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 151,
                 DefaultRepeatsAmount = 12,
@@ -95,7 +95,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "ROZSZ. I",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
@@ -104,7 +104,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "WYMAGANY PO ŚWIĘCIE",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 24,
                 DefaultRepeatsAmount = 12,
@@ -113,7 +113,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "OKRESOWY ZALECANY W PROD",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 24,
                 DefaultRepeatsAmount = 12,
@@ -122,7 +122,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "BIO DER 1.22",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 151,
                 DefaultRepeatsAmount = 12,
@@ -131,7 +131,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "KONTROLNY",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 151,
                 DefaultRepeatsAmount = 12,
@@ -140,7 +140,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "PRZEDINSTALACYJNY",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
@@ -149,7 +149,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "Roczny",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
@@ -158,7 +158,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "Pakiet Konserwacyjny",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 24,
                 DefaultRepeatsAmount = 12,
@@ -167,7 +167,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "gwarancyjny",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
@@ -176,7 +176,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "POGWARANCYJNY przed PG",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
@@ -185,7 +185,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "IV PO PG",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
@@ -194,7 +194,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "II PO PG",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
@@ -203,7 +203,7 @@ namespace WELNORIA.DAL
                 Description = null ?? "III PO PG",
                 TimeUnit = context.TimeUnits.Where(p => p.Name.Contains("miesiąc")).FirstOrDefault()
             });
-            context.ReviewTypeOfReviews.AddOrUpdate(wPF => wPF.Name, new ReviewTypeOfReview
+            context.ReviewTypeOfReviews.AddOrUpdate(t => t.Name, new ReviewTypeOfReview
             {
                 DefaultSpan = 12,
                 DefaultRepeatsAmount = 12,
@@ -217,54 +217,54 @@ namespace WELNORIA.DAL
             // Warranty names are long free-text descriptions, and Name is also the AddOrUpdate
             // key. Editing any character of a seeded text therefore adds a second row on the next
             // run.
-            context.ReviewWarranties.AddOrUpdate(wPF => wPF.Name, new ReviewWarranty
+            context.ReviewWarranties.AddOrUpdate(t => t.Name, new ReviewWarranty
             {
                 Name = "Brak",
                 Description = null ?? "brak"
             });
-            context.ReviewWarranties.AddOrUpdate(wPF => wPF.Name, new ReviewWarranty
+            context.ReviewWarranties.AddOrUpdate(t => t.Name, new ReviewWarranty
             {
                 Name = "Serwisowanie przez firmę Maquet Getinge Group Poland Sp. z o. o.",
                 Description = null ?? "Serwisowanie przez firmę Maquet Getinge Group Poland Sp. z o. o."
             });
-            context.ReviewWarranties.AddOrUpdate(wPF => wPF.Name, new ReviewWarranty
+            context.ReviewWarranties.AddOrUpdate(t => t.Name, new ReviewWarranty
             {
                 Name = "Processor:  2 lata/ Monitor:  1 rok/ Artikulator: 5 lat/ Silniki: 3 lata/ Bezpieczniki: 1 rok/ Przewody sygnałowe: 90 dni",
                 Description = null ?? "Processor:  2 lata/ Monitor:  1 rok/ Artikulator: 5 lat/ Silniki: 3 lata/ Bezpieczniki: 1 rok/ Przewody sygnałowe: 90 dni"
             });
-            context.ReviewWarranties.AddOrUpdate(wPF => wPF.Name, new ReviewWarranty
+            context.ReviewWarranties.AddOrUpdate(t => t.Name, new ReviewWarranty
             {
                 Name = "Naprawy: 90 dni/ Zasilacze i Baterie: 6 miesięcy /Lampa: 10 miesięcy/ Szyna montażowa 20 lat",
                 Description = null ?? "Naprawy: 90 dni/ Zasilacze i Baterie: 6 miesięcy /Lampa: 10 miesięcy/ Szyna montażowa 20 lat"
             });
             context.SaveChanges();
-            context.RepairTypeOfDamages.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfDamage
+            context.RepairTypeOfDamages.AddOrUpdate(t => t.Name, new RepairTypeOfDamage
             {
                 Name = "Uszkodzony",
                 Description = null ?? "uszkodzony"
             });
-            context.RepairTypeOfDamages.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfDamage
+            context.RepairTypeOfDamages.AddOrUpdate(t => t.Name, new RepairTypeOfDamage
             {
                 Name = "Wada serwisowa",
                 Description = null ?? "wada serwisowa"
             });
-            context.RepairTypeOfDamages.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfDamage
+            context.RepairTypeOfDamages.AddOrUpdate(t => t.Name, new RepairTypeOfDamage
             {
                 Name = "PM",
                 Description = null ?? "PM"
             });
             context.SaveChanges();
-            context.RepairTypeOfRepairs.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfRepair
+            context.RepairTypeOfRepairs.AddOrUpdate(t => t.Name, new RepairTypeOfRepair
             {
                 Name = "Wymiana",
                 Description = null ?? "wymiana"
             });
-            context.RepairTypeOfRepairs.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfRepair
+            context.RepairTypeOfRepairs.AddOrUpdate(t => t.Name, new RepairTypeOfRepair
             {
                 Name = "PM",
                 Description = null ?? "PM"
             });
-            context.RepairTypeOfRepairs.AddOrUpdate(wPF => wPF.Name, new RepairTypeOfRepair
+            context.RepairTypeOfRepairs.AddOrUpdate(t => t.Name, new RepairTypeOfRepair
             {
                 Name = "Regulacja",
                 Description = null ?? "regulacja"
@@ -328,7 +328,7 @@ namespace WELNORIA.DAL
             // Users are matched on Login. Re-seeding resets the mail settings of "serwisant" and
             // "admin" (and the admin's rights) to these values every time migrations run; an
             // existing password is kept.
-            context.Users.AddOrUpdate(wPF => wPF.Login, new User
+            context.Users.AddOrUpdate(t => t.Login, new User
             {
                 Login = "serwisant",
                 Password = SeedPassword(context, "serwisant"),
@@ -341,7 +341,7 @@ namespace WELNORIA.DAL
             });
 
             var full = ApplicationHelpers.AppSettings.FullAccessRights().Value;
-            context.Users.AddOrUpdate(wPF => wPF.Login, new User
+            context.Users.AddOrUpdate(t => t.Login, new User
             {
                 Login = "admin",
                 Password = SeedPassword(context, "admin"),
