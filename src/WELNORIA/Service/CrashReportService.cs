@@ -59,11 +59,11 @@ namespace WELNORIA.Service
         {
             // Max over a nullable projection returns null on an empty table instead of throwing,
             // which lets the first report get number 1.
-            int? nullable = DbContext.CrashReports.Max<CrashReport, int?>(r => r.Number);
-            int? nullable2 = nullable.HasValue ? new int?(nullable.GetValueOrDefault() + 1) : new int?();
+            int? maxNumber = DbContext.CrashReports.Max<CrashReport, int?>(r => r.Number);
+            int? nextNumber = maxNumber.HasValue ? new int?(maxNumber.GetValueOrDefault() + 1) : new int?();
             // Next number is the highest stored number plus one, e.g. 41 becomes 42; with no
             // reports it is 1. Two users adding at once can read the same maximum.
-            t.Number = new int?(nullable2.HasValue ? nullable2.GetValueOrDefault() : 1);
+            t.Number = new int?(nextNumber.HasValue ? nextNumber.GetValueOrDefault() : 1);
             // The report is saved before the reminder is added.
             AddWithUserChanges(t);
             Reminder reminder = reminderService.Add(t);
@@ -154,21 +154,21 @@ namespace WELNORIA.Service
             DateTime today = DateTime.Now;
 			// DiffDays runs in the database and compares calendar days, so the time of day in
 			// either value does not matter.
-			System.Linq.Expressions.Expression<System.Func<CrashReport, bool>> expression2 = 
+			System.Linq.Expressions.Expression<System.Func<CrashReport, bool>> onToday = 
 			    x => x.PlannedDateOfWork.HasValue && System.Data.Entity.DbFunctions.DiffDays(x.PlannedDateOfWork, today) == 0 
 				    || x.ReportDate.HasValue && System.Data.Entity.DbFunctions.DiffDays(x.ReportDate, today) == 0;
-            expression = LinqUtility.And<CrashReport>(expression, expression2);
+            expression = LinqUtility.And<CrashReport>(expression, onToday);
             if (onlyNotDone)
             {
 				// Not done means no completion date is set.
-				System.Linq.Expressions.Expression<System.Func<CrashReport, bool>> item = p => p.DateOfDone == null;
-                expression = LinqUtility.And<CrashReport>(expression, item);
+				System.Linq.Expressions.Expression<System.Func<CrashReport, bool>> notDone = p => p.DateOfDone == null;
+                expression = LinqUtility.And<CrashReport>(expression, notDone);
             }
             if (onlyInRealization)
             {
 				// In realization means the report has been received.
-				System.Linq.Expressions.Expression<System.Func<CrashReport, bool>> item2 = p => p.DateOfReciveReport != null;
-                expression = LinqUtility.And<CrashReport>(expression, item2);
+				System.Linq.Expressions.Expression<System.Func<CrashReport, bool>> inRealization = p => p.DateOfReciveReport != null;
+                expression = LinqUtility.And<CrashReport>(expression, inRealization);
             }
             return Repository.Context.CrashReports.Where<CrashReport>(expression).ToList<CrashReport>();
         }
@@ -181,13 +181,13 @@ namespace WELNORIA.Service
 			System.Linq.Expressions.Expression<System.Func<CrashReport, bool>> expression = p => p.Id != 0L;
             if (onlyNotDone)
             {
-				System.Linq.Expressions.Expression<System.Func<CrashReport, bool>> item = p => p.DateOfDone == null;
-                expression = LinqUtility.And<CrashReport>(expression, item);
+				System.Linq.Expressions.Expression<System.Func<CrashReport, bool>> notDone = p => p.DateOfDone == null;
+                expression = LinqUtility.And<CrashReport>(expression, notDone);
             }
             if (onlyInRealization)
             {
-				System.Linq.Expressions.Expression<System.Func<CrashReport, bool>> item2 = p => p.DateOfReciveReport != null;
-                expression = LinqUtility.And<CrashReport>(expression, item2);
+				System.Linq.Expressions.Expression<System.Func<CrashReport, bool>> inRealization = p => p.DateOfReciveReport != null;
+                expression = LinqUtility.And<CrashReport>(expression, inRealization);
             }
             return Repository.Context.CrashReports.Where<CrashReport>(expression).ToList<CrashReport>();
         }

@@ -20,7 +20,7 @@ namespace WELNORIA.Service
     public class GenericService<T> where T : GenericModel
     {
 
-        AppDbRepository<T> _reposiotry;
+        AppDbRepository<T> _repository;
         protected AppDbContext _dbContext;
 
         public GenericService(AppDbContext dbContext)
@@ -39,12 +39,12 @@ namespace WELNORIA.Service
             get
             {
                 // Created on first use and bound to _dbContext.
-                if (_reposiotry == null)
+                if (_repository == null)
                 {
-                    _reposiotry = new AppDbRepository<T>(_dbContext);
+                    _repository = new AppDbRepository<T>(_dbContext);
                 }
 
-                return _reposiotry;
+                return _repository;
             }
         }
 

@@ -31,8 +31,8 @@ namespace WELNORIA.Service
             textRange.Save(stream, System.Windows.DataFormats.Rtf);
 
             StreamWriter w = new StreamWriter(fileName);
-            string tmps = Encoding.Default.GetString(stream.ToArray());
-            w.Write(tmps);
+            string rtf = Encoding.Default.GetString(stream.ToArray());
+            w.Write(rtf);
             w.Close();
             return fileName;
         }

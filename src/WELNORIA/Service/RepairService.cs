@@ -167,8 +167,8 @@ namespace WELNORIA.Service
             exp = exp.And(p => p.PlannedDateOfRepair > StartDate && p.PlannedDateOfRepair < EndDate);
             if (!AccessRightsService.AccessToAllMachines() && !AppSettings.User.IsAdmin)
             {
-                System.Linq.Expressions.Expression<Func<Repair, bool>> Uexp = p => p.Machine.EmployeeMachines.Select(x => x.Employee.User.Id).Contains(AppSettings.User.Id);
-                exp = exp.And(Uexp);
+                System.Linq.Expressions.Expression<Func<Repair, bool>> assignedToUser = p => p.Machine.EmployeeMachines.Select(x => x.Employee.User.Id).Contains(AppSettings.User.Id);
+                exp = exp.And(assignedToUser);
             }
 
             if (Employee != null)
@@ -180,14 +180,14 @@ namespace WELNORIA.Service
             // The withdrawn sort shows only withdrawn machines, and every other sort hides them.
             if (Sort.Id == MachineService.MACHINE_SORT_WYCOFANE)
             {
-                System.Linq.Expressions.Expression<Func<Repair, bool>> MS = p => p.Machine.DateOfWithdrawal != null;
-                exp = exp.And(MS);
+                System.Linq.Expressions.Expression<Func<Repair, bool>> withdrawn = p => p.Machine.DateOfWithdrawal != null;
+                exp = exp.And(withdrawn);
                 
             }
             else
             {
-                System.Linq.Expressions.Expression<Func<Repair, bool>> MS = p => p.Machine.DateOfWithdrawal == null;
-                exp = exp.And(MS);
+                System.Linq.Expressions.Expression<Func<Repair, bool>> notWithdrawn = p => p.Machine.DateOfWithdrawal == null;
+                exp = exp.And(notWithdrawn);
             }
 
             // Sort id 0 means all machine sorts.
