@@ -245,16 +245,16 @@ namespace WELNORIA.Service
             return DbContext.Set<T>().Find(id);
         }
 
-        public TEntity CopyFromForeignDbContext<TEntity>(TEntity srcMachine) where TEntity : GenericModel
+        public TEntity CopyFromForeignDbContext<TEntity>(TEntity source) where TEntity : GenericModel
         {
-            return CopyFromForeignDbContext<TEntity>(srcMachine, _dbContext);
+            return CopyFromForeignDbContext<TEntity>(source, _dbContext);
         }
-        public static TEntity CopyFromForeignDbContext<TEntity>(TEntity srcMachine, AppDbContext dbContext) where TEntity : GenericModel
+        public static TEntity CopyFromForeignDbContext<TEntity>(TEntity source, AppDbContext dbContext) where TEntity : GenericModel
         {
             TEntity entity = null;
             // A null source gives a null id and the method returns null, as it does when the id
             // has no row in dbContext.
-            var srcId = srcMachine?.Id;
+            var srcId = source?.Id;
             if (srcId != null)
             {
                 // Looks the row up in the given context, so the result belongs to that context

@@ -21,9 +21,9 @@ namespace WELNORIA.Service
             return this.Repository.GetStockSum(filterMode, machine);
         }
 
-        public List<PartStock> GetPartsSummaryGroupByWarehouse(PartsFilter warehouseId, Machine machine)
+        public List<PartStock> GetPartsSummaryGroupByWarehouse(PartsFilter filterMode, Machine machine)
         {
-            return this.Repository.GetStockSumGroupedByWarehouse(warehouseId, machine);
+            return this.Repository.GetStockSumGroupedByWarehouse(filterMode, machine);
         }
         /// <summary>
         /// This overload limits the sums to the warehouse given by warehouseId.
