@@ -20,7 +20,7 @@ namespace WELNORIA.Service
     public class GenericService<T> where T : GenericModel
     {
 
-        AppDbRepository<T> _reposiotry;
+        AppDbRepository<T> _repository;
         protected AppDbContext _dbContext;
 
         public GenericService(AppDbContext dbContext)
@@ -39,12 +39,12 @@ namespace WELNORIA.Service
             get
             {
                 // Created on first use and bound to _dbContext.
-                if (_reposiotry == null)
+                if (_repository == null)
                 {
-                    _reposiotry = new AppDbRepository<T>(_dbContext);
+                    _repository = new AppDbRepository<T>(_dbContext);
                 }
 
-                return _reposiotry;
+                return _repository;
             }
         }
 
@@ -245,16 +245,16 @@ namespace WELNORIA.Service
             return DbContext.Set<T>().Find(id);
         }
 
-        public TEntity CopyFromForeignDbContext<TEntity>(TEntity srcMachine) where TEntity : GenericModel
+        public TEntity CopyFromForeignDbContext<TEntity>(TEntity source) where TEntity : GenericModel
         {
-            return CopyFromForeignDbContext<TEntity>(srcMachine, _dbContext);
+            return CopyFromForeignDbContext<TEntity>(source, _dbContext);
         }
-        public static TEntity CopyFromForeignDbContext<TEntity>(TEntity srcMachine, AppDbContext dbContext) where TEntity : GenericModel
+        public static TEntity CopyFromForeignDbContext<TEntity>(TEntity source, AppDbContext dbContext) where TEntity : GenericModel
         {
             TEntity entity = null;
             // A null source gives a null id and the method returns null, as it does when the id
             // has no row in dbContext.
-            var srcId = srcMachine?.Id;
+            var srcId = source?.Id;
             if (srcId != null)
             {
                 // Looks the row up in the given context, so the result belongs to that context
