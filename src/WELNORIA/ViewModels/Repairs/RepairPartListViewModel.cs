@@ -58,9 +58,7 @@ namespace WELNORIA.ViewModels.Repairs
             view.DataContext = viewModel;
 
 
-            // MyShowDialog's result is cast straight to bool, so a null result would throw here
-            // rather than count as cancel.
-            if ((bool)App.MyShowDialog(view))
+            if (App.MyShowDialog(view))
             {
                 // The dialog's item is added to the repair's own collection, not to Parts. Parts
                 // is then rebuilt so the grid shows the added part.
@@ -88,7 +86,7 @@ namespace WELNORIA.ViewModels.Repairs
             // Rows with Id 0 get no confirmation dialog and are not removed.
             if (SelectedItem.Id != 0)
             {
-                if ((bool)App.MyShowDialog(view))
+                if (App.MyShowDialog(view))
                 {
                     this.ParentItem.Parts.Remove(SelectedItem);
                     Parts = new ObservableCollection<RepairUsedParts>(this.ParentItem.Parts);

@@ -58,7 +58,7 @@ namespace WELNORIA.ViewModels.Repairs
             view.DataContext = viewModel;
 
 
-            if ((bool)App.MyShowDialog(view))
+            if (App.MyShowDialog(view))
             {
                 // The new part goes into the review's collection first. Parts is then rebuilt from
                 // that collection so the grid sees the change.
@@ -83,7 +83,7 @@ namespace WELNORIA.ViewModels.Repairs
             view.DataContext = viewModel;
 
 
-            if ((bool)App.MyShowDialog(view))
+            if (App.MyShowDialog(view))
             {
                 // Nothing is added on confirm, since the item was already edited in place. Only
                 // the snapshot is rebuilt.
@@ -118,7 +118,7 @@ namespace WELNORIA.ViewModels.Repairs
             // Items whose Id is 0 skip the dialog and stay in the list.
             if (SelectedItem.Id != 0)
             {
-                if ((bool)App.MyShowDialog(view))
+                if (App.MyShowDialog(view))
                 {
                     this.ParentItem.Parts.Remove(SelectedItem);
                     Parts = new ObservableCollection<RepairUsedParts>(this.ParentItem.Parts);

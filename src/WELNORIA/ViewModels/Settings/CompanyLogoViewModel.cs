@@ -21,7 +21,7 @@ namespace WELNORIA.ViewModels.Settings
             service = new FileService(dbContext);
             if (obj.Image != null)
             {
-                obj.Image = new GenericService<WELNORIA.Models.File>(dbContext).Get(Convert.ToInt64(obj.Image.Id));
+                obj.Image = new GenericService<WELNORIA.Models.File>(dbContext).Get(obj.Image.Id);
             }
             ParentItem = obj;
             Image = GetFile();
