@@ -75,7 +75,7 @@ namespace WELNORIA.ViewModels.Machines
                 // and not the list item. Cancelling simply drops that context.
                 var locationViewModel = new MachineLocationViewModel(_dbContext, _dbContext.Locations.Find(SelectedItem.Id));
                 var locationDialogView = new MachineLocationDialogView { DataContext = locationViewModel };
-                if (App.MyShowDialog(locationDialogView) == true)
+                if (App.MyShowDialog(locationDialogView))
                 {
                     WaitCursor.Show();
                     // Sprawdzenie czy w zadaniu sąa inne stałe lokalizacje. Tylko jedna może być stała.
@@ -113,7 +113,7 @@ namespace WELNORIA.ViewModels.Machines
             deleteView.DataContext = new DeleteConfirmViewModel((int)SelectedItem.Id, SelectedItem.Name);
             // Id 0 means the selected location has no database row, so the confirmation dialog is
             // not shown.
-            if (SelectedItem.Id != 0 && (App.MyShowDialog(deleteView) == true))
+            if (SelectedItem.Id != 0 && App.MyShowDialog(deleteView))
             {
                 WaitCursor.Show();
                 var machine = _dbContext.Machines.Find(ParentItem.Id);

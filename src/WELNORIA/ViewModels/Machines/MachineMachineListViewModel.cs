@@ -73,7 +73,7 @@ namespace WELNORIA.ViewModels.Machines
             deleteView.Owner = window;
             // Id 0 means the row was never saved. The context is created only after the user
             // confirms.
-            if (SelectedItem.Id != 0 && (App.MyShowDialog(deleteView) == true))
+            if (SelectedItem.Id != 0 && App.MyShowDialog(deleteView))
             {
                 var _dbContext = AppDbContext.Create();
                 WaitCursor.Show();
