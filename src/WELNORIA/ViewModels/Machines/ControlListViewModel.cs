@@ -368,18 +368,18 @@ namespace WELNORIA.ViewModels.Machines
 		{
 			WaitCursor.Show();
 			Item.Answers = CreateAnswersToPrint();
-			SaveFileDialog relationshipSFD = new SaveFileDialog();
-			relationshipSFD.CreatePrompt = false;
-			relationshipSFD.OverwritePrompt = true;
-			relationshipSFD.DefaultExt = "html";
-			relationshipSFD.Filter = "Text files (*.html)|*.html|All files (*.*)|*.*";
+			SaveFileDialog saveFileDialog = new SaveFileDialog();
+			saveFileDialog.CreatePrompt = false;
+			saveFileDialog.OverwritePrompt = true;
+			saveFileDialog.DefaultExt = "html";
+			saveFileDialog.Filter = "Text files (*.html)|*.html|All files (*.*)|*.*";
 
 			// The dialog result is not read. A cancelled dialog leaves FileName empty, so the
 			// check below skips writing.
-			relationshipSFD.ShowDialog();
-			if (!String.IsNullOrEmpty(relationshipSFD.FileName))
+			saveFileDialog.ShowDialog();
+			if (!String.IsNullOrEmpty(saveFileDialog.FileName))
 			{
-				var file = relationshipSFD.FileName;
+				var file = saveFileDialog.FileName;
 				// File.CreateText replaces any existing file and writes UTF-8, which matches the
 				// charset declared in the head.
 				using (StreamWriter sw = System.IO.File.CreateText(file))

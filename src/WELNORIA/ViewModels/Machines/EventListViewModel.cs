@@ -83,11 +83,11 @@ namespace WELNORIA.ViewModels.Machines
 						var reminderService = new ReminderService(dbContext);
 						var item = dbContext.Events.Find(SelectedItem.Id);
 						var viewModel = new EventViewModel(dbContext, item);
-						var viewView = new EventView();
-						viewView.DataContext = viewModel;
+						var view = new EventView();
+						view.DataContext = viewModel;
 						// Without edit rights, the dialog opens in preview mode.
 						viewModel.IsPreview = !AccessRightsService.HasMachineRights(AccessRightTypes.MachineEdit);
-						var result = App.MyShowDialog(viewView);
+						var result = App.MyShowDialog(view);
 						if (result)
 						{
 							WaitCursor.Show();

@@ -43,7 +43,7 @@ namespace WELNORIA.ViewModels.Machines
     {
         private bool _assignedToActiveUser;
         private bool _onlyWithIncident;
-        private Type getItemType = null;
+        private Type _itemType = null;
         private ICommand _copyMachineCommand;
         private ICommand _sendEmailToBook;
         private ObservableItemsSource<Machine> _observableItemsSource = new ObservableItemsSource<Machine>();
@@ -64,7 +64,7 @@ namespace WELNORIA.ViewModels.Machines
         public MachineListViewModel(AppDbContext dbContext, Type type)
         {
             InitCommon(dbContext);
-            getItemType = type;
+            _itemType = type;
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace WELNORIA.ViewModels.Machines
                 // The dialog works on its own context, so nothing it changes is tracked by the
                 // list's context. The copy is saved only when the dialog returns true.
                 AppDbContext context = AppDbContext.Create();
-                MachineService _repairService = new MachineService(context);
+                MachineService machineService = new MachineService(context);
                 Machine origin = new Machine(context.Machines.Find(SelectedItem.Id));
                 MachineView addItemWindow = new MachineView();
                 MachineViewModel viewModel = new MachineViewModel(context, origin);
@@ -172,7 +172,7 @@ namespace WELNORIA.ViewModels.Machines
 
                 if (App.MyShowDialog(addItemWindow))
                 {
-                    _repairService.Add(viewModel.Item);
+                    machineService.Add(viewModel.Item);
                     LoadItems();
                 }
             }
@@ -183,8 +183,8 @@ namespace WELNORIA.ViewModels.Machines
             if (AccessRightsService.VerifyMachinesRights(window, AccessRightTypes.Add))
             {
                 AppDbContext context = AppDbContext.Create();
-                MachineService _repairService = new MachineService(context);
-                Machine newItem = _repairService.CreateObj();
+                MachineService machineService = new MachineService(context);
+                Machine newItem = machineService.CreateObj();
                 MachineView addItemWindow = new MachineView();
                 MachineViewModel viewModel = new MachineViewModel(context, newItem);
                 addItemWindow.DataContext = viewModel;
@@ -193,7 +193,7 @@ namespace WELNORIA.ViewModels.Machines
                 if (App.MyShowDialog(addItemWindow))
                 {
                     WaitCursor.Show();
-                    _repairService.AddWithUserChanges(newItem, viewModel);
+                    machineService.AddWithUserChanges(newItem, viewModel);
                     // RefreshAdd returns the list's instance of the new machine. EnsureVisibled
                     // then looks it up by Id and gets null when the current filters exclude it.
                     SelectedItem = _observableItemsSource.RefreshAdd(newItem);
@@ -213,9 +213,9 @@ namespace WELNORIA.ViewModels.Machines
                 // SelectedItem with them.
                 long editedId = SelectedItem.Id;
                 WaitCursor.Show();
-                MachineService _machineService = new MachineService(AppDbContext.Create());
+                MachineService machineService = new MachineService(AppDbContext.Create());
 
-                if (_machineService.Edit(SelectedItem.Id, window, isPreview, EditRight))
+                if (machineService.Edit(SelectedItem.Id, window, isPreview, EditRight))
                 {
                     _observableItemsSource.RefreshEdit2(SelectedItem.Id);
                     EnsureVisibled(ObservableItems.FirstOrDefault(m => m.Id == editedId));
@@ -356,21 +356,21 @@ namespace WELNORIA.ViewModels.Machines
         {
             List<Machine> toReturn;
 
-            if (getItemType != null)
+            if (_itemType != null)
             {
-                if (getItemType == typeof(MachineToMachine))
+                if (_itemType == typeof(MachineToMachine))
                 {
                     // The names "Maszyna", "Narzędzia" and "Osprzęt" are compared exactly and
                     // case-sensitively. Machines with no sort never pass.
                     toReturn = _machineService.QueryWithList(SelectedMachineSorts, AssignedToActiveUser, OnlyWithIncident,_showWithdrawed)
                         .Where(x => x.MachineSort != null && x.MachineSort.Name.Equals("Maszyna")).ToList();
                 }
-                else if (getItemType == typeof(MachineToTool))
+                else if (_itemType == typeof(MachineToTool))
                 {
                     toReturn = _machineService.QueryWithList(SelectedMachineSorts, AssignedToActiveUser, OnlyWithIncident, _showWithdrawed)
                         .Where(x => x.MachineSort != null && x.MachineSort.Name.Equals("Narzędzia")).ToList();
                 }
-                else if (getItemType == typeof(MachineToEquipment))
+                else if (_itemType == typeof(MachineToEquipment))
                 {
                     toReturn = _machineService.QueryWithList(SelectedMachineSorts, AssignedToActiveUser, OnlyWithIncident, _showWithdrawed)
                         .Where(x => x.MachineSort != null && x.MachineSort.Name.Equals("Osprzęt")).ToList();
@@ -517,8 +517,8 @@ namespace WELNORIA.ViewModels.Machines
                     // created.
                     WELNORIA.Models.File dbFile = fileService.SaveFile(path);
 
-                    GenericService<Machine> _machineService = new GenericService<Machine>();
-                    Machine machine = _machineService.Get(SelectedItem.Id);
+                    GenericService<Machine> machineService = new GenericService<Machine>();
+                    Machine machine = machineService.Get(SelectedItem.Id);
 
                     MachineToDocument machineToDocument = new MachineToDocument();
                     machineToDocument.Machine = machine;

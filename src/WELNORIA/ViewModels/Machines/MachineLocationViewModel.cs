@@ -69,16 +69,16 @@ namespace WELNORIA.ViewModels.Machines
         {
             // The list uses the same context, so the selected Location is tracked by the context
             // that saves Item.
-            TwoElementsDialogListViewModel<Location> context
+            TwoElementsDialogListViewModel<Location> locationListViewModel
                 = new TwoElementsDialogListViewModel<Location>(_dbContext, "Lista lokalizacji", "Dodawanie lokalizacji", "Edycja lokalizacji", "Lokalizacja", "Opis");
             TwoElementsItemListView listView = new TwoElementsItemListView();
-            listView.DataContext = context;
+            listView.DataContext = locationListViewModel;
             listView.Owner = window;
             // Whenever the list's Items change, MachineLocationsCache is refreshed.
-            context.PropertyChanged += OnLocationsListPropertiesChanged;
+            locationListViewModel.PropertyChanged += OnLocationsListPropertiesChanged;
             if (App.MyShowDialog(listView))
             {
-                Item.Location = context.SelectedItem;
+                Item.Location = locationListViewModel.SelectedItem;
                 RaisePropertyChanged("Item");
             }
         }

@@ -168,12 +168,12 @@ namespace WELNORIA.ViewModels.Machines
 
         private void ChooseMachine(Window window) {
             MachineDialogListView dialog = new MachineDialogListView();
-            MachineListViewModel machineGroupListViewModel = new MachineListViewModel(_dbContext);
+            MachineListViewModel machineListViewModel = new MachineListViewModel(_dbContext);
             dialog.Owner = window;
-            dialog.DataContext = machineGroupListViewModel;
+            dialog.DataContext = machineListViewModel;
 
             if (App.MyShowDialog(dialog))
-                Item.Machine = machineGroupListViewModel.SelectedItem;
+                Item.Machine = machineListViewModel.SelectedItem;
 
             RaisePropertyChanged("Item");
         }
@@ -298,12 +298,12 @@ namespace WELNORIA.ViewModels.Machines
         private void ChooseMandatory(Window window)
         {
             ContractorDialogListView dialog = new ContractorDialogListView();
-            ContractorListViewModel machineGroupListViewModel = new ContractorListViewModel(_dbContext);
+            ContractorListViewModel contractorListViewModel = new ContractorListViewModel(_dbContext);
             dialog.Owner = window;
-            dialog.DataContext = machineGroupListViewModel;
+            dialog.DataContext = contractorListViewModel;
             if (App.MyShowDialog(dialog))
             {
-                Item.Mandatory = machineGroupListViewModel.SelectedItem;
+                Item.Mandatory = contractorListViewModel.SelectedItem;
                 RaisePropertyChanged("Item");
             }
         }

@@ -57,10 +57,10 @@ namespace WELNORIA.ViewModels.Machines
                 // directly. That keeps the repair's graph inside a single context, so saving does
                 // not attach an entity from another context.
                 repair.Machine = context.Machines.Find(ParentItem.Id);
-                RepairViewModel rrvm = new RepairViewModel(context, repair);
-                RepairView view = new RepairView { DataContext = rrvm };
+                RepairViewModel repairViewModel = new RepairViewModel(context, repair);
+                RepairView view = new RepairView { DataContext = repairViewModel };
                 // A new repair is always editable, so the dialog is never opened in preview mode.
-                rrvm.IsPreview = false;
+                repairViewModel.IsPreview = false;
                 if (App.MyShowDialog(view))
                 {
                     WaitCursor.Show();
@@ -89,13 +89,13 @@ namespace WELNORIA.ViewModels.Machines
                 // The repair is loaded again in a fresh context, so changes are tracked there and
                 // cancelling leaves SelectedItem unchanged.
                 Repair item = service.Get(SelectedItem.Id);
-                RepairViewModel rrvm = new RepairViewModel(context, item);
+                RepairViewModel repairViewModel = new RepairViewModel(context, item);
                 RepairView view = new RepairView();
 
-                rrvm.IsPreview = !AccessRightsService.HasRepairsRights(AccessRightTypes.Edycja);
-                rrvm.PreviewButtonClicked = rrvm.IsPreview;
-                rrvm.HasPermission = AccessRightsService.HasRepairsRights(AccessRightTypes.Edycja);
-                view.DataContext = rrvm;
+                repairViewModel.IsPreview = !AccessRightsService.HasRepairsRights(AccessRightTypes.Edycja);
+                repairViewModel.PreviewButtonClicked = repairViewModel.IsPreview;
+                repairViewModel.HasPermission = AccessRightsService.HasRepairsRights(AccessRightTypes.Edycja);
+                view.DataContext = repairViewModel;
 
                 if (App.MyShowDialog(view))
                 {
