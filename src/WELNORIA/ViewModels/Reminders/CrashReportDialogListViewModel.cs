@@ -98,10 +98,10 @@ namespace WELNORIA.ViewModels.Reminders
             // is an administrator.
             if (AccessRightsService.ShowHourlyCostOfEmp() == false && AppSettings.User.IsAdmin == false)
             {
-                var Columnc = DataGrid.Columns.Where(x => x.FieldName.Equals("Hourly")).FirstOrDefault();
-                if (Columnc != null)
+                var hourlyColumn = DataGrid.Columns.Where(x => x.FieldName.Equals("Hourly")).FirstOrDefault();
+                if (hourlyColumn != null)
                 {
-                    DataGrid.Columns.Remove(Columnc);
+                    DataGrid.Columns.Remove(hourlyColumn);
                     DataGrid.UpdateLayout();
                 }
             }
@@ -187,11 +187,11 @@ namespace WELNORIA.ViewModels.Reminders
             // SelectedItem.
             WELNORIA.DAL.DataProviders.AppDbContext dbContext1 = WELNORIA.DAL.DataProviders.AppDbContext.Create();
             CrashReportService service = new CrashReportService(dbContext1);
-            var admininstratorInIccidents = AccessRightsService.DateEditionInIccidents();
+            var allowEditReportDate = AccessRightsService.DateEditionInIccidents();
             var crashReport = service.Get(SelectedItem.Id);
             // The third argument comes from the user's date-edition setting for incidents, whereas
             // Add always passes true.
-            CrashRaportViewModel crashRaportViewModel = new CrashRaportViewModel(dbContext1, crashReport, admininstratorInIccidents, AccessRightsService.HasCrashReportsRights(WELNORIA.Models.Enum.AccessRightTypes.Save));
+            CrashRaportViewModel crashRaportViewModel = new CrashRaportViewModel(dbContext1, crashReport, allowEditReportDate, AccessRightsService.HasCrashReportsRights(WELNORIA.Models.Enum.AccessRightTypes.Save));
 
             CrashRaportView detailsView = new CrashRaportView { DataContext = crashRaportViewModel };
             if (App.MyShowDialog(detailsView))
