@@ -99,8 +99,8 @@ namespace WELNORIA.ViewModels.Warehouse {
         public override List<DocumentInRow> GetItems() {
             WaitCursor.Show();
             AppDbContext dbContext = AppDbContext.Create();
-            AppDbRepository<DocumentInRow> appDbContext = new AppDbRepository<DocumentInRow>();
-            return appDbContext.GetInDocuments(null, null);
+            AppDbRepository<DocumentInRow> repository = new AppDbRepository<DocumentInRow>();
+            return repository.GetInDocuments(null, null);
         }
     }
 }

@@ -57,7 +57,7 @@ namespace WELNORIA.ViewModels.Warehouse
             {
                 // The three notifications are raised only when the shown name differs from this
                 // earlier value.
-                var temp = FoundCodeName;
+                var previousName = FoundCodeName;
                 var part = _dbContext.WarehouseParts.FirstOrDefault(p => p.PartCode == value);
                 if (part != null)
                 {
@@ -71,7 +71,7 @@ namespace WELNORIA.ViewModels.Warehouse
                     AddCodeEnabled = false;
                     AddCodeVisible = Visibility.Hidden;
                 }
-                if (FoundCodeName != temp)
+                if (FoundCodeName != previousName)
                 {
                     RaisePropertyChanged("FoundCodeName");
                     RaisePropertyChanged("AddCodeEnabled");

@@ -196,11 +196,11 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
             // Tabs receive the SelectedItem current at this point and are refreshed later through
             // UpdateList.
             var tabIn = new WarehouseDocumentInListViewModel(this.SelectedItem, UpdateList);
-            tabIn.PropertyChanged += obj_PropertyChanged;
+            tabIn.PropertyChanged += OnTabPropertyChanged;
             this.Tabs.Add(tabIn);
 
             var tabOut = new WarehouseDocumentOutListViewModel(this.SelectedItem, UpdateList);
-            tabOut.PropertyChanged += obj_PropertyChanged;
+            tabOut.PropertyChanged += OnTabPropertyChanged;
             this.Tabs.Add(tabOut);
 
             this.Tabs.Add(new WarehouseStockInAnotherViewModel(this.SelectedItem));
@@ -229,7 +229,7 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
             return true;
         }
 
-        void obj_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        void OnTabPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             // Changes to selection and list properties are skipped, so they do not cause a reload.
             // Any other tab property change reloads the stock list.
