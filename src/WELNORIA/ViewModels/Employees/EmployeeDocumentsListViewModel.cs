@@ -80,8 +80,7 @@ namespace WELNORIA.ViewModels.Employees
                     long editedId = SelectedItem.Id;
                     FileViewModel viewModel = new FileViewModel(SelectedItem, dbcontext);
                     FileView view = new FileView { DataContext = viewModel };
-                    bool? result = view.ShowDialog();
-                    if (result == true)
+                    if (view.ShowDialog() == true)
                     {
                         // Saved only when the dialog returns true; otherwise the context is
                         // disposed with the edits unsaved.

@@ -305,8 +305,7 @@ namespace WELNORIA.ViewModels.Warehouse
         /// </summary>
         void OnPropertyChanged(Object sender, PropertyChangedEventArgs e)
         {
-            String PropertyName = e.PropertyName;
-            switch (PropertyName)
+            switch (e.PropertyName)
             {
                 case "WarehouseTypeOfOutDoc":
                     OnDocTypeChanged();

@@ -99,8 +99,7 @@ namespace WELNORIA.ViewModels.Warehouse.DocumentsList
             UndefinedFieldLabel1 = WarehousePartService.GetUndefinedFieldLabel1();
             UndefinedFieldLabel2 = WarehousePartService.GetUndefinedFieldLabel2();
 
-            var permissions = AccessRightsService.GetWarehousesRights();
-            SetPermissions(permissions);
+            SetPermissions(AccessRightsService.GetWarehousesRights());
             _withdrawPartCommand = new RelayCommand(WithdrawPart);
         }
 
