@@ -50,7 +50,7 @@ namespace WELNORIA.Views.Warehouse.Stocktaking.models
             this._choosePartCommand = new ChoosePartCommand(
                 this._dbContext,
                 new ChoosePartCommand.OnPartChoosen(this.OnPartChoosen),
-                (WELNORIA.Models.Warehouse)null,
+                null,
                 false
             );
             this._confirmAndOnceAgainCommand = new RelayCommand(this.ConfirmAndOnceAgain);
