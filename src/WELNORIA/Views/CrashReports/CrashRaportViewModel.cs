@@ -83,7 +83,6 @@ namespace WELNORIA.Views.CrashReports
 
         private void OnCreateOrOpenRepairOrReview(Window parent)
         {
-            var service = new DictionaryService<ReportType>(_dbContext);
             // Only validation and closing happen here. The flag tells the caller to create or open
             // the repair or review after it has stored the report.
             if (SaveAndClose(parent))
