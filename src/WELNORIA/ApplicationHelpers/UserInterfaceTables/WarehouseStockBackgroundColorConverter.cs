@@ -12,23 +12,23 @@ namespace WELNORIA.ApplicationHelpers.UserInterfaceTables
         public override object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             // Null and any value other than PartStock keep this default.
-            var return_val = DefaultColor;
+            var brush = DefaultColor;
 
-            if (value is PartStock p_s)
+            if (value is PartStock partStock)
             {
                 // Critical is tested first, so it wins when both apply. With strict less-than,
                 // stock 5, critical 5, minimal 10 gives the minimal colour.
-                if (p_s.Stock < p_s.PartCriticalStock)
+                if (partStock.Stock < partStock.PartCriticalStock)
                 {
-                    return_val = SolidBrushCache.Get(ApplicationSettingsCache.Settings.ColourBelowCriticalStock, Coef);
+                    brush = SolidBrushCache.Get(ApplicationSettingsCache.Settings.ColourBelowCriticalStock, Coef);
                 }
-                else if (p_s.Stock < p_s.PartMinimalStock)
+                else if (partStock.Stock < partStock.PartMinimalStock)
                 {
-                    return_val = SolidBrushCache.Get(ApplicationSettingsCache.Settings.ColourBelowMinimalStock, Coef);
+                    brush = SolidBrushCache.Get(ApplicationSettingsCache.Settings.ColourBelowMinimalStock, Coef);
                 }
             }
 
-            return return_val;
+            return brush;
         }
     }
 }

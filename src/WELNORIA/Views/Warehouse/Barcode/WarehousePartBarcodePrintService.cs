@@ -154,15 +154,15 @@ namespace WELNORIA.Views.Warehouse.Barcode
                 }
                 if (sections.IsChecked(SECTION_LOCATION) && part.Part.PartLocations.Count > 0)
                 {
-                    var paragrahp = builder.Paragraph();
-                    paragrahp.SectionValue(SECTION_LOCATION);
+                    var paragraph = builder.Paragraph();
+                    paragraph.SectionValue(SECTION_LOCATION);
                     // All locations go into one paragraph, four values for each location.
                     foreach (var location in part.Part.PartLocations)
                     {
-                        paragrahp.SectionValue("Rząd", location.Row);
-                        paragrahp.SectionValue("Regał", location.StorageRack);
-                        paragrahp.SectionValue("Półka", location.Shelf);
-                        paragrahp.SectionValue("Miejsce na półce", location.PlaceOnShelf);
+                        paragraph.SectionValue("Rząd", location.Row);
+                        paragraph.SectionValue("Regał", location.StorageRack);
+                        paragraph.SectionValue("Półka", location.Shelf);
+                        paragraph.SectionValue("Miejsce na półce", location.PlaceOnShelf);
                     }
                 }
 
