@@ -18,7 +18,7 @@ namespace WELNORIA.Printing.DocumentBuilder
 
         ITableBuilder Table();
 
-        void Image(BitmapImage machineBarcodeImage);
+        void Image(BitmapImage bitmap);
     }
 
     public interface IParagraphBuilder

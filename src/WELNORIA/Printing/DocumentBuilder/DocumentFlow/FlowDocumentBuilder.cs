@@ -56,10 +56,10 @@ namespace WELNORIA.Printing.DocumentBuilder.DocumentFlow
             return new TableBuilder(table);
         }
 
-        public void Image(BitmapImage machineBarcodeImage)
+        public void Image(BitmapImage bitmap)
         {
             // Shown at its own size; a larger picture is shrunk to the page width.
-            var image = new Image { Source = machineBarcodeImage, Stretch = Stretch.Uniform, StretchDirection = StretchDirection.DownOnly };
+            var image = new Image { Source = bitmap, Stretch = Stretch.Uniform, StretchDirection = StretchDirection.DownOnly };
             _blocks.Add(new BlockUIContainer(image));
         }
 

@@ -55,10 +55,10 @@ namespace WELNORIA.Printing.DocumentBuilder.Word
             return new TableBuilder(_body.AppendChild(table));
         }
 
-        public void Image(BitmapImage machineBarcodeImage)
+        public void Image(BitmapImage bitmap)
         {
             var encoder = new PngBitmapEncoder();
-            encoder.Frames.Add(BitmapFrame.Create(machineBarcodeImage));
+            encoder.Frames.Add(BitmapFrame.Create(bitmap));
             var imagePart = _document.MainDocumentPart.AddImagePart(ImagePartType.Png);
             using (var stream = new MemoryStream())
             {
@@ -66,8 +66,8 @@ namespace WELNORIA.Printing.DocumentBuilder.Word
                 stream.Position = 0;
                 imagePart.FeedData(stream);
             }
-            var width = machineBarcodeImage.PixelWidth * EMU_PER_PIXEL;
-            var height = machineBarcodeImage.PixelHeight * EMU_PER_PIXEL;
+            var width = bitmap.PixelWidth * EMU_PER_PIXEL;
+            var height = bitmap.PixelHeight * EMU_PER_PIXEL;
             _body.AppendChild(new Paragraph(new Run(CreateDrawing(_document.MainDocumentPart.GetIdOfPart(imagePart), width, height))));
         }
 
