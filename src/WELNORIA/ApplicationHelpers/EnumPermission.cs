@@ -103,7 +103,6 @@ namespace WELNORIA.ApplicationHelpers
         /// </summary>
         DeclarationOfConormity = 18,
 
-        //2015 12 03 Dodanie uprawnienia do temat 22.Rejestr faktur o okreslonej nazwie 
         /// <summary>
         /// Menu > Zarządzanie > Rejestr Dokumentów 
         /// </summary>
@@ -143,7 +142,6 @@ namespace WELNORIA.ApplicationHelpers
         /// </summary>
         AccessToAllMachines,
 
-        //2015 12 03 Dodanie uprawnienia do tematu 22.Rejestr faktur o okreslonej nazwie Menu > Reports > Wyliczanie stawki godzinowej> stawka godzinowa
         /// <summary>
         /// Menu > Reports > Wyliczanie stawki godzinowej> stawka godzinowa    
         /// </summary>
