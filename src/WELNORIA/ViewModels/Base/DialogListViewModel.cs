@@ -12,7 +12,7 @@ namespace WELNORIA.ViewModels.Base
     /// </summary>
     public abstract class DialogListViewModel<T> : ListViewModelGeneric<T> where T : GenericModel
     {
-        protected AppDbContext bsq;
+        protected AppDbContext _context;
         private ICommand _addCommand;
         private ICommand _editCommand;
         private ICommand _deleteCommand;
@@ -23,7 +23,7 @@ namespace WELNORIA.ViewModels.Base
 
         protected DialogListViewModel(AppDbContext dbContext)
         {
-            bsq = dbContext;
+            _context = dbContext;
         }
 
         public ICommand AddCommand

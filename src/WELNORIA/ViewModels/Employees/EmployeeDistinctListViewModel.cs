@@ -14,12 +14,12 @@ namespace WELNORIA.ViewModels.Employees
     public class EmployeeDistinctListViewModel : DialogListViewModel<EmployeeDistinct>
     {
         /// <summary>
-        /// The passed context is only kept in bsq. Every operation below opens its own fresh
+        /// The passed context is only kept in _context. Every operation below opens its own fresh
         /// context.
         /// </summary>
         public EmployeeDistinctListViewModel(AppDbContext dbContext)
         {
-            bsq = dbContext;
+            _context = dbContext;
         }
 
         public override void Delete(Window window)

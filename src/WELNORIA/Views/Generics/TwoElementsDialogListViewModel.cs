@@ -44,7 +44,7 @@ namespace WELNORIA.Views.Generics
 
         public override List<T> GetItems()
         {
-            return bsq.Set<T>().OrderBy(i => i.Name).ToList();
+            return _context.Set<T>().OrderBy(i => i.Name).ToList();
         }
 
         public override void New(Window window)
@@ -81,7 +81,7 @@ namespace WELNORIA.Views.Generics
                     stored.Description = viewModel.Item.Description;
                     dbContext.SaveChanges();
                 }
-                bsq.Entry(SelectedItem).Reload();
+                _context.Entry(SelectedItem).Reload();
                 RaisePropertyChanged("Items");
                 SelectedItem = Items.FirstOrDefault(i => i.Id == id);
             }

@@ -54,7 +54,7 @@ namespace WELNORIA.Views.Warehouse.DocOutListDialog
         /// </summary>
         public override List<WarehouseDocumentOut> GetItems()
         {
-            WarehouseService service = new WarehouseService(this.bsq);
+            WarehouseService service = new WarehouseService(this._context);
 
             if (this._warehouse != null)
             {
