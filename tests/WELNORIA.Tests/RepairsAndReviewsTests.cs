@@ -140,6 +140,22 @@ namespace WELNORIA.Tests
         }
 
         [DatabaseFact]
+        public void RepairsQueriedAgainWithOtherDates_AreOnlyThoseInTheNewRange()
+        {
+            using (var context = AppDbContext.Create())
+            {
+                context.Rapairs.Add(new Repair { Machine = context.Machines.Find(_machine.Id), PlannedDateOfRepair = new DateTime(2026, 3, 10) });
+                context.Rapairs.Add(new Repair { Machine = context.Machines.Find(_machine.Id), PlannedDateOfRepair = new DateTime(2026, 5, 10) });
+                context.SaveChanges();
+            }
+
+            var service = new RepairService(AppDbContext.Create());
+            Assert.Equal(2, service.QueryWithList(new MachineSort(), null, false, false, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)).Count);
+            var may = service.QueryWithList(new MachineSort(), null, false, false, new DateTime(2026, 5, 1), new DateTime(2026, 5, 31));
+            Assert.Equal(new DateTime(2026, 5, 10), Assert.Single(may).PlannedDateOfRepair);
+        }
+
+        [DatabaseFact]
         public void ACrashReportSavedInItsDialog_ThenItsRepairCreated_IsOpenedWithTheExistingRepairAndItsState()
         {
             var report = AddCrashReportInItsDialog((context, c) => c.ReportType = context.Set<ReportType>().Single());

@@ -107,8 +107,8 @@ namespace WELNORIA.DAL
             
             //  user  admin  Total Users  2
             seedUser(context: context,Login: "admin",Password: "admin", SMTP: "smtp.gmail.com", EmailAddress: "service.desk@mail.example", Encription: "TSL", NameOfSender: "UMUP", EmailOfSender: "notifications@mail.example", Footer: "<html>");
-            // Both users are saved together. Re-running Seed resets their passwords and mail
-            // settings to the literals above.
+            // Both users are saved together. Re-running Seed resets their mail settings to the
+            // literals above; an existing password is kept.
             context.SaveChanges();
         }
 
@@ -231,13 +231,13 @@ namespace WELNORIA.DAL
             string NameOfSender,
             string EmailOfSender,
             string Footer) {
-            // Login is the key, so each call either inserts the user or overwrites every listed
-            // field of the existing one. Null mail settings fall back to the same defaults used in
-            // the calls above.
+            // Login is the key, so each call either inserts the user, with the given password
+            // hashed, or overwrites every other listed field of the existing one. Null mail
+            // settings fall back to the same defaults used in the calls above.
             context.Users.AddOrUpdate(wPF => wPF.Login,  new User
             {
                 Login =  Login,
-                Password = Password,
+                Password = context.Users.Where(u => u.Login == Login).Select(u => u.Password).FirstOrDefault() ?? ApplicationHelpers.PasswordHash.CreateHash(Password),
                 SMTP = SMTP ?? "smtp.gmail.com",
                 EmailAddress = EmailAddress ?? "service.desk@mail.example",
                 Encription = Encription ?? "TSL",

@@ -207,10 +207,7 @@ namespace WELNORIA.Service
                 System.Linq.Expressions.Expression<Func<Repair, bool>> exp1 = p => p.DateOfConfirmation == null;
                 exp = exp.And(exp1);
             }
-            // Local holds every Repair tracked by this context, so rows loaded by earlier calls
-            // stay in the returned collection.
-            Repository.Context.Rapairs.Where(exp).Load();
-            return Repository.Context.Rapairs.Local;
+            return new ObservableCollection<Repair>(Repository.Context.Rapairs.Where(exp));
         }
 
         /// <summary>

@@ -161,9 +161,9 @@ namespace WELNORIA.ViewModels.Reminders
 
         private void OpenRepair(Repair src)
         {
-            // Opening a repair asks for the add right, while opening a review only asks for the
+            // Opening a repair asks for the edit right, while opening a review only asks for the
             // browse right.
-            if (AccessRightsService.VerifyRepairsRights(null, AccessRightTypes.Dodawanie))
+            if (AccessRightsService.VerifyRepairsRights(null, AccessRightTypes.Edycja))
             {
                 WELNORIA.DAL.DataProviders.AppDbContext appDbContext = WELNORIA.DAL.DataProviders.AppDbContext.Create();
                 RepairService repairService = new RepairService(appDbContext);

@@ -70,7 +70,7 @@ namespace WELNORIA.ViewModels.Warehouse
                 var item = dbContext.WarehouseDocumentsOut.Include("StocksToRemove").FirstOrDefault(d => d.Id == SelectedItem.Id);
                 var PositionsToDelete = new System.Collections.Generic.List<WarehouseDocumentOutPosition>(item.StocksToRemove);
                 var VM = new WarehouseDocumentOutViewModel(dbContext, item, WELNORIA.ViewModels.EditMode.EditExistingEntity);
-                VM.IsPreview = !AccessRightsService.HasWarehouseRights(AccessRightTypes.EditWarehouseDocIn);
+                VM.IsPreview = !AccessRightsService.HasWarehouseRights(AccessRightTypes.EditWarehouseDocOut);
                 VM.PreviewButtonClicked = VM.IsPreview;
                 var dw = new WarehouseDocumentOutView
                 {

@@ -158,7 +158,7 @@ namespace WELNORIA.Views.CrashReports
 
         private void OpenRepair(WELNORIA.Models.Repair src)
         {
-            if (AccessRightsService.VerifyRepairsRights(null, AccessRightTypes.Add))
+            if (AccessRightsService.VerifyRepairsRights(null, AccessRightTypes.Edit))
             {
                 var dbContext = AppDbContext.Create();
                 var service = new RepairService(dbContext);
